@@ -1,0 +1,44 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Data.Common;
+using SuperMap.RealEstate.ServiceModel;
+using Model = SuperMap.RealEstate.SaleStore.Storage.Model;
+using SuperMap.RealEstate.SaleStore.Storage.References;
+namespace SuperMap.RealEstate.SaleStore.Storage.Business
+{
+	/// <summary>
+	/// Typed row for the CENRECEIVEDETAIL table; adds list loading on top of the generated base
+	/// class.
+	/// </summary>
+	public class CENRECEIVEDETAIL:SuperMap.RealEstate.SaleStore.Storage.References.CENRECEIVEDETAIL
+	{
+		public CENRECEIVEDETAIL() : base() { }
+		public CENRECEIVEDETAIL(SuperMap.RealEstate.ServiceModel.IBusinessModel outer) : base(outer) { }
+		public CENRECEIVEDETAIL(SuperMap.RealEstate.ServiceModel.Transaction transaction) : base(transaction) { }
+		public CENRECEIVEDETAIL(System.Data.DataRow dataRow) : base(dataRow) { }
+		public CENRECEIVEDETAIL(System.Data.DataRow dataRow, SuperMap.RealEstate.ServiceModel.IBusinessModel outer) : base(dataRow, outer) { }
+		public CENRECEIVEDETAIL(System.Data.DataRow dataRow, SuperMap.RealEstate.ServiceModel.Transaction transaction) : base(dataRow, transaction) { }
+
+        /// <summary>
+        /// 填充列表
+        /// </summary>
+        /// <param name="whereSQLString">条件String</param>
+        /// <param name="Parameters">参数表</param>
+        /// <returns>仓库</returns>
+        public System.Collections.Generic.List<CENRECEIVEDETAIL> FillCollection(string whereSQLString, System.Collections.Generic.Dictionary<string, object> Parameters = null)
+        {
+            System.Collections.Generic.List<CENRECEIVEDETAIL> lst = new System.Collections.Generic.List<CENRECEIVEDETAIL>();
+            System.Data.DataTable dt = this.FillDataTable(whereSQLString, Parameters, 0, 0);
+            foreach (System.Data.DataRow row in dt.Rows)
+            {
+                // Each row is built with this instance as its outer model, so it shares the
+                // caller's context.
+                using (CENRECEIVEDETAIL myClass = new CENRECEIVEDETAIL(row, this))
+                {
+                    lst.Add(myClass);
+                }
+            }
+            return lst;
+        }
+    }
+}

@@ -1,0 +1,79 @@
+using System.Data;
+using System.Collections.Generic;
+using SuperMap.RealEstate.ServiceModel;
+using SuperMap.RealEstate.SaleStore.Storage.Interface;
+using SuperMap.RealEstate.SaleStore.Storage.Model;
+using SuperMap.RealEstate.SaleStore.Storage.References;
+using HighWay.Storage.Business;
+
+namespace SuperMap.RealEstate.SaleStore.Storage.Business
+{
+    /// <summary>
+    /// 订货详细数据 
+    /// </summary>
+    public class PROCESSORDERDETAIL : SuperMap.RealEstate.SaleStore.Storage.References.PROCESSORDERDETAIL
+    {
+        #region 构造函数
+
+        /// <summary>
+        /// 默认构造函数
+        /// </summary>
+        public PROCESSORDERDETAIL() : base() { }
+
+        /// <summary>
+        /// 相应的构造函数
+        /// </summary>
+        /// <param name="outer">外键</param>
+        public PROCESSORDERDETAIL(IBusinessModel outer) : base(outer) { }
+
+        /// <summary>
+        /// 相应的构造函数
+        /// </summary>
+        /// <param name="transaction">ADO.NET 事物</param>
+        public PROCESSORDERDETAIL(Transaction transaction) : base(transaction) { }
+
+        /// <summary>
+        /// 相应的构造函数
+        /// </summary>
+        /// <param name="dataRow">行记录</param>
+        public PROCESSORDERDETAIL(DataRow dataRow) : base( dataRow) { }
+
+        /// <summary>
+        /// 相应的构造函数
+        /// </summary>
+        /// <param name="dataRow">行记录</param>
+        /// <param name="outer">外键</param>
+        public PROCESSORDERDETAIL(DataRow dataRow, IBusinessModel outer) : base( dataRow, outer) { }
+
+        /// <summary>
+        /// 相应的构造函数
+        /// </summary>
+        /// <param name="dataRow">行记录</param>
+        /// <param name="transaction">ADO.NET 事物</param>
+        public PROCESSORDERDETAIL(DataRow dataRow, Transaction transaction) : base( dataRow, transaction) { }
+
+        #endregion
+
+        /// <summary>
+        /// 根据Where条件查询一个集合
+        /// </summary>
+        /// <param name="whereSQLString">where SQL字符串，可以使用参数@，实际查询工作中@参数会自动拼接SDS_UID权限字段。
+        /// </param>
+        /// <param name="Parameters">参数名和参数值的键值字段，参数装载到IDataParameter集合中后，传入到可执行SQL中</param>
+        /// <returns>PROCESSORDERDETAIL实体类集合</returns>
+        public List<PROCESSORDERDETAIL> FillCollection(string whereSQLString, Dictionary<string, object> Parameters = null)
+        {
+            List<PROCESSORDERDETAIL> entityCollection = new List<PROCESSORDERDETAIL>();
+            DataTable datatable = FillDataTable(whereSQLString, Parameters, 0, 0);
+            foreach (DataRow dataRow in datatable.Rows)
+            {
+                using (PROCESSORDERDETAIL row = new PROCESSORDERDETAIL(dataRow, this))
+                {
+                    entityCollection.Add(row);
+                }
+            }
+
+            return entityCollection;
+        }
+    }
+}

@@ -1,0 +1,80 @@
+using System.Data;
+using System.Collections.Generic;
+using SuperMap.RealEstate.ServiceModel;
+using SuperMap.RealEstate.SaleStore.Storage.Interface;
+using SuperMap.RealEstate.SaleStore.Storage.Model;
+using SuperMap.RealEstate.SaleStore.Storage.References;
+using HighWay.Storage.Business;
+using Seller.Storage.Business;
+
+namespace SuperMap.RealEstate.SaleStore.Storage.Business
+{
+    /// <summary>
+    /// Stock Warning Detail Table
+    /// </summary>
+    public class STOCKSWARNINGDETAIL : SuperMap.RealEstate.SaleStore.Storage.References.STOCKSWARNINGDETAIL
+    {
+        #region 构造函数
+
+        /// <summary>
+        /// 默认构造函数
+        /// </summary>
+        public STOCKSWARNINGDETAIL() : base() { }
+
+        /// <summary>
+        /// 相应的构造函数
+        /// </summary>
+        /// <param name="outer">外键</param>
+        public STOCKSWARNINGDETAIL(IBusinessModel outer) : base(outer) { }
+
+        /// <summary>
+        /// 相应的构造函数
+        /// </summary>
+        /// <param name="transaction">ADO.NET 事物</param>
+        public STOCKSWARNINGDETAIL(Transaction transaction) : base(transaction) { }
+
+        /// <summary>
+        /// 相应的构造函数
+        /// </summary>
+        /// <param name="dataRow">行记录</param>
+        public STOCKSWARNINGDETAIL(DataRow dataRow) : base( dataRow) { }
+
+        /// <summary>
+        /// 相应的构造函数
+        /// </summary>
+        /// <param name="dataRow">行记录</param>
+        /// <param name="outer">外键</param>
+        public STOCKSWARNINGDETAIL(DataRow dataRow, IBusinessModel outer) : base( dataRow, outer) { }
+
+        /// <summary>
+        /// 相应的构造函数
+        /// </summary>
+        /// <param name="dataRow">行记录</param>
+        /// <param name="transaction">ADO.NET 事物</param>
+        public STOCKSWARNINGDETAIL(DataRow dataRow, Transaction transaction) : base( dataRow, transaction) { }
+
+        #endregion
+
+        /// <summary>
+        /// 根据Where条件查询一个集合
+        /// </summary>
+        /// <param name="whereSQLString">where SQL字符串，可以使用参数@，实际查询工作中@参数会自动拼接SDS_UID权限字段。
+        /// </param>
+        /// <param name="Parameters">参数名和参数值的键值字段，参数装载到IDataParameter集合中后，传入到可执行SQL中</param>
+        /// <returns>STOCKSWARNINGDETAIL实体类集合</returns>
+        public List<STOCKSWARNINGDETAIL> FillCollection(string whereSQLString, Dictionary<string, object> Parameters = null)
+        {
+            List<STOCKSWARNINGDETAIL> entityCollection = new List<STOCKSWARNINGDETAIL>();
+            DataTable datatable = FillDataTable(whereSQLString, Parameters, 0, 0);
+            foreach (DataRow dataRow in datatable.Rows)
+            {
+                using (STOCKSWARNINGDETAIL row = new STOCKSWARNINGDETAIL(dataRow, this))
+                {
+                    entityCollection.Add(row);
+                }
+            }
+
+            return entityCollection;
+        }
+    }
+}
