@@ -2,9 +2,7 @@ using System;
 using System.Data;
 using SuperMap.RealEstate.ServiceModel;
 using System.Data.Common;
-using SuperMap.RealEstate.DbType;
 using System.Collections.Generic;
-using SuperMap.RealEstate.SaleStore.Storage.BLLComponent;
 
 namespace SuperMap.RealEstate.SaleStore.Storage.Business
 {

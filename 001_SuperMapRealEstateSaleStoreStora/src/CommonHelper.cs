@@ -14,7 +14,6 @@ using SuperMap.RealEstate.SaleStore.Storage.Model;
 using SuperMap.RealEstate.SaleStore.Storage.References;
 using SuperMap.RealEstate.HighWay.Storage.Interface;
 using SuperMap.RealEstate.HighWay.Storage.Business;
-using SuperMap.RealEstate.CoreFrameWork;
 using SuperMap.RealEstate.Utility;
 using SuperMap.RealEstate.Identity;
 using GARNETO.Common;

@@ -3,8 +3,6 @@ using System.Data;
 using System.Collections.Generic;
 using System.Globalization;
 using SuperMap.RealEstate.HighWay.Storage.Business;
-using SuperMap.RealEstate.Framework;
-using SuperMap.RealEstate.Service;
 
 namespace SuperMap.RealEstate.SaleStore.Storage.Business
 {

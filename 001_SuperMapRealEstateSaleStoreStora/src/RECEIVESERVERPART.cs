@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.System_Extend;
 using System.Collections.Generic;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.Seller.Storage.Business;

@@ -1,8 +1,6 @@
 using System.Data;
-using System.System_Extend;
 using System.Collections.Generic;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.Seller.Storage.Model;
 namespace SuperMap.RealEstate.SaleStore.Storage.Business
 {
 	/// <summary>

@@ -4,8 +4,6 @@ using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.SaleStore.Storage.Interface;
 using SuperMap.RealEstate.SaleStore.Storage.Model;
 using SuperMap.RealEstate.SaleStore.Storage.References;
-using HighWay.Storage.Business;
-using Seller.Storage.Business;
 
 namespace SuperMap.RealEstate.SaleStore.Storage.Business
 {

@@ -1,8 +1,6 @@
 using System;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.SaleStore.Storage.Interface;
-using DataColumn = SuperMap.RealEstate.ServiceModel.DataColumn;
-using DataColumnCollection = SuperMap.RealEstate.ServiceModel.DataColumnCollection;
 using SuperMap.RealEstate.SaleStore.Storage.Model;
 using System.Data;
 using System.ServiceModel;

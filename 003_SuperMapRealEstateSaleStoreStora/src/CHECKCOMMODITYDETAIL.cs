@@ -4,7 +4,6 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
 	using SuperMap.RealEstate.ServiceModel;
 	using SuperMap.RealEstate.SaleStore.Storage.Model;
 	using SuperMap.RealEstate.SaleStore.Storage.Interface;
-	using SuperMap.RealEstate.SaleStore.Storage.Interface.Server;
 	using CHECKCOMMODITYDETAIL_Model	= SuperMap.RealEstate.SaleStore.Storage.Model.CHECKCOMMODITYDETAIL;
 
 	/// <summary>

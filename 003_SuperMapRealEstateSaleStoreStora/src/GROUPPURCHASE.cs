@@ -2,9 +2,6 @@ using System;
 using SuperMap.RealEstate.NetworkDeployed;
 using System.ServiceModel;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.Event;
-using SuperMap.RealEstate.Global;
-using SuperMap.RealEstate.FrameWork;
 using SuperMap.RealEstate.SaleStore.Storage.Interface;
 
 namespace SuperMap.RealEstate.SaleStore.Storage.References

@@ -4,13 +4,9 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.NetworkDeployed;
-using SuperMap.RealEstate.NetworkDeployed.Service;
-using SuperMap.RealEstate.Security;
-using SuperMap.RealEstate.Wcf;
 using SuperMap.RealEstate.SaleStore.Storage.Interface;
 using SuperMap.RealEstate.SaleStore.Storage.Model;
 using INSALES_STATISTICModel = SuperMap.RealEstate.SaleStore.Storage.Model.INSALES_STATISTIC;
-using ServiceClient = SuperMap.RealEstate.SaleStore.Storage.References.BapFedS001.Storage;
 
 namespace SuperMap.RealEstate.SaleStore.Storage.References
 {

@@ -4,7 +4,6 @@ using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate;
 using SuperMap.RealEstate.SaleStore.Storage.Model;
 using SuperMap.RealEstate.SaleStore.Storage.Interface;
-using ServiceClient = SuperMap.RealEstate.SaleStore.Storage.ServiceReference.SaleStoreStorage_ServiceClient;
 
 namespace SuperMap.RealEstate.SaleStore.Storage.References
 {

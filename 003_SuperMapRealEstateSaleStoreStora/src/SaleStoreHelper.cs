@@ -1,7 +1,6 @@
 using System;
 using System.Text.RegularExpressions;
 using System.Data.Common;
-using SuperMap.RealEstate.FrameWork;
 
 using SuperMap.RealEstate.SaleStore.Storage.Model;
 using SuperMap.RealEstate.NetworkDeployed;

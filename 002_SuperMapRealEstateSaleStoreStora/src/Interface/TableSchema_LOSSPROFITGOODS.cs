@@ -1,5 +1,4 @@
 using System;
-using RealEstate.Core;
 
 namespace SuperMap.RealEstate.SaleStore.Storage.Interface { 
         /// <summary>  

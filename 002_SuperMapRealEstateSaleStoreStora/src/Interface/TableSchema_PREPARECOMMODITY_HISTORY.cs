@@ -1,4 +1,3 @@
-using RealEstate.Core;
 
 namespace SuperMap.RealEstate.SaleStore.Storage.Interface { 
         public class TableSchema_PREPARECOMMODITY_HISTORY {

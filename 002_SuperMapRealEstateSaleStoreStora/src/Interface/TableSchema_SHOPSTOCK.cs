@@ -1,8 +1,3 @@
-using RealEstate.Core.DataProvider;
-using RealEstate.Core.Data;
-using RealEstate.Core.Data.Query;
-using RealEstate.Core.Data.Schema;
-using RealEstate.Core.Data.Conditions;
 namespace SuperMap.RealEstate.SaleStore.Storage.Interface {
     /// <summary>
     /// Table_SchemaCore : T_SHOPSTOCK 相关常量。

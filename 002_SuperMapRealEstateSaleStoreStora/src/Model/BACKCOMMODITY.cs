@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using System.RealEstate;
 using SuperMap.RealEstate.SaleStore.Storage.Interface;
 
 namespace SuperMap.RealEstate.SaleStore.Storage.Model

@@ -1,5 +1,4 @@
 using SuperMap.RealEstate.SaleStore.Storage.Interface;
-using System.RealEstate_Extend;
 using System;
 using System.Runtime.Serialization;
 

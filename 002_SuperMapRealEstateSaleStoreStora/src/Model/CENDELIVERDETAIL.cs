@@ -1,5 +1,5 @@
 using SuperMap.RealEstate.SaleStore.Storage.Interface;
-using System.RealEstate_Extend;
+using System;
 using System.Runtime.Serialization;
 
 namespace SuperMap.RealEstate.SaleStore.Storage.Model

@@ -1,5 +1,4 @@
 using System;
-using System.RealEstate_Extend;
 using System.Runtime.Serialization;
 using System.Data.Common;
 using SuperMap.RealEstate.SaleStore.Storage.Interface;

@@ -1,12 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using System.RealEstate_ComponentModel;
-using System.RealEstate_Caching;
-using System.RealEstate_Data.SmartSql;
-using System.RealEstate_CommonClass;
-using System.RealEstate_EntLib_ExceptionHandling;
-using System.RealEstate_Extend;
-using System.RealEstate_IDGenerator;
 using SuperMap.RealEstate.SaleStore.Storage.Interface;
 
 namespace SuperMap.RealEstate.SaleStore.Storage.Model

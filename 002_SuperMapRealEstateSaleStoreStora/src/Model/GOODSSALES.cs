@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using SuperMap.RealEstate.SaleStore.Storage.Interface;
-using System.RealEstate_Extend;
 
 namespace SuperMap.RealEstate.SaleStore.Storage.Model
 {

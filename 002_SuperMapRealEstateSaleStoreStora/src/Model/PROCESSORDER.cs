@@ -1,5 +1,4 @@
 using System;
-using System.RealEstate_Extend;
 using System.Runtime.Serialization;
 using SuperMap.RealEstate.SaleStore.Storage.Interface;
 namespace SuperMap.RealEstate.SaleStore.Storage.Model

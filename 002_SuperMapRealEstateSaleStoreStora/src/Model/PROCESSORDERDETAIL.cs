@@ -1,3 +1,4 @@
+using System;
 using SuperMap.RealEstate.SaleStore.Storage.Interface;
 using System.Runtime.Serialization;
 namespace SuperMap.RealEstate.SaleStore.Storage.Model 

@@ -487,7 +487,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 // the record therefore always emits a token that matches the id, even if the id
                 // was never read through this property.
                 if (string.IsNullOrEmpty(_RECEIVEDETAILSERVERPART_ID_Encrypt))
-                    _RECEIVEDETAILSERVERPART_ID_Encrypt = Extend.ToEncrypt(_RECEIVEDETAILSERVERPART_ID);
+                    _RECEIVEDETAILSERVERPART_ID_Encrypt = RealEstate_Extend.ToEncrypt(_RECEIVEDETAILSERVERPART_ID);
                 return _RECEIVEDETAILSERVERPART_ID_Encrypt;
             }
             set
@@ -500,7 +500,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 // identifies the row without marking the id as a changed column. A null or empty
                 // token clears the id to null.
                 if (!string.IsNullOrEmpty(value))
-                    _RECEIVEDETAILSERVERPART_ID = Extend.ToDecryptInt32(value);
+                    _RECEIVEDETAILSERVERPART_ID = RealEstate_Extend.ToDecryptInt32(value);
                 else
                     _RECEIVEDETAILSERVERPART_ID = null;
             }

@@ -1,4 +1,4 @@
-using System.RealEstate_Extend;
+using System;
 using System.Runtime.Serialization;
 using SuperMap.RealEstate.SaleStore.Storage.Interface;
 namespace SuperMap.RealEstate.SaleStore.Storage.Model

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using System.RealEstate_Extend;
 using SuperMap.RealEstate.SaleStore.Storage.Interface;
 
 namespace SuperMap.RealEstate.SaleStore.Storage.Model

@@ -1,13 +1,5 @@
 using System;
-using SuperMap.RealEstate.Entity;
-using SuperMap.RealEstate.Entity.BuyOut;
-using SuperMap.RealEstate.Common;
-using SuperMap.RealEstate.Exceptions;
-using SuperMap.RealEstate.VersionAdapter;
-using SuperMap.RealEstate.DataAccess;
-using SuperMap.RealEstate.SaleStore.Common;
 using SuperMap.RealEstate.SaleStore.Storage.Interface;
-using SuperMap.RealEstate.SaleStore.Storage.Load;
 
 namespace SuperMap.RealEstate.SaleStore.Storage.Model
 {

@@ -1,0 +1,788 @@
+using System;
+using System.Runtime.Serialization;
+using SuperMap.RealEstate.SaleStore.Storage.Interface;
+
+namespace SuperMap.RealEstate.SaleStore.Storage.Model
+{
+	/// <summary>
+	/// PREPARECOMMODITY
+	/// </summary>
+	[DataContract]
+	public class PREPARECOMMODITY : IPREPARECOMMODITY, IModifyPREPARECOMMODITY
+	{
+		string _PREPARECOMMODITY_ID_Encrypt = null;
+		double? _TRANSFER_SELLPRICE = default(double?); bool _Modify_TRANSFER_SELLPRICE = false;
+		double? _TRANSFER_SELLTAXPRICE = default(double?); bool _Modify_TRANSFER_SELLTAXPRICE = false;
+		int? _SERVERPART_ID = default(int?); bool _Modify_SERVERPART_ID = false;
+		string _SERVERPART_NAME = null; bool _Modify_SERVERPART_NAME = false;
+		int? _SERVERPARTSHOP_ID = default(int?); bool _Modify_SERVERPARTSHOP_ID = false;
+		string _SHOPNAME = null; bool _Modify_SHOPNAME = false;
+		string _TRANSFER_DESC = null; bool _Modify_TRANSFER_DESC = false;
+		double? _SELLPRICE = default(double?); bool _Modify_SELLPRICE = false;
+		double? _SELLTAXPRICE = default(double?); bool _Modify_SELLTAXPRICE = false;
+		int? _PREPARECOMMODITY_ID = default(int?); bool _Modify_PREPARECOMMODITY_ID = false;
+		int? _SALESTOREPROINST_ID = default(int?); bool _Modify_SALESTOREPROINST_ID = false;
+		int? _SERVERPARTSTOCK_ID = default(int?); bool _Modify_SERVERPARTSTOCK_ID = false;
+		int? _COMMODITY_ID = default(int?); bool _Modify_COMMODITY_ID = false;
+		string _COMMODITY_NAME = null; bool _Modify_COMMODITY_NAME = false;
+		string _COMMODITY_CODE = null; bool _Modify_COMMODITY_CODE = false;
+		string _COMMODITY_BARCODE = null; bool _Modify_COMMODITY_BARCODE = false;
+		DateTime? _PREPAREDATE = default(DateTime?); bool _Modify_PREPAREDATE = false;
+		double? _PREPARECOUNT = default(double?); bool _Modify_PREPARECOUNT = false;
+		int? _TARGETSHOP_ID = default(int?); bool _Modify_TARGETSHOP_ID = false;
+		string _TARGETSHOP_NAME = null; bool _Modify_TARGETSHOP_NAME = false;
+		int? _TARGETSERVERPART_ID = default(int?); bool _Modify_TARGETSERVERPART_ID = false;
+		string _TARGETSERVERPART_NAME = null; bool _Modify_TARGETSERVERPART_NAME = false;
+		int? _SUPPLIER_ID = default(int?); bool _Modify_SUPPLIER_ID = false;
+		string _SUPPLIER_NAME = null; bool _Modify_SUPPLIER_NAME = false;
+		double? _PURCHASE_TAXPRICE = default(double?); bool _Modify_PURCHASE_TAXPRICE = false;
+		double? _PURCHASE_PRICE = default(double?); bool _Modify_PURCHASE_PRICE = false;
+		double? _TRANSFERTAXPRICE = default(double?); bool _Modify_TRANSFERTAXPRICE = false;
+		double? _TRANSFERPRICE = default(double?); bool _Modify_TRANSFERPRICE = false;
+
+		[DataMember]
+		public string PREPARECOMMODITY_ID_Encrypt
+		{
+			get
+			{
+				if (string.IsNullOrEmpty(this._PREPARECOMMODITY_ID_Encrypt)) this._PREPARECOMMODITY_ID_Encrypt = _PREPARECOMMODITY_ID.ToEncrypt();
+				return this._PREPARECOMMODITY_ID_Encrypt;
+			}
+			set
+			{
+				this._PREPARECOMMODITY_ID_Encrypt = value;
+				if (!string.IsNullOrEmpty(value)) this._PREPARECOMMODITY_ID = value.ToDecryptInt32();
+				else this._PREPARECOMMODITY_ID = null;
+			}
+		}
+		/// <summary>
+		/// TRANSFER_SELLPRICE
+		/// </summary>
+		[DataMember]
+		public double? TRANSFER_SELLPRICE
+		{
+			get
+			{
+				return this._TRANSFER_SELLPRICE;
+			}
+			set
+			{
+				if (this._TRANSFER_SELLPRICE != value)
+				{
+					this._TRANSFER_SELLPRICE = value;
+					this._Modify_TRANSFER_SELLPRICE = true;
+				}
+			}
+		}
+
+		[DataMember]
+		public bool Modify_TRANSFER_SELLPRICE
+		{
+			get { return _Modify_TRANSFER_SELLPRICE; }
+			set { _Modify_TRANSFER_SELLPRICE = value; }
+		}
+		/// <summary>
+		/// TRANSFER_SELLTAXPRICE
+		/// </summary>
+		[DataMember]
+		public double? TRANSFER_SELLTAXPRICE
+		{
+			get
+			{
+				return this._TRANSFER_SELLTAXPRICE;
+			}
+			set
+			{
+				if (this._TRANSFER_SELLTAXPRICE != value)
+				{
+					this._TRANSFER_SELLTAXPRICE = value;
+					this._Modify_TRANSFER_SELLTAXPRICE = true;
+				}
+			}
+		}
+
+		[DataMember]
+		public bool Modify_TRANSFER_SELLTAXPRICE
+		{
+			get { return _Modify_TRANSFER_SELLTAXPRICE; }
+			set { _Modify_TRANSFER_SELLTAXPRICE = value; }
+		}
+		/// <summary>
+		/// SERVERPART_ID
+		/// </summary>
+		[DataMember]
+		public int? SERVERPART_ID
+		{
+			get
+			{
+				return this._SERVERPART_ID;
+			}
+			set
+			{
+				if (this._SERVERPART_ID != value)
+				{
+					this._SERVERPART_ID = value;
+					this._Modify_SERVERPART_ID = true;
+				}
+			}
+		}
+
+		[DataMember]
+		public bool Modify_SERVERPART_ID
+		{
+			get { return _Modify_SERVERPART_ID; }
+			set { _Modify_SERVERPART_ID = value; }
+		}
+		/// <summary>
+		/// SERVERPART_NAME
+		/// </summary>
+		[DataMember]
+		public string SERVERPART_NAME
+		{
+			get
+			{
+				return this._SERVERPART_NAME;
+			}
+			set
+			{
+				if (this._SERVERPART_NAME != value)
+				{
+					this._SERVERPART_NAME = value;
+					this._Modify_SERVERPART_NAME = true;
+				}
+			}
+		}
+
+		[DataMember]
+		public bool Modify_SERVERPART_NAME
+		{
+			get { return _Modify_SERVERPART_NAME; }
+			set { _Modify_SERVERPART_NAME = value; }
+		}
+		/// <summary>
+		/// SERVERPARTSHOP_ID
+		/// </summary>
+		[DataMember]
+		public int? SERVERPARTSHOP_ID
+		{
+			get
+			{
+				return this._SERVERPARTSHOP_ID;
+			}
+			set
+			{
+				if (this._SERVERPARTSHOP_ID != value)
+				{
+					this._SERVERPARTSHOP_ID = value;
+					this._Modify_SERVERPARTSHOP_ID = true;
+				}
+			}
+		}
+
+		[DataMember]
+		public bool Modify_SERVERPARTSHOP_ID
+		{
+			get { return _Modify_SERVERPARTSHOP_ID; }
+			set { _Modify_SERVERPARTSHOP_ID = value; }
+		}
+		/// <summary>
+		/// SHOPNAME
+		/// </summary>
+		[DataMember]
+		public string SHOPNAME
+		{
+			get
+			{
+				return this._SHOPNAME;
+			}
+			set
+			{
+				if (this._SHOPNAME != value)
+				{
+					this._SHOPNAME = value;
+					this._Modify_SHOPNAME = true;
+				}
+			}
+		}
+
+		[DataMember]
+		public bool Modify_SHOPNAME
+		{
+			get { return _Modify_SHOPNAME; }
+			set { _Modify_SHOPNAME = value; }
+		}
+		/// <summary>
+		/// TRANSFER_DESC
+		/// </summary>
+		[DataMember]
+		public string TRANSFER_DESC
+		{
+			get
+			{
+				return this._TRANSFER_DESC;
+			}
+			set
+			{
+				if (this._TRANSFER_DESC != value)
+				{
+					this._TRANSFER_DESC = value;
+					this._Modify_TRANSFER_DESC = true;
+				}
+			}
+		}
+
+		[DataMember]
+		public bool Modify_TRANSFER_DESC
+		{
+			get { return _Modify_TRANSFER_DESC; }
+			set { _Modify_TRANSFER_DESC = value; }
+		}
+		/// <summary>
+		/// SELLPRICE
+		/// </summary>
+		[DataMember]
+		public double? SELLPRICE
+		{
+			get
+			{
+				return this._SELLPRICE;
+			}
+			set
+			{
+				if (this._SELLPRICE != value)
+				{
+					this._SELLPRICE = value;
+					this._Modify_SELLPRICE = true;
+				}
+			}
+		}
+
+		[DataMember]
+		public bool Modify_SELLPRICE
+		{
+			get { return _Modify_SELLPRICE; }
+			set { _Modify_SELLPRICE = value; }
+		}
+		/// <summary>
+		/// SELLTAXPRICE
+		/// </summary>
+		[DataMember]
+		public double? SELLTAXPRICE
+		{
+			get
+			{
+				return this._SELLTAXPRICE;
+			}
+			set
+			{
+				if (this._SELLTAXPRICE != value)
+				{
+					this._SELLTAXPRICE = value;
+					this._Modify_SELLTAXPRICE = true;
+				}
+			}
+		}
+
+		[DataMember]
+		public bool Modify_SELLTAXPRICE
+		{
+			get { return _Modify_SELLTAXPRICE; }
+			set { _Modify_SELLTAXPRICE = value; }
+		}
+		/// <summary>
+		/// PREPARECOMMODITY_ID
+		/// </summary>
+		[DataMember]
+		public int? PREPARECOMMODITY_ID
+		{
+			get
+			{
+				return this._PREPARECOMMODITY_ID;
+			}
+			set
+			{
+				if (this._PREPARECOMMODITY_ID != value)
+				{
+					this._PREPARECOMMODITY_ID = value;
+					this._Modify_PREPARECOMMODITY_ID = true;
+				}
+				this._PREPARECOMMODITY_ID_Encrypt = null;
+			}
+		}
+
+		[DataMember]
+		public bool Modify_PREPARECOMMODITY_ID
+		{
+			get { return _Modify_PREPARECOMMODITY_ID; }
+			set { _Modify_PREPARECOMMODITY_ID = value; }
+		}
+		/// <summary>
+		/// SALESTOREPROINST_ID
+		/// </summary>
+		[DataMember]
+		public int? SALESTOREPROINST_ID
+		{
+			get
+			{
+				return this._SALESTOREPROINST_ID;
+			}
+			set
+			{
+				if (this._SALESTOREPROINST_ID != value)
+				{
+					this._SALESTOREPROINST_ID = value;
+					this._Modify_SALESTOREPROINST_ID = true;
+				}
+			}
+		}
+
+		[DataMember]
+		public bool Modify_SALESTOREPROINST_ID
+		{
+			get { return _Modify_SALESTOREPROINST_ID; }
+			set { _Modify_SALESTOREPROINST_ID = value; }
+		}
+		/// <summary>
+		/// SERVERPARTSTOCK_ID
+		/// </summary>
+		[DataMember]
+		public int? SERVERPARTSTOCK_ID
+		{
+			get
+			{
+				return this._SERVERPARTSTOCK_ID;
+			}
+			set
+			{
+				if (this._SERVERPARTSTOCK_ID != value)
+				{
+					this._SERVERPARTSTOCK_ID = value;
+					this._Modify_SERVERPARTSTOCK_ID = true;
+				}
+			}
+		}
+
+		[DataMember]
+		public bool Modify_SERVERPARTSTOCK_ID
+		{
+			get { return _Modify_SERVERPARTSTOCK_ID; }
+			set { _Modify_SERVERPARTSTOCK_ID = value; }
+		}
+		/// <summary>
+		/// COMMODITY_ID
+		/// </summary>
+		[DataMember]
+		public int? COMMODITY_ID
+		{
+			get
+			{
+				return this._COMMODITY_ID;
+			}
+			set
+			{
+				if (this._COMMODITY_ID != value)
+				{
+					this._COMMODITY_ID = value;
+					this._Modify_COMMODITY_ID = true;
+				}
+			}
+		}
+
+		[DataMember]
+		public bool Modify_COMMODITY_ID
+		{
+			get { return _Modify_COMMODITY_ID; }
+			set { _Modify_COMMODITY_ID = value; }
+		}
+		/// <summary>
+		/// No comment of its own; stored together with the commodity ID.
+		/// </summary>
+		[DataMember]
+		public string COMMODITY_NAME
+		{
+			get
+			{
+				return this._COMMODITY_NAME;
+			}
+			set
+			{
+				if (this._COMMODITY_NAME != value)
+				{
+					this._COMMODITY_NAME = value;
+					this._Modify_COMMODITY_NAME = true;
+				}
+			}
+		}
+
+		[DataMember]
+		public bool Modify_COMMODITY_NAME
+		{
+			get { return _Modify_COMMODITY_NAME; }
+			set { _Modify_COMMODITY_NAME = value; }
+		}
+		/// <summary>
+		/// COMMODITY_CODE
+		/// </summary>
+		[DataMember]
+		public string COMMODITY_CODE
+		{
+			get
+			{
+				return this._COMMODITY_CODE;
+			}
+			set
+			{
+				if (this._COMMODITY_CODE != value)
+				{
+					this._COMMODITY_CODE = value;
+					this._Modify_COMMODITY_CODE = true;
+				}
+			}
+		}
+
+		[DataMember]
+		public bool Modify_COMMODITY_CODE
+		{
+			get { return _Modify_COMMODITY_CODE; }
+			set { _Modify_COMMODITY_CODE = value; }
+		}
+		/// <summary>
+		/// COMMODITY_BARCODE
+		/// </summary>
+		[DataMember]
+		public string COMMODITY_BARCODE
+		{
+			get
+			{
+				return this._COMMODITY_BARCODE;
+			}
+			set
+			{
+				if (this._COMMODITY_BARCODE != value)
+				{
+					this._COMMODITY_BARCODE = value;
+					this._Modify_COMMODITY_BARCODE = true;
+				}
+			}
+		}
+
+		[DataMember]
+		public bool Modify_COMMODITY_BARCODE
+		{
+			get { return _Modify_COMMODITY_BARCODE; }
+			set { _Modify_COMMODITY_BARCODE = value; }
+		}
+		/// <summary>
+		/// PREPAREDATE
+		/// </summary>
+		[DataMember]
+		public DateTime? PREPAREDATE
+		{
+			get
+			{
+				return this._PREPAREDATE;
+			}
+			set
+			{
+				if (this._PREPAREDATE != value)
+				{
+					this._PREPAREDATE = value;
+					this._Modify_PREPAREDATE = true;
+				}
+			}
+		}
+
+		[DataMember]
+		public bool Modify_PREPAREDATE
+		{
+			get { return _Modify_PREPAREDATE; }
+			set { _Modify_PREPAREDATE = value; }
+		}
+		/// <summary>
+		/// PREPARECOUNT
+		/// </summary>
+		[DataMember]
+		public double? PREPARECOUNT
+		{
+			get
+			{
+				return this._PREPARECOUNT;
+			}
+			set
+			{
+				if (this._PREPARECOUNT != value)
+				{
+					this._PREPARECOUNT = value;
+					this._Modify_PREPARECOUNT = true;
+				}
+			}
+		}
+
+		[DataMember]
+		public bool Modify_PREPARECOUNT
+		{
+			get { return _Modify_PREPARECOUNT; }
+			set { _Modify_PREPARECOUNT = value; }
+		}
+		/// <summary>
+		/// TARGETSHOP_ID
+		/// </summary>
+		[DataMember]
+		public int? TARGETSHOP_ID
+		{
+			get
+			{
+				return this._TARGETSHOP_ID;
+			}
+			set
+			{
+				if (this._TARGETSHOP_ID != value)
+				{
+					this._TARGETSHOP_ID = value;
+					this._Modify_TARGETSHOP_ID = true;
+				}
+			}
+		}
+
+		[DataMember]
+		public bool Modify_TARGETSHOP_ID
+		{
+			get { return _Modify_TARGETSHOP_ID; }
+			set { _Modify_TARGETSHOP_ID = value; }
+		}
+		/// <summary>
+		/// Name carried with the target shop ID; it is not derived from the ID here.
+		/// </summary>
+		[DataMember]
+		public string TARGETSHOP_NAME
+		{
+			get
+			{
+				return this._TARGETSHOP_NAME;
+			}
+			set
+			{
+				if (this._TARGETSHOP_NAME != value)
+				{
+					this._TARGETSHOP_NAME = value;
+					this._Modify_TARGETSHOP_NAME = true;
+				}
+			}
+		}
+
+		[DataMember]
+		public bool Modify_TARGETSHOP_NAME
+		{
+			get { return _Modify_TARGETSHOP_NAME; }
+			set { _Modify_TARGETSHOP_NAME = value; }
+		}
+		/// <summary>
+		/// TARGETSERVERPART_ID
+		/// </summary>
+		[DataMember]
+		public int? TARGETSERVERPART_ID
+		{
+			get
+			{
+				return this._TARGETSERVERPART_ID;
+			}
+			set
+			{
+				if (this._TARGETSERVERPART_ID != value)
+				{
+					this._TARGETSERVERPART_ID = value;
+					this._Modify_TARGETSERVERPART_ID = true;
+				}
+			}
+		}
+
+		[DataMember]
+		public bool Modify_TARGETSERVERPART_ID
+		{
+			get { return _Modify_TARGETSERVERPART_ID; }
+			set { _Modify_TARGETSERVERPART_ID = value; }
+		}
+		/// <summary>
+		/// Name carried with the target service center ID.
+		/// </summary>
+		[DataMember]
+		public string TARGETSERVERPART_NAME
+		{
+			get
+			{
+				return this._TARGETSERVERPART_NAME;
+			}
+			set
+			{
+				if (this._TARGETSERVERPART_NAME != value)
+				{
+					this._TARGETSERVERPART_NAME = value;
+					this._Modify_TARGETSERVERPART_NAME = true;
+				}
+			}
+		}
+
+		[DataMember]
+		public bool Modify_TARGETSERVERPART_NAME
+		{
+			get { return _Modify_TARGETSERVERPART_NAME; }
+			set { _Modify_TARGETSERVERPART_NAME = value; }
+		}
+		/// <summary>
+		/// SUPPLIER_ID
+		/// </summary>
+		[DataMember]
+		public int? SUPPLIER_ID
+		{
+			get
+			{
+				return this._SUPPLIER_ID;
+			}
+			set
+			{
+				if (this._SUPPLIER_ID != value)
+				{
+					this._SUPPLIER_ID = value;
+					this._Modify_SUPPLIER_ID = true;
+				}
+			}
+		}
+
+		[DataMember]
+		public bool Modify_SUPPLIER_ID
+		{
+			get { return _Modify_SUPPLIER_ID; }
+			set { _Modify_SUPPLIER_ID = value; }
+		}
+		/// <summary>
+		/// Name carried with the supplier ID; both are nullable and set independently.
+		/// </summary>
+		[DataMember]
+		public string SUPPLIER_NAME
+		{
+			get
+			{
+				return this._SUPPLIER_NAME;
+			}
+			set
+			{
+				if (this._SUPPLIER_NAME != value)
+				{
+					this._SUPPLIER_NAME = value;
+					this._Modify_SUPPLIER_NAME = true;
+				}
+			}
+		}
+
+		[DataMember]
+		public bool Modify_SUPPLIER_NAME
+		{
+			get { return _Modify_SUPPLIER_NAME; }
+			set { _Modify_SUPPLIER_NAME = value; }
+		}
+		/// <summary>
+		/// PURCHASE_TAXPRICE
+		/// </summary>
+		[DataMember]
+		public double? PURCHASE_TAXPRICE
+		{
+			get
+			{
+				return this._PURCHASE_TAXPRICE;
+			}
+			set
+			{
+				if (this._PURCHASE_TAXPRICE != value)
+				{
+					this._PURCHASE_TAXPRICE = value;
+					this._Modify_PURCHASE_TAXPRICE = true;
+				}
+			}
+		}
+
+		[DataMember]
+		public bool Modify_PURCHASE_TAXPRICE
+		{
+			get { return _Modify_PURCHASE_TAXPRICE; }
+			set { _Modify_PURCHASE_TAXPRICE = value; }
+		}
+		/// <summary>
+		/// PURCHASE_PRICE
+		/// </summary>
+		[DataMember]
+		public double? PURCHASE_PRICE
+		{
+			get
+			{
+				return this._PURCHASE_PRICE;
+			}
+			set
+			{
+				if (this._PURCHASE_PRICE != value)
+				{
+					this._PURCHASE_PRICE = value;
+					this._Modify_PURCHASE_PRICE = true;
+				}
+			}
+		}
+
+		[DataMember]
+		public bool Modify_PURCHASE_PRICE
+		{
+			get { return _Modify_PURCHASE_PRICE; }
+			set { _Modify_PURCHASE_PRICE = value; }
+		}
+		/// <summary>
+		/// TRANSFERTAXPRICE
+		/// </summary>
+		[DataMember]
+		public double? TRANSFERTAXPRICE
+		{
+			get
+			{
+				return this._TRANSFERTAXPRICE;
+			}
+			set
+			{
+				if (this._TRANSFERTAXPRICE != value)
+				{
+					this._TRANSFERTAXPRICE = value;
+					this._Modify_TRANSFERTAXPRICE = true;
+				}
+			}
+		}
+
+		[DataMember]
+		public bool Modify_TRANSFERTAXPRICE
+		{
+			get { return _Modify_TRANSFERTAXPRICE; }
+			set { _Modify_TRANSFERTAXPRICE = value; }
+		}
+		/// <summary>
+		/// TRANSFERPRICE
+		/// </summary>
+		[DataMember]
+		public double? TRANSFERPRICE
+		{
+			get
+			{
+				return this._TRANSFERPRICE;
+			}
+			set
+			{
+				if (this._TRANSFERPRICE != value)
+				{
+					this._TRANSFERPRICE = value;
+					this._Modify_TRANSFERPRICE = true;
+				}
+			}
+		}
+
+		[DataMember]
+		public bool Modify_TRANSFERPRICE
+		{
+			get { return _Modify_TRANSFERPRICE; }
+			set { _Modify_TRANSFERPRICE = value; }
+		}
+	}
+}
