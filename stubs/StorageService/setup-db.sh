@@ -13,7 +13,7 @@ version=$(ls /usr/lib/postgresql | sort -n | tail -1)
 pg_lsclusters -h | grep -q "^$version main" || pg_createcluster "$version" main >/dev/null
 pg_lsclusters -h | grep -q "^$version main .* online" || pg_ctlcluster "$version" main start
 admin() { runuser -u postgres -- psql -v ON_ERROR_STOP=1 -q "$@"; }
-admin -c "DROP DATABASE IF EXISTS salestore" -c "DROP ROLE IF EXISTS salestore" \
+admin -c "DROP DATABASE IF EXISTS salestore WITH (FORCE)" -c "DROP ROLE IF EXISTS salestore" \
       -c "CREATE ROLE salestore LOGIN PASSWORD 'salestore'" \
       -c "CREATE DATABASE salestore OWNER salestore TEMPLATE template0 ENCODING 'UTF8' LC_COLLATE 'C' LC_CTYPE 'C'"
 db() { PGPASSWORD=salestore psql -h 127.0.0.1 -U salestore -d salestore -v ON_ERROR_STOP=1 -q "$@"; }
