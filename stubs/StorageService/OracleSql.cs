@@ -31,7 +31,9 @@ namespace SaleStore.StorageService
             if (CreateSequence.IsMatch(sql))
             {
                 sql = Regex.Replace(sql, @"\bNO(MINVALUE|MAXVALUE|CYCLE)\b", "NO $1", Options);
-                sql = Regex.Replace(sql, @"\s+\b(NOORDER|ORDER|NOCACHE)\b", "", Options);
+                // Oracle's sequence cache is shared by all sessions, PostgreSQL's is per session and
+                // would leave gaps between sessions: the sequence is made without one.
+                sql = Regex.Replace(sql, @"\s+\b(NOORDER|ORDER|NOCACHE|CACHE\s+\d+)\b", "", Options);
             }
             return sql;
         }

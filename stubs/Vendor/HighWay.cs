@@ -2,6 +2,7 @@
 // library calls (service areas, shops, area types, merchants, commodities), their data contracts and
 // table descriptions, and its storage service contract and client, holding only what those calls need.
 using System.Collections.Generic;
+using System.Linq;
 using System.Data;
 using System.Runtime.Serialization;
 using System.ServiceModel;
@@ -177,14 +178,26 @@ namespace SuperMap.RealEstate.HighWay.Storage.Business
             return list;
         }
 
+        /// <summary>
+        /// The service areas within an authority: a comma-separated list of codes, each the code
+        /// of a service area or of its province. Ordered as the areas are listed.
+        /// </summary>
         public List<SERVERPART> GetPassportServerPart(string authority)
         {
-            throw new System.NotImplementedException();
+            Dictionary<string, object> parameters = new Dictionary<string, object>();
+            foreach (string code in (authority ?? "").Split(','))
+                if (code.Trim().Length > 0)
+                    parameters.Add("code" + parameters.Count, code.Trim());
+            if (parameters.Count == 0)
+                return new List<SERVERPART>();
+            string codes = string.Join(",", parameters.Keys.Select(name => "@" + name));
+            return FillCollection("WHERE SERVERPART_CODE IN (" + codes + ") OR PROVINCE_CODE IN (" + codes + ") ORDER BY SERVERPART_INDEX, SERVERPART_CODE", parameters);
         }
 
+        /// <summary>The ids of the service areas within an authority, comma-separated.</summary>
         public string GetPassportServerPartID(string authority)
         {
-            throw new System.NotImplementedException();
+            return string.Join(",", GetPassportServerPart(authority).Select(serverPart => serverPart.SERVERPART_ID));
         }
     }
 
