@@ -102,11 +102,11 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
         PurchasePlan = 4000
     }
 
-    /// <summary>State of a purchase order.</summary>
+    /// <summary>State of a purchase order: 1090 submitted, 2010 partly stored.</summary>
     public enum etPurchaseState
     {
         Upload = 1090,
-        PartStorage = 3000
+        PartStorage = 2010
     }
 
     /// <summary>Storage state of a delivered line: below 9 it is not fully stored.</summary>
@@ -116,11 +116,11 @@ namespace SuperMap.RealEstate.Seller.Storage.Business
         PartStorage = 1
     }
 
-    /// <summary>State of a delivery note.</summary>
+    /// <summary>State of a delivery note; receipts below 4000 are not finished.</summary>
     public enum etDeliverState
     {
         StorageUpdate = 3000,
-        StorageFinish = 9000
+        StorageFinish = 4000
     }
 
     /// <summary>A delivery note.</summary>
