@@ -16,6 +16,7 @@ namespace SaleStore.StorageService
             binding.MaxReceivedMessageSize = int.MaxValue;
             binding.MaxBufferSize = int.MaxValue;
             binding.ReaderQuotas = XmlDictionaryReaderQuotas.Max;
+            binding.ReceiveTimeout = TimeSpan.FromSeconds(2);
             ServiceHost host = new ServiceHost(typeof(StorageService));
             host.AddServiceEndpoint(typeof(SuperMap.RealEstate.SaleStore.Storage.References.IService), binding, address + "/SaleStore");
             host.AddServiceEndpoint(typeof(SuperMap.RealEstate.HighWay.Storage.References.IService), binding, address + "/HighWay");

@@ -4,10 +4,13 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
+using System.IO;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Runtime.Serialization;
 using System.ServiceModel;
+using System.Threading;
 using SuperMap.RealEstate.ServiceModel.Logging;
 
 namespace SuperMap.RealEstate.ServiceModel.Logging
@@ -57,7 +60,7 @@ namespace SuperMap.RealEstate.ServiceModel
             ICommunicationObject client;
             if (!_clients.TryGetValue(typeof(T), out client))
             {
-                client = (ICommunicationObject)create();
+                client = (ICommunicationObject)Open(create);
                 Call(client, "BeginTransaction");
                 _clients.Add(typeof(T), client);
             }
@@ -93,6 +96,34 @@ namespace SuperMap.RealEstate.ServiceModel
                 _clients.Clear();
             }
         }
+
+        /// <summary>
+        /// Makes a client and opens it. Mono's net.tcp listener now and then loses a new connection,
+        /// whose opening then waits for ever: an opening that takes longer than OpenWait is aborted
+        /// and made again, up to three times.
+        /// </summary>
+        internal static T Open<T>(Func<T> create) where T : class
+        {
+            for (int attempt = 1; ; attempt++)
+            {
+                T client = create();
+                ICommunicationObject channel = (ICommunicationObject)client;
+                using (new Timer(state => channel.Abort(), null, OpenWait, TimeSpan.FromMilliseconds(-1)))
+                {
+                    try
+                    {
+                        channel.Open();
+                        return client;
+                    }
+                    catch (Exception ex) when (attempt < 3 && (ex is CommunicationException || ex is IOException || ex is ObjectDisposedException))
+                    {
+                        Trace.TraceWarning("Opening the storage client again: " + ex.Message);
+                    }
+                }
+            }
+        }
+
+        static readonly TimeSpan OpenWait = TimeSpan.FromSeconds(10);
 
         internal static object Call(object client, string operation, params object[] arguments)
         {
@@ -280,7 +311,7 @@ namespace SuperMap.RealEstate.ServiceModel
         {
             if (Transaction != null)
                 return Transaction.Call(Transaction.GetClient(CreateServerClientWithCertficate), operation, arguments);
-            TClient client = CreateServerClientWithCertficate();
+            TClient client = Transaction.Open(CreateServerClientWithCertficate);
             try
             {
                 return Transaction.Call(client, operation, arguments);
