@@ -16,6 +16,8 @@ namespace SaleStore.StorageService
             binding.MaxReceivedMessageSize = int.MaxValue;
             binding.MaxBufferSize = int.MaxValue;
             binding.ReaderQuotas = XmlDictionaryReaderQuotas.Max;
+            // Mono's listener can miss the signal of a connection that arrives while it starts to wait;
+            // it then finds it only when the wait ends. Sessions stay open past this time.
             binding.ReceiveTimeout = TimeSpan.FromSeconds(2);
             ServiceHost host = new ServiceHost(typeof(StorageService));
             host.AddServiceEndpoint(typeof(SuperMap.RealEstate.SaleStore.Storage.References.IService), binding, address + "/SaleStore");
