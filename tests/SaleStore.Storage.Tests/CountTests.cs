@@ -13,7 +13,7 @@ namespace SaleStore.Storage.Tests
     /// <summary>Stock counts and sales statistics.</summary>
     public class CountTests : ServiceTest
     {
-        static readonly DateTime CountDate = new DateTime(2026, 11, 30, 21, 5, 9);
+        internal static readonly DateTime CountDate = new DateTime(2026, 11, 30, 21, 5, 9);
 
         static DataTable Query(Transaction transaction, string sql)
         {
@@ -45,13 +45,13 @@ namespace SaleStore.Storage.Tests
             return stock;
         }
 
-        static CHECKCOMMODITY NewCount(Transaction transaction, int shopId = 1011)
+        internal static CHECKCOMMODITY NewCount(Transaction transaction, int shopId = 1011, short state = 1, DateTime? date = null)
         {
             CHECKCOMMODITY count = new CHECKCOMMODITY(transaction);
             count.SERVERPART_ID = shopId / 10;
             count.SERVERPARTSHOP_ID = shopId;
-            count.CHECKDATE = CountDate;
-            count.CHECK_STATE = 1;
+            count.CHECKDATE = date ?? CountDate;
+            count.CHECK_STATE = state;
             count.CHECK_TYPE = 1000;
             count.Insert();
             return count;
@@ -333,13 +333,7 @@ namespace SaleStore.Storage.Tests
             using (Transaction transaction = new Transaction())
             {
                 NewCount(transaction, 1021);
-                CHECKCOMMODITY unconfirmed = new CHECKCOMMODITY(transaction);
-                unconfirmed.SERVERPART_ID = 102;
-                unconfirmed.SERVERPARTSHOP_ID = 1021;
-                unconfirmed.CHECKDATE = CountDate.AddDays(5);
-                unconfirmed.CHECK_STATE = 0;
-                unconfirmed.CHECK_TYPE = 1000;
-                unconfirmed.Insert();
+                NewCount(transaction, 1021, 0, CountDate.AddDays(5));   // not confirmed
 
                 Assert.False(CommonHelper.NeedUpdateStock(transaction, "102", "1021", CountDate.AddHours(-1)));
                 Assert.True(CommonHelper.NeedUpdateStock(transaction, "102", "1021", CountDate.AddHours(1)));

@@ -224,18 +224,6 @@ namespace SaleStore.Storage.Tests
             }
         }
 
-        static SERVERPARTSTOCK NewStock(Transaction transaction, int commodityId, int state)
-        {
-            SERVERPARTSTOCK stock = new SERVERPARTSTOCK(transaction);
-            stock.SERVERPART_ID = 102;
-            stock.SERVERPARTSHOP_ID = 1021;
-            stock.COMMODITY_ID = commodityId;
-            stock.OVERPLUSCOUNT = 10;
-            stock.OPERATE_STATE = state;
-            stock.Insert();
-            return stock;
-        }
-
         static int? StockState(SERVERPARTSTOCK stock)
         {
             stock.Select();
@@ -247,7 +235,7 @@ namespace SaleStore.Storage.Tests
         {
             using (Transaction transaction = new Transaction())
             {
-                SERVERPARTSTOCK water = NewStock(transaction, 501, 2000), tea = NewStock(transaction, 502, 2000), noodles = NewStock(transaction, 503, 2000);
+                SERVERPARTSTOCK water = CountTests.NewStock(transaction, 1021, 501, 10, 2000), tea = CountTests.NewStock(transaction, 1021, 502, 10, 2000), noodles = CountTests.NewStock(transaction, 1021, 503, 10, 2000);
                 GROUPPURCHASE order = new GROUPPURCHASE(transaction);
                 order.SERVERPART_ID = 102;
                 order.SERVERPARTSHOP_ID = 1021;
@@ -277,7 +265,7 @@ namespace SaleStore.Storage.Tests
         {
             using (Transaction transaction = new Transaction())
             {
-                SERVERPARTSTOCK water = NewStock(transaction, 501, 2000), tea = NewStock(transaction, 502, 2000);
+                SERVERPARTSTOCK water = CountTests.NewStock(transaction, 1021, 501, 10, 2000), tea = CountTests.NewStock(transaction, 1021, 502, 10, 2000);
                 PROCESSORDER order = new PROCESSORDER(transaction);
                 order.SERVERPART_ID = 102;
                 order.SERVERPARTSHOP_ID = 1021;

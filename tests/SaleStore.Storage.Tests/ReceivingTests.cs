@@ -107,16 +107,10 @@ namespace SaleStore.Storage.Tests
         {
             using (Transaction transaction = new Transaction())
             {
-                CHECKCOMMODITY count = new CHECKCOMMODITY(transaction);
-                count.SERVERPART_ID = 102;
-                count.SERVERPARTSHOP_ID = 1021;
-                count.CHECKDATE = new DateTime(2026, 12, 5);
-                count.CHECK_STATE = 1;
-                count.CHECK_TYPE = 1000;
-                count.Insert();
+                CountTests.NewCount(transaction, 1021);
                 PURCHASE purchase = PurchaseTests.NewPurchase(transaction, 102, "330102");
                 purchase.SERVERPARTSHOP_ID = 1021;
-                RECEIVESERVERPART receipt = NewReceipt(transaction, purchase, new DateTime(2026, 12, 2));
+                RECEIVESERVERPART receipt = NewReceipt(transaction, purchase, CountTests.CountDate.AddDays(-1));
                 RECEIVEDETAILSERVERPART line = NewReceiptLine(transaction, receipt, 501, 1, 1.5);
 
                 SERVERPARTSTOCK stock = new SERVERPARTSTOCK(transaction);
