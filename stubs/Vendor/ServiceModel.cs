@@ -341,7 +341,7 @@ namespace SuperMap.RealEstate.ServiceModel
                 {
                     Type target = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
                     if (target != value.GetType())
-                        value = Convert.ChangeType(value, target);
+                        value = Convert.ChangeType(value, target, System.Globalization.CultureInfo.InvariantCulture);
                 }
                 property.SetValue(_propertyObject, value, null);
             }
