@@ -240,16 +240,12 @@ namespace SuperMap.RealEstate.ServiceModel
 
         protected bool Select(ValueType keyValue)
         {
-            TModel found = SearchByKey(keyValue);
-            if (found == null)
-                return false;
-            SetLoaded(found);
-            return true;
+            return LoadFound(Find(KeyParameter(keyValue)));
         }
 
         protected bool Exists(ValueType keyValue)
         {
-            return SearchByKey(keyValue) != null;
+            return Find(KeyParameter(keyValue)) != null;
         }
 
         public void AddSearchParameter(string field, object value)
@@ -261,11 +257,7 @@ namespace SuperMap.RealEstate.ServiceModel
         {
             SearchParameter[] parameters = _searchParameters.ToArray();
             _searchParameters.Clear();
-            TModel found = (TModel)Invoke(typeof(TModel).Name + "_Search", parameters, new ServiceLoggingInfo());
-            if (found == null)
-                return false;
-            SetLoaded(found);
-            return true;
+            return LoadFound(Find(parameters));
         }
 
         protected DataTable FillDataTable(string whereSQLString, Dictionary<string, object> parameters = null, int startRecord = 0, int maxRecords = 0)
@@ -300,11 +292,22 @@ namespace SuperMap.RealEstate.ServiceModel
             get { return (string)typeof(TSchema).GetField("TableName").GetValue(null); }
         }
 
-        TModel SearchByKey(ValueType keyValue)
+        static SearchParameter[] KeyParameter(ValueType keyValue)
         {
-            string keyField = (string)typeof(TSchema).GetField("KeyFieldName").GetValue(null);
-            SearchParameter[] parameters = { new SearchParameter(keyField, keyValue) };
+            return new[] { new SearchParameter((string)typeof(TSchema).GetField("KeyFieldName").GetValue(null), keyValue) };
+        }
+
+        TModel Find(SearchParameter[] parameters)
+        {
             return (TModel)Invoke(typeof(TModel).Name + "_Search", parameters, new ServiceLoggingInfo());
+        }
+
+        bool LoadFound(TModel found)
+        {
+            if (found == null)
+                return false;
+            SetLoaded(found);
+            return true;
         }
 
         object Invoke(string operation, params object[] arguments)
