@@ -149,9 +149,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             {
                 foreach (SERVERPARTSTOCK item in list)
                 {
-                    // The walk stops once SellCount has gone below zero. SellCount is only reduced
-                    // in the else branch, so a batch that covers the remaining quantity does not
-                    // end the loop by itself.
+                    // A batch that covers the rest of the sale prices it and ends the walk; otherwise
+                    // SellCount is reduced by what was priced from the batch.
                     if (SellCount < 0) break;
                     // The quantity used from a batch is total minus returned, prepared, other and
                     // remaining counts. For example, 100 − 5 − 0 − 0 − 60 = 35.
@@ -161,11 +160,12 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
                         // when the column is null. COMMODITY_CURRPRICE and PURCHASE_PRICE must
                         // therefore be filled on this path.
                         TotalSellPrice = TotalSellPrice + SellCount * (_COMMODITY.COMMODITY_CURRPRICE.Value - item.PURCHASE_PRICE.Value);
+                        break;
                     }
                     else
                     {
                         TotalSellPrice = TotalSellPrice + (item.TOTALCOUNT - item.BACKCOUNT - item.PARPARECOUNT - item.OTHERCOUNT - item.OVERPLUSCOUNT).Value * (_COMMODITY.COMMODITY_CURRPRICE.Value - item.PURCHASE_PRICE.Value);
-                        SellCount = SellCount - (item.TOTALCOUNT - item.OVERPLUSCOUNT).Value;
+                        SellCount = SellCount - (item.TOTALCOUNT - item.BACKCOUNT - item.PARPARECOUNT - item.OTHERCOUNT - item.OVERPLUSCOUNT).Value;
                     }
                 }
             }
@@ -197,6 +197,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
                             if (item.TOTALCOUNT - item.BACKCOUNT - item.PARPARECOUNT - item.OTHERCOUNT >= SellCount)
                             {
                                 TotalSellPrice = TotalSellPrice + SellCount * (_COMMODITY.COMMODITY_CURRPRICE.Value - item.PURCHASE_PRICE.Value);
+                                break;
                             }
                             else
                             {
@@ -227,6 +228,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
                         if (item.TOTALCOUNT - item.BACKCOUNT - item.PARPARECOUNT - item.OTHERCOUNT >= SellCount)
                         {
                             TotalSellPrice = TotalSellPrice + SellCount * (_COMMODITY.COMMODITY_CURRPRICE.Value - item.PURCHASE_PRICE.Value);
+                            SellCount = 0;
+                            break;
                         }
                         else
                         {
@@ -245,15 +248,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
                             if (item.TOTALCOUNT - item.BACKCOUNT - item.PARPARECOUNT - item.OTHERCOUNT >= SellCount)
                             {
                                 TotalSellPrice = TotalSellPrice + SellCount * (_COMMODITY.COMMODITY_CURRPRICE.Value - item.PURCHASE_PRICE.Value);
+                                break;
                             }
                             else
                             {
                                 TotalSellPrice = TotalSellPrice + (item.TOTALCOUNT - item.BACKCOUNT - item.PARPARECOUNT - item.OTHERCOUNT).Value * (_COMMODITY.COMMODITY_CURRPRICE.Value - item.PURCHASE_PRICE.Value);
                                 SellCount = SellCount - (item.TOTALCOUNT - item.BACKCOUNT - item.PARPARECOUNT - item.OTHERCOUNT).Value;
                             }
-                            // Reduces SellCount once more after the if/else for each batch. In the
-                            // else branch, SellCount is therefore reduced twice.
-                            SellCount = SellCount - (item.TOTALCOUNT - item.BACKCOUNT - item.PARPARECOUNT - item.OTHERCOUNT).Value;
                         }
                     }
                 }

@@ -272,8 +272,12 @@ namespace SaleStore.Storage.Tests
         {
             using (Transaction transaction = new Transaction())
             {
-                NewStock(transaction, 1021, 503, 4, 1000, 10, 3.0, new DateTime(2026, 11, 2));
-                NewStock(transaction, 1021, 503, 2, 1000, 10, 2.5, new DateTime(2026, 11, 1));
+                NewStock(transaction, 1021, 503, 4, 1000, 10, 3.0, new DateTime(2026, 11, 3));
+                SERVERPARTSTOCK returned = NewStock(transaction, 1021, 503, 2, 1000, 10, 2.5, new DateTime(2026, 11, 2));
+                returned.BACKCOUNT = 1;
+                returned.Update();
+                NewStock(transaction, 1021, 503, 1, 1000, 10, 2.0, new DateTime(2026, 11, 1));
+                NewStock(transaction, 1011, 503, -2, 1000, 10, 3.0);
                 INSALES_STATISTIC statistic = new INSALES_STATISTIC(transaction);
                 COMMODITY noodles = new COMMODITY(statistic);
                 noodles.COMMODITY_ID = 503;
@@ -282,8 +286,12 @@ namespace SaleStore.Storage.Tests
                 tea.COMMODITY_ID = 502;
                 tea.Select();
 
-                // 9 sold at 5.00: the newest batch gave 10 - 4 = 6 at 3.00, the older one the other 3 at 2.50.
+                // 9 sold at 5.00: the newest batch gave 10 - 4 = 6 at 3.00, the next the other 3 at 2.50; each unit priced once.
                 Assert.Equal(6 * 2.0 + 3 * 2.5, statistic.FirstInFirstOut(noodles, 9, "503", "1021"), 6);
+                // 20 sold: 6 at 3.00, 10 - 1 - 2 = 7 at 2.50, the last 7 at 2.00.
+                Assert.Equal(6 * 2.0 + 7 * 2.5 + 7 * 3.0, statistic.FirstInFirstOut(noodles, 20, "503", "1021"), 6);
+                // Shop 1011 is 2 short: those 2 are priced negative, the 3 others of the 5 once, at the same batch.
+                Assert.Equal(-2 * 2.0 + 3 * 2.0, statistic.FirstInFirstOut(noodles, 5, "503", "1011"), 6);
                 // Tea has no stock row anywhere: its own prices, negated: -3 x (3.50 - 2.10).
                 Assert.Equal(-4.2, statistic.FirstInFirstOut(tea, 3, "502", "1021"), 6);
                 Assert.ThrowsAny<FormatException>(() => statistic.FirstInFirstOut(noodles, 1, "503;", "1021"));
