@@ -10,7 +10,7 @@ using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Runtime.Serialization;
 using System.ServiceModel;
-using System.Threading;
+using System.Threading.Tasks;
 using SuperMap.RealEstate.ServiceModel.Logging;
 
 namespace SuperMap.RealEstate.ServiceModel.Logging
@@ -99,8 +99,9 @@ namespace SuperMap.RealEstate.ServiceModel
 
         /// <summary>
         /// Makes a client and opens it. Mono's net.tcp listener now and then loses a new connection,
-        /// whose opening then waits for ever: an opening that takes longer than OpenWait is aborted
-        /// and made again, up to three times.
+        /// whose opening then waits for ever, and aborting the channel need not release it: an opening
+        /// that has not ended within OpenWait is aborted aside and, without waiting for it, made again
+        /// with a new client, up to three times.
         /// </summary>
         internal static T Open<T>(Func<T> create) where T : class
         {
@@ -108,17 +109,20 @@ namespace SuperMap.RealEstate.ServiceModel
             {
                 T client = create();
                 ICommunicationObject channel = (ICommunicationObject)client;
-                using (new Timer(state => channel.Abort(), null, OpenWait, TimeSpan.FromMilliseconds(-1)))
+                Task opening = Task.Factory.StartNew(channel.Open, TaskCreationOptions.LongRunning);
+                try
                 {
-                    try
+                    if (Task.WaitAny(new[] { opening }, OpenWait) == 0)
                     {
-                        channel.Open();
+                        opening.GetAwaiter().GetResult();
                         return client;
                     }
-                    catch (Exception ex) when (attempt < 3 && (ex is CommunicationException || ex is IOException || ex is ObjectDisposedException))
-                    {
-                        Trace.TraceWarning("Opening the storage client again: " + ex.Message);
-                    }
+                    Task.Factory.StartNew(channel.Abort, TaskCreationOptions.LongRunning);
+                    throw new TimeoutException("Opening the storage client took longer than " + OpenWait + ".");
+                }
+                catch (Exception ex) when (attempt < 3 && (ex is TimeoutException || ex is CommunicationException || ex is IOException || ex is ObjectDisposedException))
+                {
+                    Trace.TraceWarning("Opening the storage client again: " + ex.Message);
                 }
             }
         }
