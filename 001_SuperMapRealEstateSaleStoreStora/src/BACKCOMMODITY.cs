@@ -32,10 +32,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             {
                 // Each row is built with this instance as its outer model, so it shares the
                 // caller's context.
-                using (BACKCOMMODITY myClass = new BACKCOMMODITY(row, this))
-                {
-                    lst.Add(myClass);
-                }
+                BACKCOMMODITY myClass = new BACKCOMMODITY(row, this);
+                lst.Add(myClass);
             }
             return lst;
         }
