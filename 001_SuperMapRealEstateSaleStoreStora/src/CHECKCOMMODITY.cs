@@ -84,10 +84,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             foreach (DataRow dr in dtCHECKCOMMODITY.Rows)
             {
                 // Each item is created from its data row and shares this instance's context.
-                using (CHECKCOMMODITY ocheckheckcommodity = new CHECKCOMMODITY(dr, this))
-                {
-                    olist.Add(ocheckheckcommodity);
-                }
+                CHECKCOMMODITY ocheckheckcommodity = new CHECKCOMMODITY(dr, this);
+                olist.Add(ocheckheckcommodity);
             }
             return olist;
         }
