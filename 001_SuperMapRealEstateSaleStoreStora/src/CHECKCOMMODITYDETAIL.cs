@@ -52,12 +52,9 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
 
             foreach (DataRow item in temptable.Rows)
             {
-                // Each model is disposed at the end of its using block while it stays in the
-                // returned list, and it is built with this instance as its outer model.
-                using (var model = new CHECKCOMMODITYDETAIL(item, this))
-                {
-                    listModel.Add(model);
-                }
+                // Each model is built with this instance as its outer model.
+                var model = new CHECKCOMMODITYDETAIL(item, this);
+                listModel.Add(model);
             }
 
             return listModel;
@@ -136,7 +133,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
                 if (!this.SERVERPART_ID.HasValue || !this.CHECKCOMMODITYDETAIL_ID.HasValue)
                 {
                     var model = new CHECKCOMMODITYDETAIL(this.Transaction);
-                    model.CHECKCOMMODITYDETAIL_ID = this.CHECKCOMMODITYDETAIL_ID;
+                    model.CHECKCOMMODITYDETAIL_ID = Convert.ToInt32(keyValue);
                     if (model.Select()) 
                     {
                         _SERVERPART_ID = model.SERVERPART_ID.Value;
