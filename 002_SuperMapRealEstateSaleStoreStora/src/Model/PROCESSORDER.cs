@@ -12,6 +12,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 	{
 		public PROCESSORDER()
 		{}
+		private bool _Deserializing=false;
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{ _Deserializing=true; }
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{ _Deserializing=false; }
 		#region Model
 		/// <summary>
 		/// Cached encrypted form of the id. Null or empty means not yet computed, so the getter
@@ -65,7 +72,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			        _PROCESSORDER_ID = value;
 			        // The flag only ever moves to true here. Setting the id back to its earlier
 			        // value does not clear it; only Modify_PROCESSORDER_ID resets it.
-			        _Modify_PROCESSORDER_ID=true;
+			        if (!_Deserializing) _Modify_PROCESSORDER_ID=true;
 			    } 
                 _PROCESSORDER_ID_Encrypt=null;
 			} 
@@ -100,7 +107,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			    if (_PROCESSORDER_CODE!=value)
 			    {
 			        _PROCESSORDER_CODE = value;
-			        _Modify_PROCESSORDER_CODE=true;
+			        if (!_Deserializing) _Modify_PROCESSORDER_CODE=true;
 			    } 
 			} 
 		}
@@ -130,7 +137,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			    if (_SERVERPARTSHOP_ID!=value)
 			    {
 			        _SERVERPARTSHOP_ID = value;
-			        _Modify_SERVERPARTSHOP_ID=true;
+			        if (!_Deserializing) _Modify_SERVERPARTSHOP_ID=true;
 			    } 
 			} 
 		}
@@ -156,7 +163,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			    if (_SERVERPARTSHOP_NAME!=value)
 			    {
 			        _SERVERPARTSHOP_NAME = value;
-			        _Modify_SERVERPARTSHOP_NAME=true;
+			        if (!_Deserializing) _Modify_SERVERPARTSHOP_NAME=true;
 			    } 
 			} 
 		}
@@ -182,7 +189,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			    if (_SERVERPART_ID!=value)
 			    {
 			        _SERVERPART_ID = value;
-			        _Modify_SERVERPART_ID=true;
+			        if (!_Deserializing) _Modify_SERVERPART_ID=true;
 			    } 
 			} 
 		}
@@ -208,7 +215,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			    if (_SERVERPART_NAME!=value)
 			    {
 			        _SERVERPART_NAME = value;
-			        _Modify_SERVERPART_NAME=true;
+			        if (!_Deserializing) _Modify_SERVERPART_NAME=true;
 			    } 
 			} 
 		}
@@ -234,7 +241,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			    if (_SERVERPART_CODE!=value)
 			    {
 			        _SERVERPART_CODE = value;
-			        _Modify_SERVERPART_CODE=true;
+			        if (!_Deserializing) _Modify_SERVERPART_CODE=true;
 			    } 
 			} 
 		}
@@ -260,7 +267,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			    if (_PROCESSORDER_TYPE!=value)
 			    {
 			        _PROCESSORDER_TYPE = value;
-			        _Modify_PROCESSORDER_TYPE=true;
+			        if (!_Deserializing) _Modify_PROCESSORDER_TYPE=true;
 			    } 
 			} 
 		}
@@ -286,7 +293,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			    if (_PROCESSORDER_PERSON!=value)
 			    {
 			        _PROCESSORDER_PERSON = value;
-			        _Modify_PROCESSORDER_PERSON=true;
+			        if (!_Deserializing) _Modify_PROCESSORDER_PERSON=true;
 			    } 
 			} 
 		}
@@ -316,7 +323,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			    if (_PROCESSORDER_DATE!=value)
 			    {
 			        _PROCESSORDER_DATE = value;
-			        _Modify_PROCESSORDER_DATE=true;
+			        if (!_Deserializing) _Modify_PROCESSORDER_DATE=true;
 			    } 
 			} 
 		}
@@ -342,7 +349,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			    if (_PROCESSORDER_PERSONTEL!=value)
 			    {
 			        _PROCESSORDER_PERSONTEL = value;
-			        _Modify_PROCESSORDER_PERSONTEL=true;
+			        if (!_Deserializing) _Modify_PROCESSORDER_PERSONTEL=true;
 			    } 
 			} 
 		}
@@ -375,7 +382,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			    if (_TOTAL_TAXPRICE!=value)
 			    {
 			        _TOTAL_TAXPRICE = value;
-			        _Modify_TOTAL_TAXPRICE=true;
+			        if (!_Deserializing) _Modify_TOTAL_TAXPRICE=true;
 			    } 
 			} 
 		}
@@ -401,7 +408,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			    if (_TOTAL_PRICE!=value)
 			    {
 			        _TOTAL_PRICE = value;
-			        _Modify_TOTAL_PRICE=true;
+			        if (!_Deserializing) _Modify_TOTAL_PRICE=true;
 			    } 
 			} 
 		}
@@ -427,7 +434,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			    if (_ORDERSELL_TAXPRICE!=value)
 			    {
 			        _ORDERSELL_TAXPRICE = value;
-			        _Modify_ORDERSELL_TAXPRICE=true;
+			        if (!_Deserializing) _Modify_ORDERSELL_TAXPRICE=true;
 			    } 
 			} 
 		}
@@ -453,7 +460,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			    if (_ORDERSELL_PRICE!=value)
 			    {
 			        _ORDERSELL_PRICE = value;
-			        _Modify_ORDERSELL_PRICE=true;
+			        if (!_Deserializing) _Modify_ORDERSELL_PRICE=true;
 			    } 
 			} 
 		}
@@ -483,7 +490,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			    if (_PROCESSORDER_STATE!=value)
 			    {
 			        _PROCESSORDER_STATE = value;
-			        _Modify_PROCESSORDER_STATE=true;
+			        if (!_Deserializing) _Modify_PROCESSORDER_STATE=true;
 			    } 
 			} 
 		}
@@ -509,7 +516,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			    if (_STAFF_ID!=value)
 			    {
 			        _STAFF_ID = value;
-			        _Modify_STAFF_ID=true;
+			        if (!_Deserializing) _Modify_STAFF_ID=true;
 			    } 
 			} 
 		}
@@ -535,7 +542,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			    if (_STAFF_NAME!=value)
 			    {
 			        _STAFF_NAME = value;
-			        _Modify_STAFF_NAME=true;
+			        if (!_Deserializing) _Modify_STAFF_NAME=true;
 			    } 
 			} 
 		}
@@ -672,7 +679,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			    if (_PASSPORT_GUID!=value)
 			    {
 			        _PASSPORT_GUID = value;
-			        _Modify_PASSPORT_GUID=true;
+			        if (!_Deserializing) _Modify_PASSPORT_GUID=true;
 			    } 
 			} 
 		}
@@ -698,7 +705,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			    if (_SUPPLIER_ID!=value)
 			    {
 			        _SUPPLIER_ID = value;
-			        _Modify_SUPPLIER_ID=true;
+			        if (!_Deserializing) _Modify_SUPPLIER_ID=true;
 			    } 
 			} 
 		}
@@ -724,7 +731,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			    if (_SUPPLIER_NAME!=value)
 			    {
 			        _SUPPLIER_NAME = value;
-			        _Modify_SUPPLIER_NAME=true;
+			        if (!_Deserializing) _Modify_SUPPLIER_NAME=true;
 			    } 
 			} 
 		}
@@ -750,7 +757,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			    if (_PROCESSORDER_DESC!=value)
 			    {
 			        _PROCESSORDER_DESC = value;
-			        _Modify_PROCESSORDER_DESC=true;
+			        if (!_Deserializing) _Modify_PROCESSORDER_DESC=true;
 			    } 
 			} 
 		}
