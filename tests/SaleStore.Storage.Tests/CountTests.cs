@@ -259,6 +259,8 @@ namespace SaleStore.Storage.Tests
                 byKey.Delete();
                 Assert.Equal(new[] { 7m, 3m }, counted());
                 Assert.False(noodles.Exists());
+                new CHECKCOMMODITYDETAIL(transaction).Delete(tea.CHECKCOMMODITYDETAIL_ID.Value);
+                Assert.Equal(new[] { 7m }, counted());
 
                 water.DeleteDetails("101", count.CHECKCOMMODITY_ID.ToString());
                 Assert.Empty(counted());

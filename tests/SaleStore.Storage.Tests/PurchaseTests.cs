@@ -283,6 +283,40 @@ namespace SaleStore.Storage.Tests
                 Assert.Equal(1000, StockState(tea));
                 Assert.Equal(0, new PROCESSORDERDETAIL(transaction).GetCount("WHERE PROCESSORDER_ID = " + order.PROCESSORDER_ID));
                 Assert.False(order.Exists());
+
+                // By key, on an order that is not loaded: its lines and stock are found the same.
+                order.Insert();
+                line.PROCESSORDER_ID = order.PROCESSORDER_ID;
+                line.COMMODITY_ID = 501;
+                line.Insert();
+                new PROCESSORDER(transaction).Delete(order.PROCESSORDER_ID.Value);
+                Assert.Equal(1000, StockState(water));
+                Assert.Equal(0, new PROCESSORDERDETAIL(transaction).GetCount("WHERE PROCESSORDER_ID = " + order.PROCESSORDER_ID));
+                Assert.False(order.Exists());
+                transaction.Rollback();
+            }
+        }
+
+        [Fact]
+        public void ProcessOrderUpdate_WritesOnlyTheFieldsChangedSinceTheLoad()
+        {
+            using (Transaction transaction = new Transaction())
+            {
+                PROCESSORDER order = new PROCESSORDER(transaction);
+                order.SERVERPART_CODE = "330102";
+                order.PROCESSORDER_DESC = "first";
+                order.Insert();
+                PROCESSORDER other = new PROCESSORDER(transaction);
+                other.PROCESSORDER_ID = order.PROCESSORDER_ID;
+                other.Select();
+                order.PROCESSORDER_DESC = "second";
+                order.Update();
+
+                other.PROCESSORDER_STATE = 2;
+                other.Update();
+                order.Select();
+                Assert.Equal("second", order.PROCESSORDER_DESC);
+                Assert.Equal(2, order.PROCESSORDER_STATE);
                 transaction.Rollback();
             }
         }
