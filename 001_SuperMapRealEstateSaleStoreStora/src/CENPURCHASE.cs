@@ -35,10 +35,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             {
                 // Each row is built with this instance as its outer model, so it shares the
                 // caller's context.
-                using (CENPURCHASE myClass = new CENPURCHASE(row, this))
-                {
-                    lst.Add(myClass);
-                }
+                CENPURCHASE myClass = new CENPURCHASE(row, this);
+                lst.Add(myClass);
             }
             return lst;
         }

@@ -33,10 +33,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             {
                 // Each row is built with this instance as its outer model, so it shares the
                 // caller's context.
-                using (CENPURCHASEDETAIL myClass = new CENPURCHASEDETAIL(row, this))
-                {
-                    lst.Add(myClass);
-                }
+                CENPURCHASEDETAIL myClass = new CENPURCHASEDETAIL(row, this);
+                lst.Add(myClass);
             }
             return lst;
         }

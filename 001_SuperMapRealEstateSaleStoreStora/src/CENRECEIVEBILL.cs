@@ -33,10 +33,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             {
                 // Each row is built with this instance as its outer model, so it shares the
                 // caller's context.
-                using (CENRECEIVEBILL myClass = new CENRECEIVEBILL(row, this))
-                {
-                    lst.Add(myClass);
-                }
+                CENRECEIVEBILL myClass = new CENRECEIVEBILL(row, this);
+                lst.Add(myClass);
             }
             return lst;
         }

@@ -32,10 +32,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             {
                 // Each row is built with this instance as its outer model, so it shares the
                 // caller's context.
-                using (CENTERSTOCK myClass = new CENTERSTOCK(row, this))
-                {
-                    lst.Add(myClass);
-                }
+                CENTERSTOCK myClass = new CENTERSTOCK(row, this);
+                lst.Add(myClass);
             }
             return lst;
         }

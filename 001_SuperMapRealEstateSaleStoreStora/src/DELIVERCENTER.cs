@@ -53,11 +53,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             {
                 // Each entity is created with this instance as its outer model, so it works in the
                 // same context as the caller.
-                using (DELIVERCENTER obj = new DELIVERCENTER(var, this))
-                {
-
-                    result.Add(obj);
-                }
+                DELIVERCENTER obj = new DELIVERCENTER(var, this);
+                result.Add(obj);
             }
             return result;
         }

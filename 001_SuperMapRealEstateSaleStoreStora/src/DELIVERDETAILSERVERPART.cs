@@ -53,11 +53,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             {
                 // Each detail line is created with this instance as its outer model, so it works
                 // in the same context as the caller.
-                using (DELIVERDETAILSERVERPART obj = new DELIVERDETAILSERVERPART(var, this))
-                {
-
-                    result.Add(obj);
-                }
+                DELIVERDETAILSERVERPART obj = new DELIVERDETAILSERVERPART(var, this);
+                result.Add(obj);
             }
             return result;
         }

@@ -53,11 +53,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             {
                 // Each header is created with this instance as its outer model, so it works in the
                 // same context as the caller.
-                using (DELIVERSERVERPART obj = new DELIVERSERVERPART(var, this))
-                {
-
-                    result.Add(obj);
-                }
+                DELIVERSERVERPART obj = new DELIVERSERVERPART(var, this);
+                result.Add(obj);
             }
             return result;
         }

@@ -54,11 +54,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             {
                 // Each sales record is created with this instance as its outer model, so it works
                 // in the same context as the caller.
-                using (GOODSSALES obj = new GOODSSALES(var, this))
-                {
-
-                    result.Add(obj);
-                }
+                GOODSSALES obj = new GOODSSALES(var, this);
+                result.Add(obj);
             }
             return result;
         }

@@ -108,11 +108,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             DataTable aData = FillDataTable(whereSQLString, Parameters);
             foreach (DataRow var in aData.Rows)
             {
-                using (GROUPPURCHASE obj = new GROUPPURCHASE(var, this))
-                {
-
-                    result.Add(obj);
-                }
+                GROUPPURCHASE obj = new GROUPPURCHASE(var, this);
+                result.Add(obj);
             }
             return result;
         }

@@ -116,10 +116,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
 
             foreach (System.Data.DataRow dataRow in dataTable.Rows)
             {
-                using (INSALES_STATISTIC entityObject = new INSALES_STATISTIC(dataRow, this))
-                {
-                    collection.Add(entityObject);
-                }
+                INSALES_STATISTIC entityObject = new INSALES_STATISTIC(dataRow, this);
+                collection.Add(entityObject);
             }
 
             return collection;

@@ -93,12 +93,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             {
                 // Each row object is linked to this instance as its outer model, so it shares this
                 // instance's context rather than opening its own.
-                using (INSALES_STATISTIC_HISTORY currentModel = new INSALES_STATISTIC_HISTORY(row, (SuperMap.RealEstate.ServiceModel.IBusinessModel)this))
-                {
-                    // The object is added to the list inside a using block, so Dispose has already
-                    // run on it by the time the caller reads the list.
-                    tempList.Add(currentModel);
-                }
+                INSALES_STATISTIC_HISTORY currentModel = new INSALES_STATISTIC_HISTORY(row, (SuperMap.RealEstate.ServiceModel.IBusinessModel)this);
+                tempList.Add(currentModel);
             }
             return tempList;
         }

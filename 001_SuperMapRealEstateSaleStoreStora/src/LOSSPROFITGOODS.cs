@@ -91,12 +91,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             foreach (DataRow row in myTable.Rows)
             {
                 // Each row object takes this instance as its outer model.
-                using (LOSSPROFITGOODS currentModel = new LOSSPROFITGOODS(row, (SuperMap.RealEstate.ServiceModel.IBusinessModel)this))
-                {
-                    // The using block disposes each object before the method returns, even though
-                    // it stays in the returned list.
-                    tempList.Add(currentModel);
-                }
+                LOSSPROFITGOODS currentModel = new LOSSPROFITGOODS(row, (SuperMap.RealEstate.ServiceModel.IBusinessModel)this);
+                tempList.Add(currentModel);
             }
             return tempList;
         }

@@ -91,12 +91,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             foreach (DataRow row in myTable.Rows)
             {
                 // Each row object gets this instance as its outer model.
-                using (PREPARECOMMODITY currentModel = new PREPARECOMMODITY(row, (SuperMap.RealEstate.ServiceModel.IBusinessModel)this))
-                {
-                    // Dispose runs on every object when its using block ends, before the caller
-                    // receives the list.
-                    tempList.Add(currentModel);
-                }
+                PREPARECOMMODITY currentModel = new PREPARECOMMODITY(row, (SuperMap.RealEstate.ServiceModel.IBusinessModel)this);
+                tempList.Add(currentModel);
             }
             return tempList;
         }

@@ -92,12 +92,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             foreach (DataRow row in myTable.Rows)
             {
                 // Each row object takes this instance as its outer model.
-                using (PREPARECOMMODITY_HISTORY currentModel = new PREPARECOMMODITY_HISTORY(row, (SuperMap.RealEstate.ServiceModel.IBusinessModel)this))
-                {
-                    // Dispose runs on each object as its using block ends, while the list still
-                    // holds it.
-                    tempList.Add(currentModel);
-                }
+                PREPARECOMMODITY_HISTORY currentModel = new PREPARECOMMODITY_HISTORY(row, (SuperMap.RealEstate.ServiceModel.IBusinessModel)this);
+                tempList.Add(currentModel);
             }
             return tempList;
         }

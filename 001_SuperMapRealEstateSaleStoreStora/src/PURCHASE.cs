@@ -91,10 +91,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             DataTable myTable = FillDataTable(whereSQLString,Parameters,0,0);
             foreach (DataRow row in myTable.Rows)
             {
-                using (PURCHASE currentModel = new PURCHASE(row, (SuperMap.RealEstate.ServiceModel.IBusinessModel)this))
-                {
-                    tempList.Add(currentModel);
-                }
+                PURCHASE currentModel = new PURCHASE(row, (SuperMap.RealEstate.ServiceModel.IBusinessModel)this);
+                tempList.Add(currentModel);
             }
             return tempList;
         }

@@ -90,10 +90,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             DataTable myTable = FillDataTable(whereSQLString,Parameters,0,0);
             foreach (DataRow row in myTable.Rows)
             {
-                using (PURCHASEBILL currentModel = new PURCHASEBILL(row, (SuperMap.RealEstate.ServiceModel.IBusinessModel)this))
-                {
-                    tempList.Add(currentModel);
-                }
+                PURCHASEBILL currentModel = new PURCHASEBILL(row, (SuperMap.RealEstate.ServiceModel.IBusinessModel)this);
+                tempList.Add(currentModel);
             }
             return tempList;
         }

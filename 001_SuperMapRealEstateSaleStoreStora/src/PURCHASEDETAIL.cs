@@ -89,10 +89,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             DataTable myTable = FillDataTable(whereSQLString, Parameters, 0, 0);
             foreach (DataRow row in myTable.Rows)
             {
-                using (PURCHASEDETAIL currentModel = new PURCHASEDETAIL(row, (SuperMap.RealEstate.ServiceModel.IBusinessModel)this))
-                {
-                    tempList.Add(currentModel);
-                }
+                PURCHASEDETAIL currentModel = new PURCHASEDETAIL(row, (SuperMap.RealEstate.ServiceModel.IBusinessModel)this);
+                tempList.Add(currentModel);
             }
             return tempList;
         }

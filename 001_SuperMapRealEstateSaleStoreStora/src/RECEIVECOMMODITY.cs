@@ -92,12 +92,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             foreach (DataRow row in myTable.Rows)
             {
                 // Each row object takes this instance as its outer model.
-                using (RECEIVECOMMODITY currentModel = new RECEIVECOMMODITY(row, (SuperMap.RealEstate.ServiceModel.IBusinessModel)this))
-                {
-                    // Dispose runs on each object when its using block ends, while the list still
-                    // holds it.
-                    tempList.Add(currentModel);
-                }
+                RECEIVECOMMODITY currentModel = new RECEIVECOMMODITY(row, (SuperMap.RealEstate.ServiceModel.IBusinessModel)this);
+                tempList.Add(currentModel);
             }
             return tempList;
         }

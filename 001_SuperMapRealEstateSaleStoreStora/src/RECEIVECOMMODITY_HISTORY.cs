@@ -31,10 +31,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             DataTable fillData = FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in fillData.Rows)
             {
-                using (RECEIVECOMMODITY_HISTORY dataModel = new RECEIVECOMMODITY_HISTORY(dataRow, this))
-                {
-                    result.Add(dataModel);
-                }
+                RECEIVECOMMODITY_HISTORY dataModel = new RECEIVECOMMODITY_HISTORY(dataRow, this);
+                result.Add(dataModel);
             }
             return result;
         }

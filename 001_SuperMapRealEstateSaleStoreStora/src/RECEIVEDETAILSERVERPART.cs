@@ -31,10 +31,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             DataTable fillData = FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in fillData.Rows)
             {
-                using (RECEIVEDETAILSERVERPART dataModel = new RECEIVEDETAILSERVERPART(dataRow, this))
-                {
-                    result.Add(dataModel);
-                }
+                RECEIVEDETAILSERVERPART dataModel = new RECEIVEDETAILSERVERPART(dataRow, this);
+                result.Add(dataModel);
             }
             return result;
         }

@@ -30,10 +30,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             DataTable fillData = FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in fillData.Rows)
             {
-                using (RECEIVEDETAIL_HISTORY dataModel = new RECEIVEDETAIL_HISTORY(dataRow, this))
-                {
-                    result.Add(dataModel);
-                }
+                RECEIVEDETAIL_HISTORY dataModel = new RECEIVEDETAIL_HISTORY(dataRow, this);
+                result.Add(dataModel);
             }
             return result;
         }

@@ -29,10 +29,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             DataTable fillData = FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in fillData.Rows)
             {
-                using (RECEIVESERVERPART dataModel = new RECEIVESERVERPART(dataRow, this))
-                {
-                    result.Add(dataModel);
-                }
+                RECEIVESERVERPART dataModel = new RECEIVESERVERPART(dataRow, this);
+                result.Add(dataModel);
             }
             return result;
         }

@@ -30,10 +30,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             DataTable fillData = FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in fillData.Rows)
             {
-                using (RTPROINST dataModel = new RTPROINST(dataRow, this))
-                {
-                    result.Add(dataModel);
-                }
+                RTPROINST dataModel = new RTPROINST(dataRow, this);
+                result.Add(dataModel);
             }
             return result;
         }

@@ -30,10 +30,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             DataTable fillData = FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in fillData.Rows)
             {
-                using (RTSUPPCOMM dataModel = new RTSUPPCOMM(dataRow, this))
-                {
-                    result.Add(dataModel);
-                }
+                RTSUPPCOMM dataModel = new RTSUPPCOMM(dataRow, this);
+                result.Add(dataModel);
             }
             return result;
         }

@@ -31,10 +31,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             DataTable fillData = FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in fillData.Rows)
             {
-                using (SALESTOREPROINST dataModel = new SALESTOREPROINST(dataRow, this))
-                {
-                    result.Add(dataModel);
-                }
+                SALESTOREPROINST dataModel = new SALESTOREPROINST(dataRow, this);
+                result.Add(dataModel);
             }
             return result;
         }

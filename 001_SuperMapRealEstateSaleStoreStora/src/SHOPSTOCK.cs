@@ -66,10 +66,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             DataTable datatable = FillDataTable(whereSQLString, Parameters, 0, 0);
             foreach (DataRow dataRow in datatable.Rows)
             {
-                using (SHOPSTOCK row = new SHOPSTOCK(dataRow, this))
-                {
-                    entityCollection.Add(row);
-                }
+                SHOPSTOCK row = new SHOPSTOCK(dataRow, this);
+                entityCollection.Add(row);
             }
 
             return entityCollection;

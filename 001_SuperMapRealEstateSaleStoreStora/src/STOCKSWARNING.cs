@@ -67,10 +67,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             DataTable datatable = FillDataTable(whereSQLString, Parameters, 0, 0);
             foreach (DataRow dataRow in datatable.Rows)
             {
-                using (STOCKSWARNING row = new STOCKSWARNING(dataRow, this))
-                {
-                    entityCollection.Add(row);
-                }
+                STOCKSWARNING row = new STOCKSWARNING(dataRow, this);
+                entityCollection.Add(row);
             }
 
             return entityCollection;

@@ -66,10 +66,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             DataTable datatable = FillDataTable(whereSQLString, Parameters, 0, 0);
             foreach (DataRow dataRow in datatable.Rows)
             {
-                using (STOCKSWARNINGDETAIL row = new STOCKSWARNINGDETAIL(dataRow, this))
-                {
-                    entityCollection.Add(row);
-                }
+                STOCKSWARNINGDETAIL row = new STOCKSWARNINGDETAIL(dataRow, this);
+                entityCollection.Add(row);
             }
 
             return entityCollection;
