@@ -96,6 +96,10 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
         /// </summary>
         public override void Delete(ValueType keyValue)
         {
+            // The count is read by keyValue first, so this object need not be loaded before the
+            // call.
+            this.CHECKCOMMODITY_ID = Convert.ToInt32(keyValue);
+            this.Select();
             int serverpart_id = 0;
 
             // Stock rows in state 2000 (being counted) for this shop go back to 1000. This undoes

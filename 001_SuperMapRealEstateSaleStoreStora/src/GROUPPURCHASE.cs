@@ -117,11 +117,15 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
         #endregion
 
         /// <summary>
-        /// Lines are found by this instance's GROUPPURCHASE_ID, so it must be loaded before the
-        /// call; the header row itself is deleted last, after all its lines are gone.
+        /// Lines are found by the GROUPPURCHASE_ID of the header read by keyValue; the header row
+        /// itself is deleted last, after all its lines are gone.
         /// </summary>
         public override void Delete(ValueType keyValue)
         {
+            // The order is read by keyValue first, so this object need not be loaded before the
+            // call.
+            base.GROUPPURCHASE_ID = Convert.ToInt32(keyValue);
+            base.Select();
             GROUPPURCHASEDETAIL detailModel = new GROUPPURCHASEDETAIL(this.Transaction);
             foreach (GROUPPURCHASEDETAIL detail in detailModel.FillCollection(string.Concat(new object[] { "WHERE GROUPPURCHASE_ID = ", base.GROUPPURCHASE_ID }), null))
             {

@@ -175,9 +175,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
         {
             //商品明细
             PURCHASEDETAIL _PURCHASEDETAIL = new PURCHASEDETAIL(this.Transaction);
-            // Child rows are found through this object's PURCHASE_ID, not through keyValue, so
-            // this object must already be loaded.
-            List<PURCHASEDETAIL> _PURCHASEDETAILS = _PURCHASEDETAIL.FillCollection("WHERE PURCHASE_ID = " + PURCHASE_ID);
+            // Child rows are found through keyValue, so this object need not be loaded.
+            List<PURCHASEDETAIL> _PURCHASEDETAILS = _PURCHASEDETAIL.FillCollection("WHERE PURCHASE_ID = " + keyValue);
             foreach (PURCHASEDETAIL item in _PURCHASEDETAILS)
             {
                 item.Delete();
@@ -187,7 +186,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             PURCHASEBILL _PURCHASEBILL = new PURCHASEBILL(this.Transaction);
             // Receipt bills are removed after the detail lines and before the purchase row, all
             // inside the same transaction.
-            List<PURCHASEBILL> _PURCHASEBILLS = _PURCHASEBILL.FillCollection("WHERE PURCHASE_ID = " + PURCHASE_ID);
+            List<PURCHASEBILL> _PURCHASEBILLS = _PURCHASEBILL.FillCollection("WHERE PURCHASE_ID = " + keyValue);
             foreach (PURCHASEBILL item in _PURCHASEBILLS)
             {
                 item.Delete();

@@ -41,6 +41,10 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
         /// </summary>
         public override void Delete(ValueType keyValue)
         {
+            // The receipt is read by keyValue first, so this object need not be loaded before the
+            // call.
+            this.RECEIVESERVERPART_ID = Convert.ToInt32(keyValue);
+            this.Select();
             // With no purchase order linked, only the storage bill and the receipt itself are
             // deleted.
             if (this.PURCHASE_ID != null)

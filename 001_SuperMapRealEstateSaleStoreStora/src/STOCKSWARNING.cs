@@ -80,7 +80,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
         /// <param name="keyValue">主键</param>
         public override void Delete(ValueType keyValue)
         {
-            List<STOCKSWARNINGDETAIL> entityChilds = new STOCKSWARNINGDETAIL(Transaction).FillCollection("WHERE STOCKSWARNING_ID = " + STOCKSWARNING_ID);
+            List<STOCKSWARNINGDETAIL> entityChilds = new STOCKSWARNINGDETAIL(Transaction).FillCollection("WHERE STOCKSWARNING_ID = " + keyValue);
             foreach (STOCKSWARNINGDETAIL entityChild in entityChilds)
             {
                 entityChild.Delete();
