@@ -12,6 +12,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 	[DataContract]
 	public class APPROVED : IAPPROVED,IModifyAPPROVED
 	{
+		private bool _Deserializing=false;
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{ _Deserializing=true; }
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{ _Deserializing=false; }
 		/// <summary>
 		/// Cached encrypted form of APPROVED_ID. Null or empty means it is rebuilt from the current
 		/// ID on the next read.
@@ -49,7 +56,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_APPROVED_ID!= value)
 				{
 				    _APPROVED_ID= value;
-				    _Modify_APPROVED_ID= true;
+				    if (!_Deserializing) _Modify_APPROVED_ID= true;
 				}
 			    // Runs even when the value is unchanged, so the cached encrypted key is always
 			    // dropped after any assignment and recomputed on the next read.
@@ -78,7 +85,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SALESTOREPROINST_ID!= value)
 				{
 				    _SALESTOREPROINST_ID= value;
-				    _Modify_SALESTOREPROINST_ID= true;
+				    if (!_Deserializing) _Modify_SALESTOREPROINST_ID= true;
 				}
 			}
 		}
@@ -104,7 +111,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_APPROVED_TYPE!= value)
 				{
 				    _APPROVED_TYPE= value;
-				    _Modify_APPROVED_TYPE= true;
+				    if (!_Deserializing) _Modify_APPROVED_TYPE= true;
 				}
 			}
 		}
@@ -128,7 +135,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_APPROVED_INFO!= value)
 				{
 				    _APPROVED_INFO= value;
-				    _Modify_APPROVED_INFO= true;
+				    if (!_Deserializing) _Modify_APPROVED_INFO= true;
 				}
 			}
 		}
@@ -150,7 +157,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_APPROVED_STAFF!= value)
 				{
 				    _APPROVED_STAFF= value;
-				    _Modify_APPROVED_STAFF= true;
+				    if (!_Deserializing) _Modify_APPROVED_STAFF= true;
 				}
 			}
 		}
@@ -174,7 +181,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_APPROVED_DATE!= value)
 				{
 				    _APPROVED_DATE= value;
-				    _Modify_APPROVED_DATE= true;
+				    if (!_Deserializing) _Modify_APPROVED_DATE= true;
 				}
 			}
 		}
@@ -196,7 +203,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_APPROVED_MARK!= value)
 				{
 				    _APPROVED_MARK= value;
-				    _Modify_APPROVED_MARK= true;
+				    if (!_Deserializing) _Modify_APPROVED_MARK= true;
 				}
 			}
 		}

@@ -12,6 +12,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 	[DataContract]
 	public class BACKCOMMODITY : IBACKCOMMODITY,IModifyBACKCOMMODITY
 	{
+		private bool _Deserializing=false;
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{ _Deserializing=true; }
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{ _Deserializing=false; }
 		/// <summary>
 		/// Cached encrypted form of BACKCOMMODITY_ID. It is cleared by every assignment to
 		/// BACKCOMMODITY_ID and rebuilt on the next read.
@@ -49,7 +56,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_BACKCOMMODITY_ID!= value)
 				{
 				    _BACKCOMMODITY_ID= value;
-				    _Modify_BACKCOMMODITY_ID= true;
+				    if (!_Deserializing) _Modify_BACKCOMMODITY_ID= true;
 				}
 			    // Unconditional, so even a same-value assignment forces the encrypted key to be
 			    // regenerated on the next read.
@@ -78,7 +85,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SERVERPARTSTOCK_ID!= value)
 				{
 				    _SERVERPARTSTOCK_ID= value;
-				    _Modify_SERVERPARTSTOCK_ID= true;
+				    if (!_Deserializing) _Modify_SERVERPARTSTOCK_ID= true;
 				}
 			}
 		}
@@ -100,7 +107,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SALESTOREPROINST_ID!= value)
 				{
 				    _SALESTOREPROINST_ID= value;
-				    _Modify_SALESTOREPROINST_ID= true;
+				    if (!_Deserializing) _Modify_SALESTOREPROINST_ID= true;
 				}
 			}
 		}
@@ -122,7 +129,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_COMMODITY_NAME!= value)
 				{
 				    _COMMODITY_NAME= value;
-				    _Modify_COMMODITY_NAME= true;
+				    if (!_Deserializing) _Modify_COMMODITY_NAME= true;
 				}
 			}
 		}
@@ -144,7 +151,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_COMMODITY_CODE!= value)
 				{
 				    _COMMODITY_CODE= value;
-				    _Modify_COMMODITY_CODE= true;
+				    if (!_Deserializing) _Modify_COMMODITY_CODE= true;
 				}
 			}
 		}
@@ -166,7 +173,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_COMMODITY_BARCODE!= value)
 				{
 				    _COMMODITY_BARCODE= value;
-				    _Modify_COMMODITY_BARCODE= true;
+				    if (!_Deserializing) _Modify_COMMODITY_BARCODE= true;
 				}
 			}
 		}
@@ -192,7 +199,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_BACK_COUNT!= value)
 				{
 				    _BACK_COUNT= value;
-				    _Modify_BACK_COUNT= true;
+				    if (!_Deserializing) _Modify_BACK_COUNT= true;
 				}
 			}
 		}
@@ -214,7 +221,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_COMMODITY_ID!= value)
 				{
 				    _COMMODITY_ID= value;
-				    _Modify_COMMODITY_ID= true;
+				    if (!_Deserializing) _Modify_COMMODITY_ID= true;
 				}
 			}
 		}
@@ -236,7 +243,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_BACK_DATE!= value)
 				{
 				    _BACK_DATE= value;
-				    _Modify_BACK_DATE= true;
+				    if (!_Deserializing) _Modify_BACK_DATE= true;
 				}
 			}
 		}
@@ -258,7 +265,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SUPPLIER_ID!= value)
 				{
 				    _SUPPLIER_ID= value;
-				    _Modify_SUPPLIER_ID= true;
+				    if (!_Deserializing) _Modify_SUPPLIER_ID= true;
 				}
 			}
 		}
@@ -280,7 +287,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SUPPLIER_NAME!= value)
 				{
 				    _SUPPLIER_NAME= value;
-				    _Modify_SUPPLIER_NAME= true;
+				    if (!_Deserializing) _Modify_SUPPLIER_NAME= true;
 				}
 			}
 		}
@@ -307,7 +314,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_PURCHASE_TAXPRICE!= value)
 				{
 				    _PURCHASE_TAXPRICE= value;
-				    _Modify_PURCHASE_TAXPRICE= true;
+				    if (!_Deserializing) _Modify_PURCHASE_TAXPRICE= true;
 				}
 			}
 		}
@@ -329,7 +336,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_PURCHASE_PRICE!= value)
 				{
 				    _PURCHASE_PRICE= value;
-				    _Modify_PURCHASE_PRICE= true;
+				    if (!_Deserializing) _Modify_PURCHASE_PRICE= true;
 				}
 			}
 		}
@@ -356,7 +363,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_BACKTAXPRICE!= value)
 				{
 				    _BACKTAXPRICE= value;
-				    _Modify_BACKTAXPRICE= true;
+				    if (!_Deserializing) _Modify_BACKTAXPRICE= true;
 				}
 			}
 		}
@@ -378,7 +385,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_BACKPRICE!= value)
 				{
 				    _BACKPRICE= value;
-				    _Modify_BACKPRICE= true;
+				    if (!_Deserializing) _Modify_BACKPRICE= true;
 				}
 			}
 		}
@@ -400,7 +407,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_BACK_DESC!= value)
 				{
 				    _BACK_DESC= value;
-				    _Modify_BACK_DESC= true;
+				    if (!_Deserializing) _Modify_BACK_DESC= true;
 				}
 			}
 		}
@@ -426,7 +433,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_BACK_SELLPRICE!= value)
 				{
 				    _BACK_SELLPRICE= value;
-				    _Modify_BACK_SELLPRICE= true;
+				    if (!_Deserializing) _Modify_BACK_SELLPRICE= true;
 				}
 			}
 		}
@@ -448,7 +455,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_BACK_SELLTAXPRICE!= value)
 				{
 				    _BACK_SELLTAXPRICE= value;
-				    _Modify_BACK_SELLTAXPRICE= true;
+				    if (!_Deserializing) _Modify_BACK_SELLTAXPRICE= true;
 				}
 			}
 		}
@@ -470,7 +477,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SELLPRICE!= value)
 				{
 				    _SELLPRICE= value;
-				    _Modify_SELLPRICE= true;
+				    if (!_Deserializing) _Modify_SELLPRICE= true;
 				}
 			}
 		}
@@ -492,7 +499,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SELLTAXPRICE!= value)
 				{
 				    _SELLTAXPRICE= value;
-				    _Modify_SELLTAXPRICE= true;
+				    if (!_Deserializing) _Modify_SELLTAXPRICE= true;
 				}
 			}
 		}
@@ -518,7 +525,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SERVERPART_ID!= value)
 				{
 				    _SERVERPART_ID= value;
-				    _Modify_SERVERPART_ID= true;
+				    if (!_Deserializing) _Modify_SERVERPART_ID= true;
 				}
 			}
 		}
@@ -542,7 +549,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SERVERPART_NAME!= value)
 				{
 				    _SERVERPART_NAME= value;
-				    _Modify_SERVERPART_NAME= true;
+				    if (!_Deserializing) _Modify_SERVERPART_NAME= true;
 				}
 			}
 		}
@@ -568,7 +575,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SERVERPARTSHOP_ID!= value)
 				{
 				    _SERVERPARTSHOP_ID= value;
-				    _Modify_SERVERPARTSHOP_ID= true;
+				    if (!_Deserializing) _Modify_SERVERPARTSHOP_ID= true;
 				}
 			}
 		}
@@ -590,7 +597,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SHOPNAME!= value)
 				{
 				    _SHOPNAME= value;
-				    _Modify_SHOPNAME= true;
+				    if (!_Deserializing) _Modify_SHOPNAME= true;
 				}
 			}
 		}

@@ -12,6 +12,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
     [DataContractAttribute()]
     public class BACKCOMMODITY_HISTORY : IBACKCOMMODITY_HISTORY, IModifyBACKCOMMODITY_HISTORY
     {
+        private bool _Deserializing=false;
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        { _Deserializing=true; }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        { _Deserializing=false; }
         /// <summary>
         /// Holds the cached encrypted form of the id. Null or empty means it has not been computed
         /// yet, or has been invalidated.
@@ -63,7 +70,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                     // Only the plain id setter raises this flag. Assigning
                     // BACKCOMMODITY_HISTORY_ID_Encrypt also changes the id, but leaves the flag as
                     // it was.
-                    _Modify_BACKCOMMODITY_HISTORY_ID = true;
+                    if (!_Deserializing) _Modify_BACKCOMMODITY_HISTORY_ID = true;
                 }
                 // The cache is cleared on every assignment, even when the value is unchanged, so
                 // the next read re-encrypts from the current id. This keeps the two forms from
@@ -100,7 +107,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_BACKCOMMODITY_ID != value)
                 {
                     _BACKCOMMODITY_ID = value;
-                    _Modify_BACKCOMMODITY_ID = true;
+                    if (!_Deserializing) _Modify_BACKCOMMODITY_ID = true;
                 }
             }
         }
@@ -128,7 +135,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SERVERPARTSTOCK_ID != value)
                 {
                     _SERVERPARTSTOCK_ID = value;
-                    _Modify_SERVERPARTSTOCK_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSTOCK_ID = true;
                 }
             }
         }
@@ -156,7 +163,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SALESTOREPROINST_ID != value)
                 {
                     _SALESTOREPROINST_ID = value;
-                    _Modify_SALESTOREPROINST_ID = true;
+                    if (!_Deserializing) _Modify_SALESTOREPROINST_ID = true;
                 }
             }
         }
@@ -188,7 +195,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_NAME != value)
                 {
                     _COMMODITY_NAME = value;
-                    _Modify_COMMODITY_NAME = true;
+                    if (!_Deserializing) _Modify_COMMODITY_NAME = true;
                 }
             }
         }
@@ -216,7 +223,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_CODE != value)
                 {
                     _COMMODITY_CODE = value;
-                    _Modify_COMMODITY_CODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_CODE = true;
                 }
             }
         }
@@ -244,7 +251,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_BARCODE != value)
                 {
                     _COMMODITY_BARCODE = value;
-                    _Modify_COMMODITY_BARCODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_BARCODE = true;
                 }
             }
         }
@@ -277,7 +284,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_BACK_COUNT != value)
                 {
                     _BACK_COUNT = value;
-                    _Modify_BACK_COUNT = true;
+                    if (!_Deserializing) _Modify_BACK_COUNT = true;
                 }
             }
         }
@@ -305,7 +312,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_ID != value)
                 {
                     _COMMODITY_ID = value;
-                    _Modify_COMMODITY_ID = true;
+                    if (!_Deserializing) _Modify_COMMODITY_ID = true;
                 }
             }
         }
@@ -338,7 +345,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_BACK_DATE != value)
                 {
                     _BACK_DATE = value;
-                    _Modify_BACK_DATE = true;
+                    if (!_Deserializing) _Modify_BACK_DATE = true;
                 }
             }
         }
@@ -366,7 +373,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SUPPLIER_ID != value)
                 {
                     _SUPPLIER_ID = value;
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
                 }
             }
         }
@@ -398,7 +405,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_PURCHASE_TAXPRICE != value)
                 {
                     _PURCHASE_TAXPRICE = value;
-                    _Modify_PURCHASE_TAXPRICE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_TAXPRICE = true;
                 }
             }
         }
@@ -426,7 +433,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_PURCHASE_PRICE != value)
                 {
                     _PURCHASE_PRICE = value;
-                    _Modify_PURCHASE_PRICE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_PRICE = true;
                 }
             }
         }
@@ -454,7 +461,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_BACKTAXPRICE != value)
                 {
                     _BACKTAXPRICE = value;
-                    _Modify_BACKTAXPRICE = true;
+                    if (!_Deserializing) _Modify_BACKTAXPRICE = true;
                 }
             }
         }
@@ -482,7 +489,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_BACKPRICE != value)
                 {
                     _BACKPRICE = value;
-                    _Modify_BACKPRICE = true;
+                    if (!_Deserializing) _Modify_BACKPRICE = true;
                 }
             }
         }
@@ -510,7 +517,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SELLTAXPRICE != value)
                 {
                     _SELLTAXPRICE = value;
-                    _Modify_SELLTAXPRICE = true;
+                    if (!_Deserializing) _Modify_SELLTAXPRICE = true;
                 }
             }
         }
@@ -538,7 +545,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SELLPRICE != value)
                 {
                     _SELLPRICE = value;
-                    _Modify_SELLPRICE = true;
+                    if (!_Deserializing) _Modify_SELLPRICE = true;
                 }
             }
         }
@@ -566,7 +573,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_BACK_SELLTAXPRICE != value)
                 {
                     _BACK_SELLTAXPRICE = value;
-                    _Modify_BACK_SELLTAXPRICE = true;
+                    if (!_Deserializing) _Modify_BACK_SELLTAXPRICE = true;
                 }
             }
         }
@@ -594,7 +601,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_BACK_SELLPRICE != value)
                 {
                     _BACK_SELLPRICE = value;
-                    _Modify_BACK_SELLPRICE = true;
+                    if (!_Deserializing) _Modify_BACK_SELLPRICE = true;
                 }
             }
         }
@@ -622,7 +629,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_BACK_DESC != value)
                 {
                     _BACK_DESC = value;
-                    _Modify_BACK_DESC = true;
+                    if (!_Deserializing) _Modify_BACK_DESC = true;
                 }
             }
         }

@@ -10,6 +10,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
      [DataContract]
     public class BILLINFO : IBILLINFO, IModifyBILLINFO
 	{
+        private bool _Deserializing=false;
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        { _Deserializing=true; }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        { _Deserializing=false; }
         #region 关系字段加密自动属性
 		/// <summary>
 		/// Cached encrypted form of _BILLINFO_ID. A null or empty value here means "not yet
@@ -65,7 +72,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                     _BILLINFO_ID = value;
                     // The flag is only ever raised by a setter, never lowered. Only an assignment
                     // to Modify_BILLINFO_ID clears it.
-                    _Modify_BILLINFO_ID = true;
+                    if (!_Deserializing) _Modify_BILLINFO_ID = true;
                 }
 				// Runs on every assignment, even an unchanged one, so the next read of
 				// BILLINFO_ID_Encrypt encrypts the current id again.
@@ -100,7 +107,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_BILL_ID != value)
                 {
                     _BILL_ID = value;
-                    _Modify_BILL_ID = true;
+                    if (!_Deserializing) _Modify_BILL_ID = true;
                 }
             }
         }
@@ -121,7 +128,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_RECEIVESERVERPART_ID != value)
                 {
                     _RECEIVESERVERPART_ID = value;
-                    _Modify_RECEIVESERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_RECEIVESERVERPART_ID = true;
                 }
             }
         }
@@ -142,7 +149,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_RECEIVEDETAILSERVERPART_ID != value)
                 {
                     _RECEIVEDETAILSERVERPART_ID = value;
-                    _Modify_RECEIVEDETAILSERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_RECEIVEDETAILSERVERPART_ID = true;
                 }
             }
         }
@@ -163,7 +170,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_ID != value)
                 {
                     _COMMODITY_ID = value;
-                    _Modify_COMMODITY_ID = true;
+                    if (!_Deserializing) _Modify_COMMODITY_ID = true;
                 }
             }
         }
@@ -186,7 +193,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_CODE != value)
                 {
                     _COMMODITY_CODE = value;
-                    _Modify_COMMODITY_CODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_CODE = true;
                 }
             }
         }
@@ -207,7 +214,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_NAME != value)
                 {
                     _COMMODITY_NAME = value;
-                    _Modify_COMMODITY_NAME = true;
+                    if (!_Deserializing) _Modify_COMMODITY_NAME = true;
                 }
             }
         }
@@ -228,7 +235,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_BARCODE != value)
                 {
                     _COMMODITY_BARCODE = value;
-                    _Modify_COMMODITY_BARCODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_BARCODE = true;
                 }
             }
         }
@@ -249,7 +256,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_RULE != value)
                 {
                     _COMMODITY_RULE = value;
-                    _Modify_COMMODITY_RULE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_RULE = true;
                 }
             }
         }
@@ -275,16 +282,14 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_RECEIVE_COUNT != value)
                 {
                     _RECEIVE_COUNT = value;
-                    _Modify_RECEIVE_COUNT = true;
+                    if (!_Deserializing) _Modify_RECEIVE_COUNT = true;
                 }
             }
         }
         /// <summary>
-        /// "Modify_RECEIVE_COUNT" sorts before "RECEIVE_COUNT". Under default member ordering the
-        /// flag is read from the wire first, and then any non-null count sets it back to true. The
-        /// same holds for every field whose name sorts after "Modify_", which covers the PURCHASE,
-        /// RECEIVE, REBATE, SELL and SUPPLIER fields. For the BILL, BILLINFO and COMMODITY fields
-        /// and DUTY_PARAGRAPH, the wire flag wins.
+        /// "Modify_RECEIVE_COUNT" sorts before "RECEIVE_COUNT", so under default member ordering the
+        /// flag is read from the wire first. The setters raise no flag while the record is
+        /// deserialized, so the wire flag wins for every field, whichever way its name sorts.
         /// </summary>
         [DataMember]
         public bool Modify_RECEIVE_COUNT
@@ -303,7 +308,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_PURCHASE_TAXPRICE != value)
                 {
                     _PURCHASE_TAXPRICE = value;
-                    _Modify_PURCHASE_TAXPRICE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_TAXPRICE = true;
                 }
             }
         }
@@ -324,7 +329,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_PURCHASE_PRICE != value)
                 {
                     _PURCHASE_PRICE = value;
-                    _Modify_PURCHASE_PRICE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_PRICE = true;
                 }
             }
         }
@@ -345,7 +350,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_RECEIVE_TAXAMOUNT != value)
                 {
                     _RECEIVE_TAXAMOUNT = value;
-                    _Modify_RECEIVE_TAXAMOUNT = true;
+                    if (!_Deserializing) _Modify_RECEIVE_TAXAMOUNT = true;
                 }
             }
         }
@@ -366,7 +371,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_RECEIVE_AMOUNT != value)
                 {
                     _RECEIVE_AMOUNT = value;
-                    _Modify_RECEIVE_AMOUNT = true;
+                    if (!_Deserializing) _Modify_RECEIVE_AMOUNT = true;
                 }
             }
         }
@@ -387,7 +392,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SELL_AVERAGETAXPRICE != value)
                 {
                     _SELL_AVERAGETAXPRICE = value;
-                    _Modify_SELL_AVERAGETAXPRICE = true;
+                    if (!_Deserializing) _Modify_SELL_AVERAGETAXPRICE = true;
                 }
             }
         }
@@ -408,7 +413,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SELL_AVERAGEPRICE != value)
                 {
                     _SELL_AVERAGEPRICE = value;
-                    _Modify_SELL_AVERAGEPRICE = true;
+                    if (!_Deserializing) _Modify_SELL_AVERAGEPRICE = true;
                 }
             }
         }
@@ -429,7 +434,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_REBATE_TAXAMOUNT != value)
                 {
                     _REBATE_TAXAMOUNT = value;
-                    _Modify_REBATE_TAXAMOUNT = true;
+                    if (!_Deserializing) _Modify_REBATE_TAXAMOUNT = true;
                 }
             }
         }
@@ -450,7 +455,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_REBATE_AMOUNT != value)
                 {
                     _REBATE_AMOUNT = value;
-                    _Modify_REBATE_AMOUNT = true;
+                    if (!_Deserializing) _Modify_REBATE_AMOUNT = true;
                 }
             }
         }
@@ -475,7 +480,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_DUTY_PARAGRAPH != value)
                 {
                     _DUTY_PARAGRAPH = value;
-                    _Modify_DUTY_PARAGRAPH = true;
+                    if (!_Deserializing) _Modify_DUTY_PARAGRAPH = true;
                 }
             }
         }
@@ -496,7 +501,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SUPPLIER_ID != value)
                 {
                     _SUPPLIER_ID = value;
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
                 }
             }
         }
@@ -517,7 +522,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SUPPLIER_NAME != value)
                 {
                     _SUPPLIER_NAME = value;
-                    _Modify_SUPPLIER_NAME = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_NAME = true;
                 }
             }
         }
@@ -543,7 +548,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_RECEIVECENTER_DATE != value)
                 {
                     _RECEIVECENTER_DATE = value;
-                    _Modify_RECEIVECENTER_DATE = true;
+                    if (!_Deserializing) _Modify_RECEIVECENTER_DATE = true;
                 }
             }
         }
@@ -564,7 +569,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_BILLINFO_DESC != value)
                 {
                     _BILLINFO_DESC = value;
-                    _Modify_BILLINFO_DESC = true;
+                    if (!_Deserializing) _Modify_BILLINFO_DESC = true;
                 }
             }
         }

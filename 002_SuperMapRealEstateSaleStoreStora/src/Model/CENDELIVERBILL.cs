@@ -12,6 +12,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
    [DataContract]
    public class CENDELIVERBILL : ICENDELIVERBILL, IModifyCENDELIVERBILL
    {
+        private bool _Deserializing=false;
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        { _Deserializing=true; }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        { _Deserializing=false; }
         /// <summary>
         /// This holds the encrypted form of the ID as a cache. Null or empty means it is not
         /// computed yet. The ID setter clears it so a stale token is never returned for a new ID.
@@ -66,15 +73,15 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 // the change.
                 int? _orgvalue = this._CENDELIVERBILL_ID;
                 int? _newvalue = value;
-                if (_orgvalue != _newvalue) { this._CENDELIVERBILL_ID = value; this._Modify_CENDELIVERBILL_ID = true; }
+                if (_orgvalue != _newvalue) { this._CENDELIVERBILL_ID = value; if (!_Deserializing) this._Modify_CENDELIVERBILL_ID = true; }
                 // The cache is cleared even when the value is unchanged, so the next read of
                 // CENDELIVERBILL_ID_Encrypt re-encrypts the current ID.
                 _CENDELIVERBILL_ID_Encrypt = null;
             }
         }
         /// <summary>
-        /// Modify_ members sort after the value members. On deserialization they are applied last
-        /// and replace whatever flags the value setters raised, so the sender's flags win.
+        /// The value setters raise no flag while the record is deserialized, so the sender's flags
+        /// win.
         /// </summary>
         private bool _Modify_CENDELIVERBILL_ID = false;
         /// <summary>
@@ -108,7 +115,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 int? _newvalue = value;
                 // The flag is raised only on a real change. Reassigning the same centre ID leaves
                 // Modify_DELIVERCENTER_ID untouched.
-                if (_orgvalue != _newvalue) { this._DELIVERCENTER_ID = value; this._Modify_DELIVERCENTER_ID = true; }
+                if (_orgvalue != _newvalue) { this._DELIVERCENTER_ID = value; if (!_Deserializing) this._Modify_DELIVERCENTER_ID = true; }
             }
         }
         private bool _Modify_DELIVERCENTER_ID = false;
@@ -138,7 +145,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 short? _orgvalue = this._DELIVERCENTER_TYPE;
                 short? _newvalue = value;
                 // Short values compare by value. Setting 1 over an existing 1 changes nothing.
-                if (_orgvalue != _newvalue) { this._DELIVERCENTER_TYPE = value; this._Modify_DELIVERCENTER_TYPE = true; }
+                if (_orgvalue != _newvalue) { this._DELIVERCENTER_TYPE = value; if (!_Deserializing) this._Modify_DELIVERCENTER_TYPE = true; }
             }
         }
         private bool _Modify_DELIVERCENTER_TYPE = false;
@@ -168,7 +175,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 // String != compares contents, not references, so an equal string built elsewhere
                 // does not mark the field. Null and the empty string count as different, and
                 // switching between them raises the flag.
-                if (this._DELIVERCENTER_CODE != value) { this._DELIVERCENTER_CODE = value; this._Modify_DELIVERCENTER_CODE = true; }
+                if (this._DELIVERCENTER_CODE != value) { this._DELIVERCENTER_CODE = value; if (!_Deserializing) this._Modify_DELIVERCENTER_CODE = true; }
             }
         }
         private bool _Modify_DELIVERCENTER_CODE = false;
@@ -195,7 +202,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
             }
             set
             {
-                if (this._HEADQUARTER_CODE != value) { this._HEADQUARTER_CODE = value; this._Modify_HEADQUARTER_CODE = true; }
+                if (this._HEADQUARTER_CODE != value) { this._HEADQUARTER_CODE = value; if (!_Deserializing) this._Modify_HEADQUARTER_CODE = true; }
             }
         }
         private bool _Modify_HEADQUARTER_CODE = false;
@@ -222,7 +229,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
             }
             set
             {
-                if (this._HEADQUARTER_NAME != value) { this._HEADQUARTER_NAME = value; this._Modify_HEADQUARTER_NAME = true; }
+                if (this._HEADQUARTER_NAME != value) { this._HEADQUARTER_NAME = value; if (!_Deserializing) this._Modify_HEADQUARTER_NAME = true; }
             }
         }
         private bool _Modify_HEADQUARTER_NAME = false;
@@ -256,7 +263,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 double? _newvalue = value;
                 // NaN never equals anything, itself included. Assigning double.NaN therefore
                 // always raises Modify_RECORD_COUNT, even when NaN is already held.
-                if (_orgvalue != _newvalue) { this._RECORD_COUNT = value; this._Modify_RECORD_COUNT = true; }
+                if (_orgvalue != _newvalue) { this._RECORD_COUNT = value; if (!_Deserializing) this._Modify_RECORD_COUNT = true; }
             }
         }
         private bool _Modify_RECORD_COUNT = false;
@@ -287,7 +294,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 double? _newvalue = value;
                 // The comparison is exact double equality. 0.1 + 0.2 assigned over a held 0.3
                 // counts as a change because the two differ in the last bit.
-                if (_orgvalue != _newvalue) { this._TOTAL_AMOUNT = value; this._Modify_TOTAL_AMOUNT = true; }
+                if (_orgvalue != _newvalue) { this._TOTAL_AMOUNT = value; if (!_Deserializing) this._Modify_TOTAL_AMOUNT = true; }
             }
         }
         private bool _Modify_TOTAL_AMOUNT = false;
@@ -316,7 +323,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
             {
                 double? _orgvalue = this._PURCHASE_TOTALPRICE;
                 double? _newvalue = value;
-                if (_orgvalue != _newvalue) { this._PURCHASE_TOTALPRICE = value; this._Modify_PURCHASE_TOTALPRICE = true; }
+                if (_orgvalue != _newvalue) { this._PURCHASE_TOTALPRICE = value; if (!_Deserializing) this._Modify_PURCHASE_TOTALPRICE = true; }
             }
         }
         private bool _Modify_PURCHASE_TOTALPRICE = false;
@@ -343,7 +350,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
             }
             set
             {
-                if (this._DELIVER_PERSON != value) { this._DELIVER_PERSON = value; this._Modify_DELIVER_PERSON = true; }
+                if (this._DELIVER_PERSON != value) { this._DELIVER_PERSON = value; if (!_Deserializing) this._Modify_DELIVER_PERSON = true; }
             }
         }
         private bool _Modify_DELIVER_PERSON = false;
@@ -374,7 +381,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 DateTime? _newvalue = value;
                 // DateTime equality compares ticks only, not Kind. A local and a UTC value with
                 // the same ticks count as equal and raise no flag.
-                if (_orgvalue != _newvalue) { this._DELIVER_DATE = value; this._Modify_DELIVER_DATE = true; }
+                if (_orgvalue != _newvalue) { this._DELIVER_DATE = value; if (!_Deserializing) this._Modify_DELIVER_DATE = true; }
             }
         }
         private bool _Modify_DELIVER_DATE = false;
@@ -401,7 +408,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
             }
             set
             {
-                if (this._DELIVER_TEL != value) { this._DELIVER_TEL = value; this._Modify_DELIVER_TEL = true; }
+                if (this._DELIVER_TEL != value) { this._DELIVER_TEL = value; if (!_Deserializing) this._Modify_DELIVER_TEL = true; }
             }
         }
         private bool _Modify_DELIVER_TEL = false;
@@ -430,7 +437,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
             {
                 short? _orgvalue = this._DELIVER_STATE;
                 short? _newvalue = value;
-                if (_orgvalue != _newvalue) { this._DELIVER_STATE = value; this._Modify_DELIVER_STATE = true; }
+                if (_orgvalue != _newvalue) { this._DELIVER_STATE = value; if (!_Deserializing) this._Modify_DELIVER_STATE = true; }
             }
         }
         private bool _Modify_DELIVER_STATE = false;
@@ -457,7 +464,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
             }
             set
             {
-                if (this._MAKING_STAFF != value) { this._MAKING_STAFF = value; this._Modify_MAKING_STAFF = true; }
+                if (this._MAKING_STAFF != value) { this._MAKING_STAFF = value; if (!_Deserializing) this._Modify_MAKING_STAFF = true; }
             }
         }
         private bool _Modify_MAKING_STAFF = false;
@@ -488,7 +495,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 DateTime? _newvalue = value;
                 // This follows the same tick comparison as DELIVER_DATE. A time differing by one
                 // tick still marks MAKING_DATE as changed.
-                if (_orgvalue != _newvalue) { this._MAKING_DATE = value; this._Modify_MAKING_DATE = true; }
+                if (_orgvalue != _newvalue) { this._MAKING_DATE = value; if (!_Deserializing) this._Modify_MAKING_DATE = true; }
             }
         }
         private bool _Modify_MAKING_DATE = false;
@@ -515,7 +522,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
             }
             set
             {
-                if (this._CENDELIVERBILL_DESC != value) { this._CENDELIVERBILL_DESC = value; this._Modify_CENDELIVERBILL_DESC = true; }
+                if (this._CENDELIVERBILL_DESC != value) { this._CENDELIVERBILL_DESC = value; if (!_Deserializing) this._Modify_CENDELIVERBILL_DESC = true; }
             }
         }
         private bool _Modify_CENDELIVERBILL_DESC = false;

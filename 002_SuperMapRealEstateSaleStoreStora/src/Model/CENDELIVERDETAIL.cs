@@ -12,6 +12,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
    [DataContract]
    public class CENDELIVERDETAIL : ICENDELIVERDETAIL, IModifyCENDELIVERDETAIL
    {
+        private bool _Deserializing=false;
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        { _Deserializing=true; }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        { _Deserializing=false; }
         /// <summary>
         /// Null means no supplier. Assigning null to an unset field raises no flag.
         /// </summary>
@@ -27,7 +34,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
             {
                 int? _orgvalue = this._SUPPLIER_ID;
                 int? _newvalue = value;
-                if (_orgvalue != _newvalue) { this._SUPPLIER_ID = value; this._Modify_SUPPLIER_ID = true; }
+                if (_orgvalue != _newvalue) { this._SUPPLIER_ID = value; if (!_Deserializing) this._Modify_SUPPLIER_ID = true; }
             }
         }
         private bool _Modify_SUPPLIER_ID = false;
@@ -56,7 +63,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
             {
                 // Null and the empty string differ here, so clearing a description with "" over
                 // null marks it as changed.
-                if (this._DELIVERCENTER_DESC != value) { this._DELIVERCENTER_DESC = value; this._Modify_DELIVERCENTER_DESC = true; }
+                if (this._DELIVERCENTER_DESC != value) { this._DELIVERCENTER_DESC = value; if (!_Deserializing) this._Modify_DELIVERCENTER_DESC = true; }
             }
         }
         private bool _Modify_DELIVERCENTER_DESC = false;
@@ -119,15 +126,15 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 int? _newvalue = value;
                 // The flag is raised only when the nullable value actually differs. Null against
                 // null counts as equal.
-                if (_orgvalue != _newvalue) { this._CENDELIVERDETAIL_ID = value; this._Modify_CENDELIVERDETAIL_ID = true; }
+                if (_orgvalue != _newvalue) { this._CENDELIVERDETAIL_ID = value; if (!_Deserializing) this._Modify_CENDELIVERDETAIL_ID = true; }
                 // The cache is cleared on every assignment, including an unchanged one. The next
                 // token read then reflects this ID.
                 _CENDELIVERDETAIL_ID_Encrypt = null;
             }
         }
         /// <summary>
-        /// Modify_ members sort after the value members. Flags received in a service call replace
-        /// those raised by the setters during deserialization.
+        /// Flags received in a service call are kept as sent: the setters raise none during
+        /// deserialization.
         /// </summary>
         private bool _Modify_CENDELIVERDETAIL_ID = false;
         /// <summary>
@@ -156,7 +163,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
             }
             set
             {
-                if (this._COMMODITY_NAME != value) { this._COMMODITY_NAME = value; this._Modify_COMMODITY_NAME = true; }
+                if (this._COMMODITY_NAME != value) { this._COMMODITY_NAME = value; if (!_Deserializing) this._Modify_COMMODITY_NAME = true; }
             }
         }
         private bool _Modify_COMMODITY_NAME = false;
@@ -186,7 +193,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 int? _orgvalue = this._COMMODITY_ID;
                 int? _newvalue = value;
                 // Reassigning the same commodity ID leaves Modify_COMMODITY_ID as it was.
-                if (_orgvalue != _newvalue) { this._COMMODITY_ID = value; this._Modify_COMMODITY_ID = true; }
+                if (_orgvalue != _newvalue) { this._COMMODITY_ID = value; if (!_Deserializing) this._Modify_COMMODITY_ID = true; }
             }
         }
         private bool _Modify_COMMODITY_ID = false;
@@ -213,7 +220,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
             }
             set
             {
-                if (this._COMMODITY_CODE != value) { this._COMMODITY_CODE = value; this._Modify_COMMODITY_CODE = true; }
+                if (this._COMMODITY_CODE != value) { this._COMMODITY_CODE = value; if (!_Deserializing) this._Modify_COMMODITY_CODE = true; }
             }
         }
         private bool _Modify_COMMODITY_CODE = false;
@@ -242,7 +249,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
             {
                 // The barcode is held as a string, so leading zeros survive. "0123" and "123"
                 // differ and raise the flag.
-                if (this._COMMODITY_BARCODE != value) { this._COMMODITY_BARCODE = value; this._Modify_COMMODITY_BARCODE = true; }
+                if (this._COMMODITY_BARCODE != value) { this._COMMODITY_BARCODE = value; if (!_Deserializing) this._Modify_COMMODITY_BARCODE = true; }
             }
         }
         private bool _Modify_COMMODITY_BARCODE = false;
@@ -273,7 +280,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 short? _newvalue = value;
                 // This is compared by value. Any differing short, or null against a value, marks
                 // the unit as changed.
-                if (_orgvalue != _newvalue) { this._UNIT = value; this._Modify_UNIT = true; }
+                if (_orgvalue != _newvalue) { this._UNIT = value; if (!_Deserializing) this._Modify_UNIT = true; }
             }
         }
         private bool _Modify_UNIT = false;
@@ -304,7 +311,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 double? _newvalue = value;
                 // This is exact double comparison, and NaN always counts as a change because NaN
                 // != NaN.
-                if (_orgvalue != _newvalue) { this._UNITCOUNT = value; this._Modify_UNITCOUNT = true; }
+                if (_orgvalue != _newvalue) { this._UNITCOUNT = value; if (!_Deserializing) this._Modify_UNITCOUNT = true; }
             }
         }
         private bool _Modify_UNITCOUNT = false;
@@ -335,7 +342,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 double? _newvalue = value;
                 // Delivered count is a double and may hold fractions. A change is marked only when
                 // the bits differ, so 2.0 over 2 marks nothing.
-                if (_orgvalue != _newvalue) { this._DELIVERCOUNT = value; this._Modify_DELIVERCOUNT = true; }
+                if (_orgvalue != _newvalue) { this._DELIVERCOUNT = value; if (!_Deserializing) this._Modify_DELIVERCOUNT = true; }
             }
         }
         private bool _Modify_DELIVERCOUNT = false;
@@ -366,7 +373,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 double? _newvalue = value;
                 // NaN assigned here always raises Modify_PURCHASE_TAXPRICE, even if NaN is already
                 // stored.
-                if (_orgvalue != _newvalue) { this._PURCHASE_TAXPRICE = value; this._Modify_PURCHASE_TAXPRICE = true; }
+                if (_orgvalue != _newvalue) { this._PURCHASE_TAXPRICE = value; if (!_Deserializing) this._Modify_PURCHASE_TAXPRICE = true; }
             }
         }
         private bool _Modify_PURCHASE_TAXPRICE = false;
@@ -397,7 +404,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 double? _newvalue = value;
                 // This uses the same exact comparison. A recomputed price that differs only in
                 // rounding still counts as modified.
-                if (_orgvalue != _newvalue) { this._PURCHASE_PRICE = value; this._Modify_PURCHASE_PRICE = true; }
+                if (_orgvalue != _newvalue) { this._PURCHASE_PRICE = value; if (!_Deserializing) this._Modify_PURCHASE_PRICE = true; }
             }
         }
         private bool _Modify_PURCHASE_PRICE = false;
@@ -428,7 +435,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 double? _newvalue = value;
                 // Null over a held price is a change and marks the field, which lets a price be
                 // cleared on purpose.
-                if (_orgvalue != _newvalue) { this._SUPPORT_PRICE = value; this._Modify_SUPPORT_PRICE = true; }
+                if (_orgvalue != _newvalue) { this._SUPPORT_PRICE = value; if (!_Deserializing) this._Modify_SUPPORT_PRICE = true; }
             }
         }
         private bool _Modify_SUPPORT_PRICE = false;
@@ -455,7 +462,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
             }
             set
             {
-                if (this._COMMODITY_RULE != value) { this._COMMODITY_RULE = value; this._Modify_COMMODITY_RULE = true; }
+                if (this._COMMODITY_RULE != value) { this._COMMODITY_RULE = value; if (!_Deserializing) this._Modify_COMMODITY_RULE = true; }
             }
         }
         private bool _Modify_COMMODITY_RULE = false;
@@ -484,7 +491,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
             {
                 // Weight is kept as text, so "1.0" and "1" are different values and switching
                 // between them raises the flag.
-                if (this._COMMODITY_WEIGHT != value) { this._COMMODITY_WEIGHT = value; this._Modify_COMMODITY_WEIGHT = true; }
+                if (this._COMMODITY_WEIGHT != value) { this._COMMODITY_WEIGHT = value; if (!_Deserializing) this._Modify_COMMODITY_WEIGHT = true; }
             }
         }
         private bool _Modify_COMMODITY_WEIGHT = false;
@@ -515,7 +522,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 int? _newvalue = value;
                 // This is independent of CENDELIVERBILL.DELIVERCENTER_ID. Nothing here keeps the
                 // two in step.
-                if (_orgvalue != _newvalue) { this._DELIVERCENTER_ID = value; this._Modify_DELIVERCENTER_ID = true; }
+                if (_orgvalue != _newvalue) { this._DELIVERCENTER_ID = value; if (!_Deserializing) this._Modify_DELIVERCENTER_ID = true; }
             }
         }
         private bool _Modify_DELIVERCENTER_ID = false;

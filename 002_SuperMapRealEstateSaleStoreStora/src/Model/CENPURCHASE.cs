@@ -13,6 +13,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 	[DataContract]
 	public class CENPURCHASE : ICENPURCHASE, IModifyCENPURCHASE
 	{
+		private bool _Deserializing=false;
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{ _Deserializing=true; }
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{ _Deserializing=false; }
         
 
         #region ICENPURCHASE Interface
@@ -54,7 +61,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (CENPURCHASE_ID != value)
 				{
 					_CENPURCHASE_ID = value;
-					_Modify_CENPURCHASE_ID = true;
+					if (!_Deserializing) _Modify_CENPURCHASE_ID = true;
 				}
 				// The cached encrypted form is dropped on every assignment, even an unchanged one,
 				// so the next read of CENPURCHASE_ID_Encrypt re-encrypts the current ID.
@@ -85,7 +92,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (CENPURCHASE_TYPE != value)
 				{
 					_CENPURCHASE_TYPE = value;
-					_Modify_CENPURCHASE_TYPE = true;
+					if (!_Deserializing) _Modify_CENPURCHASE_TYPE = true;
 				}
 			}
 		}
@@ -113,7 +120,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_CENPURCHASE_CODE != value)
 				{
 					_CENPURCHASE_CODE = value;
-					_Modify_CENPURCHASE_CODE = true;
+					if (!_Deserializing) _Modify_CENPURCHASE_CODE = true;
 				}
 			}
 		}
@@ -139,7 +146,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_CENPURCHASE_PERSON != value)
 				{
 					_CENPURCHASE_PERSON = value;
-					_Modify_CENPURCHASE_PERSON = true;
+					if (!_Deserializing) _Modify_CENPURCHASE_PERSON = true;
 				}
 			}
 		}
@@ -167,7 +174,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (CENPURCHASE_DATE != value)
 				{
 					_CENPURCHASE_DATE = value;
-					_Modify_CENPURCHASE_DATE = true;
+					if (!_Deserializing) _Modify_CENPURCHASE_DATE = true;
 				}
 			}
 		}
@@ -193,7 +200,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_CENPURCHASE_PERSONTEL != value)
 				{
 					_CENPURCHASE_PERSONTEL = value;
-					_Modify_CENPURCHASE_PERSONTEL = true;
+					if (!_Deserializing) _Modify_CENPURCHASE_PERSONTEL = true;
 				}
 			}
 		}
@@ -221,7 +228,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (CENPURCHASE_AMOUNT != value)
 				{
 					_CENPURCHASE_AMOUNT = value;
-					_Modify_CENPURCHASE_AMOUNT = true;
+					if (!_Deserializing) _Modify_CENPURCHASE_AMOUNT = true;
 				}
 			}
 		}
@@ -247,7 +254,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (CENPURCHASE_STATE != value)
 				{
 					_CENPURCHASE_STATE = value;
-					_Modify_CENPURCHASE_STATE = true;
+					if (!_Deserializing) _Modify_CENPURCHASE_STATE = true;
 				}
 			}
 		}
@@ -273,7 +280,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_CENPURCHASE_DESC != value)
 				{
 					_CENPURCHASE_DESC = value;
-					_Modify_CENPURCHASE_DESC = true;
+					if (!_Deserializing) _Modify_CENPURCHASE_DESC = true;
 				}
 			}
 		}
@@ -299,7 +306,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_CENPURCHASE_BILLCODE != value)
 				{
 					_CENPURCHASE_BILLCODE = value;
-					_Modify_CENPURCHASE_BILLCODE = true;
+					if (!_Deserializing) _Modify_CENPURCHASE_BILLCODE = true;
 				}
 			}
 		}
@@ -325,7 +332,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (APPROVE_DATE != value)
 				{
 					_APPROVE_DATE = value;
-					_Modify_APPROVE_DATE = true;
+					if (!_Deserializing) _Modify_APPROVE_DATE = true;
 				}
 			}
 		}
@@ -351,7 +358,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_PASSPORT_GUID != value)
 				{
 					_PASSPORT_GUID = value;
-					_Modify_PASSPORT_GUID = true;
+					if (!_Deserializing) _Modify_PASSPORT_GUID = true;
 				}
 			}
 		}

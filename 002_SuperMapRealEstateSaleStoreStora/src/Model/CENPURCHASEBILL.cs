@@ -12,6 +12,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 	[DataContract]
 	public class CENPURCHASEBILL : ICENPURCHASEBILL, IModifyCENPURCHASEBILL
 	{
+		private bool _Deserializing=false;
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{ _Deserializing=true; }
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{ _Deserializing=false; }
         
 
         #region ICENPURCHASEBILL Interface
@@ -51,7 +58,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (CENPURCHASEBILL_ID != value)
 				{
 					_CENPURCHASEBILL_ID = value;
-					_Modify_CENPURCHASEBILL_ID = true;
+					if (!_Deserializing) _Modify_CENPURCHASEBILL_ID = true;
 				}
 				// The cache is cleared on every assignment so the encrypted form always follows
 				// the current bill ID.
@@ -84,7 +91,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_CENPURCHASE_CODE != value)
 				{
 					_CENPURCHASE_CODE = value;
-					_Modify_CENPURCHASE_CODE = true;
+					if (!_Deserializing) _Modify_CENPURCHASE_CODE = true;
 				}
 			}
 		}
@@ -112,7 +119,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 					// This plain ID has no encrypted counterpart here, so assigning it never
 					// touches any cached encrypted string.
 					_CENPURCHASE_ID = value;
-					_Modify_CENPURCHASE_ID = true;
+					if (!_Deserializing) _Modify_CENPURCHASE_ID = true;
 				}
 			}
 		}
@@ -138,7 +145,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_CENPURCHASE_BILLCODE != value)
 				{
 					_CENPURCHASE_BILLCODE = value;
-					_Modify_CENPURCHASE_BILLCODE = true;
+					if (!_Deserializing) _Modify_CENPURCHASE_BILLCODE = true;
 				}
 			}
 		}
@@ -164,7 +171,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (CENPURCHASE_TYPE != value)
 				{
 					_CENPURCHASE_TYPE = value;
-					_Modify_CENPURCHASE_TYPE = true;
+					if (!_Deserializing) _Modify_CENPURCHASE_TYPE = true;
 				}
 			}
 		}
@@ -190,7 +197,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SUPPLIER_CODE != value)
 				{
 					_SUPPLIER_CODE = value;
-					_Modify_SUPPLIER_CODE = true;
+					if (!_Deserializing) _Modify_SUPPLIER_CODE = true;
 				}
 			}
 		}
@@ -216,7 +223,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SUPPLIER_NAME != value)
 				{
 					_SUPPLIER_NAME = value;
-					_Modify_SUPPLIER_NAME = true;
+					if (!_Deserializing) _Modify_SUPPLIER_NAME = true;
 				}
 			}
 		}
@@ -242,7 +249,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SUPPLIER_FAX != value)
 				{
 					_SUPPLIER_FAX = value;
-					_Modify_SUPPLIER_FAX = true;
+					if (!_Deserializing) _Modify_SUPPLIER_FAX = true;
 				}
 			}
 		}
@@ -268,7 +275,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SUPPLIER_TEL != value)
 				{
 					_SUPPLIER_TEL = value;
-					_Modify_SUPPLIER_TEL = true;
+					if (!_Deserializing) _Modify_SUPPLIER_TEL = true;
 				}
 			}
 		}
@@ -294,7 +301,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_HEADQUARTER_CODE != value)
 				{
 					_HEADQUARTER_CODE = value;
-					_Modify_HEADQUARTER_CODE = true;
+					if (!_Deserializing) _Modify_HEADQUARTER_CODE = true;
 				}
 			}
 		}
@@ -320,7 +327,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_HEADQUARTER_NAME != value)
 				{
 					_HEADQUARTER_NAME = value;
-					_Modify_HEADQUARTER_NAME = true;
+					if (!_Deserializing) _Modify_HEADQUARTER_NAME = true;
 				}
 			}
 		}
@@ -348,7 +355,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (RECORD_COUNT != value)
 				{
 					_RECORD_COUNT = value;
-					_Modify_RECORD_COUNT = true;
+					if (!_Deserializing) _Modify_RECORD_COUNT = true;
 				}
 			}
 		}
@@ -376,7 +383,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (TOTAL_AMOUNT != value)
 				{
 					_TOTAL_AMOUNT = value;
-					_Modify_TOTAL_AMOUNT = true;
+					if (!_Deserializing) _Modify_TOTAL_AMOUNT = true;
 				}
 			}
 		}
@@ -404,7 +411,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (PURCHASE_TOTALPRICE != value)
 				{
 					_PURCHASE_TOTALPRICE = value;
-					_Modify_PURCHASE_TOTALPRICE = true;
+					if (!_Deserializing) _Modify_PURCHASE_TOTALPRICE = true;
 				}
 			}
 		}
@@ -431,7 +438,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (APPROVE_STATE != value)
 				{
 					_APPROVE_STATE = value;
-					_Modify_APPROVE_STATE = true;
+					if (!_Deserializing) _Modify_APPROVE_STATE = true;
 				}
 			}
 		}
@@ -457,7 +464,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_APPROVE_STAFF != value)
 				{
 					_APPROVE_STAFF = value;
-					_Modify_APPROVE_STAFF = true;
+					if (!_Deserializing) _Modify_APPROVE_STAFF = true;
 				}
 			}
 		}
@@ -483,7 +490,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (APPROVE_DATE != value)
 				{
 					_APPROVE_DATE = value;
-					_Modify_APPROVE_DATE = true;
+					if (!_Deserializing) _Modify_APPROVE_DATE = true;
 				}
 			}
 		}
@@ -509,7 +516,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_MAKING_STAFF != value)
 				{
 					_MAKING_STAFF = value;
-					_Modify_MAKING_STAFF = true;
+					if (!_Deserializing) _Modify_MAKING_STAFF = true;
 				}
 			}
 		}
@@ -535,7 +542,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (MAKING_DATE != value)
 				{
 					_MAKING_DATE = value;
-					_Modify_MAKING_DATE = true;
+					if (!_Deserializing) _Modify_MAKING_DATE = true;
 				}
 			}
 		}
@@ -561,7 +568,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_CENPURCHASEBILL_DESC != value)
 				{
 					_CENPURCHASEBILL_DESC = value;
-					_Modify_CENPURCHASEBILL_DESC = true;
+					if (!_Deserializing) _Modify_CENPURCHASEBILL_DESC = true;
 				}
 			}
 		}

@@ -13,6 +13,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
     [DataContract]
     public class CENPURCHASEDETAIL : ICENPURCHASEDETAIL, IModifyCENPURCHASEDETAIL
     {
+        private bool _Deserializing=false;
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        { _Deserializing=true; }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        { _Deserializing=false; }
         #region  存储字段
         private String _CENPURCHASEDETAIL_ID_Encrypt = null;
         private Int32? _CENPURCHASEDETAIL_ID = null;
@@ -97,7 +104,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_CENPURCHASEDETAIL_ID != value)
                 {
                     _CENPURCHASEDETAIL_ID = value;
-                    _Modify_CENPURCHASEDETAIL_ID = true;
+                    if (!_Deserializing) _Modify_CENPURCHASEDETAIL_ID = true;
                 }
                 // The cached encrypted text is cleared even when the value did not change. This
                 // keeps the two forms from drifting apart, because the next read of
@@ -135,7 +142,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_NAME != value)
                 {
                     _COMMODITY_NAME = value;
-                    _Modify_COMMODITY_NAME = true;
+                    if (!_Deserializing) _Modify_COMMODITY_NAME = true;
                 }
             }
         }
@@ -159,7 +166,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_ID != value)
                 {
                     _COMMODITY_ID = value;
-                    _Modify_COMMODITY_ID = true;
+                    if (!_Deserializing) _Modify_COMMODITY_ID = true;
                 }
             }
         }
@@ -183,7 +190,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_UNIT != value)
                 {
                     _UNIT = value;
-                    _Modify_UNIT = true;
+                    if (!_Deserializing) _Modify_UNIT = true;
                 }
             }
         }
@@ -210,7 +217,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_UNITCOUNT != value)
                 {
                     _UNITCOUNT = value;
-                    _Modify_UNITCOUNT = true;
+                    if (!_Deserializing) _Modify_UNITCOUNT = true;
                 }
             }
         }
@@ -234,7 +241,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_PURCHASECOUNT != value)
                 {
                     _PURCHASECOUNT = value;
-                    _Modify_PURCHASECOUNT = true;
+                    if (!_Deserializing) _Modify_PURCHASECOUNT = true;
                 }
             }
         }
@@ -261,7 +268,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_PURCHASE_TAXPRICE != value)
                 {
                     _PURCHASE_TAXPRICE = value;
-                    _Modify_PURCHASE_TAXPRICE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_TAXPRICE = true;
                 }
             }
         }
@@ -287,7 +294,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_PURCHASE_PRICE != value)
                 {
                     _PURCHASE_PRICE = value;
-                    _Modify_PURCHASE_PRICE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_PRICE = true;
                 }
             }
         }
@@ -313,7 +320,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SUPPORT_PRICE != value)
                 {
                     _SUPPORT_PRICE = value;
-                    _Modify_SUPPORT_PRICE = true;
+                    if (!_Deserializing) _Modify_SUPPORT_PRICE = true;
                 }
             }
         }
@@ -337,7 +344,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_RULE != value)
                 {
                     _COMMODITY_RULE = value;
-                    _Modify_COMMODITY_RULE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_RULE = true;
                 }
             }
         }
@@ -363,7 +370,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_WEIGHT != value)
                 {
                     _COMMODITY_WEIGHT = value;
-                    _Modify_COMMODITY_WEIGHT = true;
+                    if (!_Deserializing) _Modify_COMMODITY_WEIGHT = true;
                 }
             }
         }
@@ -389,7 +396,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_CENPURCHASE_ID != value)
                 {
                     _CENPURCHASE_ID = value;
-                    _Modify_CENPURCHASE_ID = true;
+                    if (!_Deserializing) _Modify_CENPURCHASE_ID = true;
                 }
             }
         }
@@ -413,7 +420,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SUPPLIER_ID != value)
                 {
                     _SUPPLIER_ID = value;
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
                 }
             }
         }
@@ -437,7 +444,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_PURCHASETYPE != value)
                 {
                     _PURCHASETYPE = value;
-                    _Modify_PURCHASETYPE = true;
+                    if (!_Deserializing) _Modify_PURCHASETYPE = true;
                 }
             }
         }
@@ -461,7 +468,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_PURCHASEDETAIL_DESC != value)
                 {
                     _PURCHASEDETAIL_DESC = value;
-                    _Modify_PURCHASEDETAIL_DESC = true;
+                    if (!_Deserializing) _Modify_PURCHASEDETAIL_DESC = true;
                 }
             }
         }
@@ -485,7 +492,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_CODE != value)
                 {
                     _COMMODITY_CODE = value;
-                    _Modify_COMMODITY_CODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_CODE = true;
                 }
             }
         }
@@ -509,7 +516,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_BARCODE != value)
                 {
                     _COMMODITY_BARCODE = value;
-                    _Modify_COMMODITY_BARCODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_BARCODE = true;
                 }
             }
         }

@@ -13,6 +13,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		ICENRECEIVEBILL
 		,IModifyCENRECEIVEBILL			//数据实体变更字段特性
 	{		
+		private bool _Deserializing=false;
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{ _Deserializing=true; }
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{ _Deserializing=false; }
 		#region 表CEN_RECEIVEBILL Property
 
 
@@ -39,7 +46,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_RECEIVECENTER_DATE != value)
 				{
 					_RECEIVECENTER_DATE = value; 
-					_Modify_RECEIVECENTER_DATE = true;
+					if (!_Deserializing) _Modify_RECEIVECENTER_DATE = true;
 				}
 			}
 		}
@@ -76,7 +83,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_RECEIVECENTER_STATE != value)
 				{
 					_RECEIVECENTER_STATE = value; 
-					_Modify_RECEIVECENTER_STATE = true;
+					if (!_Deserializing) _Modify_RECEIVECENTER_STATE = true;
 				}
 			}
 		}
@@ -111,7 +118,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_MAKING_STAFF != value)
 				{
 					_MAKING_STAFF = value; 
-					_Modify_MAKING_STAFF = true;
+					if (!_Deserializing) _Modify_MAKING_STAFF = true;
 				}
 			}
 		}
@@ -146,7 +153,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_MAKING_DATE != value)
 				{
 					_MAKING_DATE = value; 
-					_Modify_MAKING_DATE = true;
+					if (!_Deserializing) _Modify_MAKING_DATE = true;
 				}
 			}
 		}
@@ -179,7 +186,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_CENRECEIVEBILL_DESC != value)
 				{
 					_CENRECEIVEBILL_DESC = value; 
-					_Modify_CENRECEIVEBILL_DESC = true;
+					if (!_Deserializing) _Modify_CENRECEIVEBILL_DESC = true;
 				}
 			}
 		}
@@ -251,7 +258,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_CENRECEIVEBILL_ID != value)
 				{
 					_CENRECEIVEBILL_ID = value; 
-					_Modify_CENRECEIVEBILL_ID = true;
+					if (!_Deserializing) _Modify_CENRECEIVEBILL_ID = true;
 				}
 				// Setting the key always clears the cached encrypted form, even when the value is
 				// unchanged, so the next read of CENRECEIVEBILL_ID_Encrypt re-encrypts the current
@@ -289,7 +296,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_RECEIVECENTER_ID != value)
 				{
 					_RECEIVECENTER_ID = value; 
-					_Modify_RECEIVECENTER_ID = true;
+					if (!_Deserializing) _Modify_RECEIVECENTER_ID = true;
 				}
 			}
 		}
@@ -322,7 +329,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_DELIVERCENTER_ID != value)
 				{
 					_DELIVERCENTER_ID = value; 
-					_Modify_DELIVERCENTER_ID = true;
+					if (!_Deserializing) _Modify_DELIVERCENTER_ID = true;
 				}
 			}
 		}
@@ -355,7 +362,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_CENPURCHASE_ID != value)
 				{
 					_CENPURCHASE_ID = value; 
-					_Modify_CENPURCHASE_ID = true;
+					if (!_Deserializing) _Modify_CENPURCHASE_ID = true;
 				}
 			}
 		}
@@ -392,7 +399,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_RECEIVECENTER_CODE != value)
 				{
 					_RECEIVECENTER_CODE = value; 
-					_Modify_RECEIVECENTER_CODE = true;
+					if (!_Deserializing) _Modify_RECEIVECENTER_CODE = true;
 				}
 			}
 		}
@@ -425,7 +432,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_HEADQUARTER_CODE != value)
 				{
 					_HEADQUARTER_CODE = value; 
-					_Modify_HEADQUARTER_CODE = true;
+					if (!_Deserializing) _Modify_HEADQUARTER_CODE = true;
 				}
 			}
 		}
@@ -458,7 +465,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_HEADQUARTER_NAME != value)
 				{
 					_HEADQUARTER_NAME = value; 
-					_Modify_HEADQUARTER_NAME = true;
+					if (!_Deserializing) _Modify_HEADQUARTER_NAME = true;
 				}
 			}
 		}
@@ -493,7 +500,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_RECORD_COUNT != value)
 				{
 					_RECORD_COUNT = value; 
-					_Modify_RECORD_COUNT = true;
+					if (!_Deserializing) _Modify_RECORD_COUNT = true;
 				}
 			}
 		}
@@ -525,7 +532,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_TOTAL_AMOUNT != value)
 				{
 					_TOTAL_AMOUNT = value; 
-					_Modify_TOTAL_AMOUNT = true;
+					if (!_Deserializing) _Modify_TOTAL_AMOUNT = true;
 				}
 			}
 		}
@@ -562,7 +569,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_PURCHASE_TOTALPRICE != value)
 				{
 					_PURCHASE_TOTALPRICE = value; 
-					_Modify_PURCHASE_TOTALPRICE = true;
+					if (!_Deserializing) _Modify_PURCHASE_TOTALPRICE = true;
 				}
 			}
 		}
@@ -595,7 +602,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_DELIVER_PERSON != value)
 				{
 					_DELIVER_PERSON = value; 
-					_Modify_DELIVER_PERSON = true;
+					if (!_Deserializing) _Modify_DELIVER_PERSON = true;
 				}
 			}
 		}
@@ -628,7 +635,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_DELIVER_DATE != value)
 				{
 					_DELIVER_DATE = value; 
-					_Modify_DELIVER_DATE = true;
+					if (!_Deserializing) _Modify_DELIVER_DATE = true;
 				}
 			}
 		}
@@ -661,7 +668,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_RECEIVECENTER_PERSON != value)
 				{
 					_RECEIVECENTER_PERSON = value; 
-					_Modify_RECEIVECENTER_PERSON = true;
+					if (!_Deserializing) _Modify_RECEIVECENTER_PERSON = true;
 				}
 			}
 		}

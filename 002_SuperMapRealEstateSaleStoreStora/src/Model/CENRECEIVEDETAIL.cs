@@ -11,6 +11,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
     [DataContract]
     public class CENRECEIVEDETAIL : SuperMap.RealEstate.SaleStore.Storage.Interface.ICENRECEIVEDETAIL, SuperMap.RealEstate.SaleStore.Storage.Interface.IModifyCENRECEIVEDETAIL
     {
+        private bool _Deserializing=false;
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        { _Deserializing=true; }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        { _Deserializing=false; }
         //加密字符串
         private string _CENRECEIVEDETAIL_ID_Encrypt = null;
         /// <summary>
@@ -67,7 +74,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                     // The flag is raised only on a real change and no setter ever lowers it.
                     // Setting a value and then restoring the original still leaves it true.
                     // Clearing it is up to the caller, through Modify_CENRECEIVEDETAIL_ID.
-                    _Modify_CENRECEIVEDETAIL_ID = true;
+                    if (!_Deserializing) _Modify_CENRECEIVEDETAIL_ID = true;
                 }
                 // The cache is dropped on every assignment, even an unchanged one, so the
                 // encrypted form never reflects a stale id. Assigning the same value still forces
@@ -77,9 +84,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
         }
         private bool _Modify_CENRECEIVEDETAIL_ID = false;
         /// <summary>
-        /// Change flags are data members too, so they travel with the record. Modify_ names sort
-        /// after the field names, so a deserialized flag overwrites whatever the field setters
-        /// raised while the record was read.
+        /// Change flags are data members too, so they travel with the record. The field setters
+        /// raise none while the record is read, so a deserialized flag stays as sent.
         /// </summary>
         [DataMember]
         public bool Modify_CENRECEIVEDETAIL_ID 
@@ -106,7 +112,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_NAME != value)
                 {
                     _COMMODITY_NAME = value;
-                    _Modify_COMMODITY_NAME = true;
+                    if (!_Deserializing) _Modify_COMMODITY_NAME = true;
                 }
             }
         }
@@ -133,7 +139,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_ID != value)
                 {
                     _COMMODITY_ID = value;
-                    _Modify_COMMODITY_ID = true;
+                    if (!_Deserializing) _Modify_COMMODITY_ID = true;
                 }
             }
         }
@@ -160,7 +166,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_CODE != value)
                 {
                     _COMMODITY_CODE = value;
-                    _Modify_COMMODITY_CODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_CODE = true;
                 }
             }
         }
@@ -187,7 +193,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_BARCODE != value)
                 {
                     _COMMODITY_BARCODE = value;
-                    _Modify_COMMODITY_BARCODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_BARCODE = true;
                 }
             }
         }
@@ -220,7 +226,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (((System.Nullable<System.Int32>)_UNIT) != value)
                 {
                     _UNIT = value;
-                    _Modify_UNIT = true;
+                    if (!_Deserializing) _Modify_UNIT = true;
                 }
             }
         }
@@ -250,7 +256,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_UNITCOUNT != value)
                 {
                     _UNITCOUNT = value;
-                    _Modify_UNITCOUNT = true;
+                    if (!_Deserializing) _Modify_UNITCOUNT = true;
                 }
             }
         }
@@ -277,7 +283,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_DELIVERCOUNT != value)
                 {
                     _DELIVERCOUNT = value;
-                    _Modify_DELIVERCOUNT = true;
+                    if (!_Deserializing) _Modify_DELIVERCOUNT = true;
                 }
             }
         }
@@ -306,7 +312,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_PURCHASE_TAXPRICE != value)
                 {
                     _PURCHASE_TAXPRICE = value;
-                    _Modify_PURCHASE_TAXPRICE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_TAXPRICE = true;
                 }
             }
         }
@@ -333,7 +339,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_PURCHASE_PRICE != value)
                 {
                     _PURCHASE_PRICE = value;
-                    _Modify_PURCHASE_PRICE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_PRICE = true;
                 }
             }
         }
@@ -360,7 +366,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SUPPORT_PRICE != value)
                 {
                     _SUPPORT_PRICE = value;
-                    _Modify_SUPPORT_PRICE = true;
+                    if (!_Deserializing) _Modify_SUPPORT_PRICE = true;
                 }
             }
         }
@@ -387,7 +393,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_RULE != value)
                 {
                     _COMMODITY_RULE = value;
-                    _Modify_COMMODITY_RULE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_RULE = true;
                 }
             }
         }
@@ -414,7 +420,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_WEIGHT != value)
                 {
                     _COMMODITY_WEIGHT = value;
-                    _Modify_COMMODITY_WEIGHT = true;
+                    if (!_Deserializing) _Modify_COMMODITY_WEIGHT = true;
                 }
             }
         }
@@ -445,7 +451,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_RECEIVECENTER_ID != value)
                 {
                     _RECEIVECENTER_ID = value;
-                    _Modify_RECEIVECENTER_ID = true;
+                    if (!_Deserializing) _Modify_RECEIVECENTER_ID = true;
                 }
             }
         }
@@ -472,7 +478,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SUPPLIER_ID != value)
                 {
                     _SUPPLIER_ID = value;
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
                 }
             }
         }
@@ -499,7 +505,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_CENRECEIVEDETAIL_DESC != value)
                 {
                     _CENRECEIVEDETAIL_DESC = value;
-                    _Modify_CENRECEIVEDETAIL_DESC = true;
+                    if (!_Deserializing) _Modify_CENRECEIVEDETAIL_DESC = true;
                 }
             }
         }

@@ -12,6 +12,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
     public class CENTERSTOCK : SuperMap.RealEstate.SaleStore.Storage.Interface.ICENTERSTOCK
                             , SuperMap.RealEstate.SaleStore.Storage.Interface.IModifyCENTERSTOCK
     {
+        private bool _Deserializing=false;
+        [System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializingMethod(System.Runtime.Serialization.StreamingContext context)
+        { _Deserializing=true; }
+        [System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserializedMethod(System.Runtime.Serialization.StreamingContext context)
+        { _Deserializing=false; }
         #region Model
 
         /// <summary>
@@ -66,7 +73,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._STOCKCENTER_ID != value)
                 {
                     this._STOCKCENTER_ID = value;
-                    this._Modify_STOCKCENTER_ID = true;
+                    if (!_Deserializing) this._Modify_STOCKCENTER_ID = true;
                 }
                 // The cache is cleared even when the value did not change, so the encrypted form
                 // always follows the current ID on the next read.
@@ -104,7 +111,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._COMMODITY_NAME != value)
                 {
                     this._COMMODITY_NAME = value;
-                    this._Modify_COMMODITY_NAME = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_NAME = true;
                 }
             }
         }
@@ -125,7 +132,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._COMMODITY_ID != value)
                 {
                     this._COMMODITY_ID = value;
-                    this._Modify_COMMODITY_ID = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_ID = true;
                 }
             }
         }
@@ -146,7 +153,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._COMMODITY_CODE != value)
                 {
                     this._COMMODITY_CODE = value;
-                    this._Modify_COMMODITY_CODE = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_CODE = true;
                 }
             }
         }
@@ -167,7 +174,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._COMMODITY_BARCODE != value)
                 {
                     this._COMMODITY_BARCODE = value;
-                    this._Modify_COMMODITY_BARCODE = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_BARCODE = true;
                 }
             }
         }
@@ -192,7 +199,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._UNIT != value)
                 {
                     this._UNIT = value;
-                    this._Modify_UNIT = true;
+                    if (!_Deserializing) this._Modify_UNIT = true;
                 }
             }
         }
@@ -218,7 +225,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._UNITCOUNT != value)
                 {
                     this._UNITCOUNT = value;
-                    this._Modify_UNITCOUNT = true;
+                    if (!_Deserializing) this._Modify_UNITCOUNT = true;
                 }
             }
         }
@@ -241,7 +248,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._DELIVERCOUNT != value)
                 {
                     this._DELIVERCOUNT = value;
-                    this._Modify_DELIVERCOUNT = true;
+                    if (!_Deserializing) this._Modify_DELIVERCOUNT = true;
                 }
             }
         }
@@ -264,7 +271,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._PURCHASE_TAXPRICE != value)
                 {
                     this._PURCHASE_TAXPRICE = value;
-                    this._Modify_PURCHASE_TAXPRICE = true;
+                    if (!_Deserializing) this._Modify_PURCHASE_TAXPRICE = true;
                 }
             }
         }
@@ -285,7 +292,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._PURCHASE_PRICE != value)
                 {
                     this._PURCHASE_PRICE = value;
-                    this._Modify_PURCHASE_PRICE = true;
+                    if (!_Deserializing) this._Modify_PURCHASE_PRICE = true;
                 }
             }
         }
@@ -306,7 +313,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._SUPPORT_PRICE != value)
                 {
                     this._SUPPORT_PRICE = value;
-                    this._Modify_SUPPORT_PRICE = true;
+                    if (!_Deserializing) this._Modify_SUPPORT_PRICE = true;
                 }
             }
         }
@@ -327,7 +334,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._COMMODITY_RULE != value)
                 {
                     this._COMMODITY_RULE = value;
-                    this._Modify_COMMODITY_RULE = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_RULE = true;
                 }
             }
         }
@@ -352,7 +359,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._COMMODITY_WEIGHT != value)
                 {
                     this._COMMODITY_WEIGHT = value;
-                    this._Modify_COMMODITY_WEIGHT = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_WEIGHT = true;
                 }
             }
         }
@@ -376,7 +383,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._CENPURCHASE_ID != value)
                 {
                     this._CENPURCHASE_ID = value;
-                    this._Modify_CENPURCHASE_ID = true;
+                    if (!_Deserializing) this._Modify_CENPURCHASE_ID = true;
                 }
             }
         }
@@ -397,7 +404,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._RECEIVECENTER_ID != value)
                 {
                     this._RECEIVECENTER_ID = value;
-                    this._Modify_RECEIVECENTER_ID = true;
+                    if (!_Deserializing) this._Modify_RECEIVECENTER_ID = true;
                 }
             }
         }
@@ -418,7 +425,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._STOCKCENTER_DESC != value)
                 {
                     this._STOCKCENTER_DESC = value;
-                    this._Modify_STOCKCENTER_DESC = true;
+                    if (!_Deserializing) this._Modify_STOCKCENTER_DESC = true;
                 }
             }
         }
@@ -439,7 +446,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._RECEIVECENTER_CODE != value)
                 {
                     this._RECEIVECENTER_CODE = value;
-                    this._Modify_RECEIVECENTER_CODE = true;
+                    if (!_Deserializing) this._Modify_RECEIVECENTER_CODE = true;
                 }
             }
         }
@@ -460,7 +467,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._STOCKCENTER_CODE != value)
                 {
                     this._STOCKCENTER_CODE = value;
-                    this._Modify_STOCKCENTER_CODE = true;
+                    if (!_Deserializing) this._Modify_STOCKCENTER_CODE = true;
                 }
             }
         }
@@ -483,7 +490,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._RECEIVE_DATE != value)
                 {
                     this._RECEIVE_DATE = value;
-                    this._Modify_RECEIVE_DATE = true;
+                    if (!_Deserializing) this._Modify_RECEIVE_DATE = true;
                 }
             }
         }
@@ -504,7 +511,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._CENPURCHASE_CODE != value)
                 {
                     this._CENPURCHASE_CODE = value;
-                    this._Modify_CENPURCHASE_CODE = true;
+                    if (!_Deserializing) this._Modify_CENPURCHASE_CODE = true;
                 }
             }
         }
@@ -528,7 +535,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._OVERPLUSCOUNT != value)
                 {
                     this._OVERPLUSCOUNT = value;
-                    this._Modify_OVERPLUSCOUNT = true;
+                    if (!_Deserializing) this._Modify_OVERPLUSCOUNT = true;
                 }
             }
         }
@@ -551,7 +558,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._TOTALCOUNT != value)
                 {
                     this._TOTALCOUNT = value;
-                    this._Modify_TOTALCOUNT = true;
+                    if (!_Deserializing) this._Modify_TOTALCOUNT = true;
                 }
             }
         }

@@ -10,6 +10,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 	[DataContract]
 	public class CHECKCOMMODITY : ICHECKCOMMODITY, IModifyCHECKCOMMODITY
 	{
+		private bool _Deserializing=false;
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{ _Deserializing=true; }
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{ _Deserializing=false; }
 		string _CHECKCOMMODITY_ID_Encrypt = null;
 		int? _CHECKCOMMODITY_ID = default(int?); bool _Modify_CHECKCOMMODITY_ID = false;
 		string _CHECKPERSON = null; bool _Modify_CHECKPERSON = false;
@@ -57,7 +64,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._CHECKCOMMODITY_ID != value)
 				{
 					this._CHECKCOMMODITY_ID = value;
-					this._Modify_CHECKCOMMODITY_ID = true;
+					if (!_Deserializing) this._Modify_CHECKCOMMODITY_ID = true;
 				}
 				this._CHECKCOMMODITY_ID_Encrypt = null;
 			}
@@ -84,7 +91,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._CHECKPERSON != value)
 				{
 					this._CHECKPERSON = value;
-					this._Modify_CHECKPERSON = true;
+					if (!_Deserializing) this._Modify_CHECKPERSON = true;
 				}
 			}
 		}
@@ -110,7 +117,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._CHECKDATE != value)
 				{
 					this._CHECKDATE = value;
-					this._Modify_CHECKDATE = true;
+					if (!_Deserializing) this._Modify_CHECKDATE = true;
 				}
 			}
 		}
@@ -136,7 +143,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SERVERPART_ID != value)
 				{
 					this._SERVERPART_ID = value;
-					this._Modify_SERVERPART_ID = true;
+					if (!_Deserializing) this._Modify_SERVERPART_ID = true;
 				}
 			}
 		}
@@ -162,7 +169,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SERVERPART_CODE != value)
 				{
 					this._SERVERPART_CODE = value;
-					this._Modify_SERVERPART_CODE = true;
+					if (!_Deserializing) this._Modify_SERVERPART_CODE = true;
 				}
 			}
 		}
@@ -188,7 +195,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SERVERPART_NAME != value)
 				{
 					this._SERVERPART_NAME = value;
-					this._Modify_SERVERPART_NAME = true;
+					if (!_Deserializing) this._Modify_SERVERPART_NAME = true;
 				}
 			}
 		}
@@ -214,7 +221,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SERVERPARTSHOP_ID != value)
 				{
 					this._SERVERPARTSHOP_ID = value;
-					this._Modify_SERVERPARTSHOP_ID = true;
+					if (!_Deserializing) this._Modify_SERVERPARTSHOP_ID = true;
 				}
 			}
 		}
@@ -240,7 +247,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SHOPCODE != value)
 				{
 					this._SHOPCODE = value;
-					this._Modify_SHOPCODE = true;
+					if (!_Deserializing) this._Modify_SHOPCODE = true;
 				}
 			}
 		}
@@ -266,7 +273,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SHOPNAME != value)
 				{
 					this._SHOPNAME = value;
-					this._Modify_SHOPNAME = true;
+					if (!_Deserializing) this._Modify_SHOPNAME = true;
 				}
 			}
 		}
@@ -292,7 +299,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._CHECKCOMMODITY_DESC != value)
 				{
 					this._CHECKCOMMODITY_DESC = value;
-					this._Modify_CHECKCOMMODITY_DESC = true;
+					if (!_Deserializing) this._Modify_CHECKCOMMODITY_DESC = true;
 				}
 			}
 		}
@@ -318,7 +325,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._CHECK_STATE != value)
 				{
 					this._CHECK_STATE = value;
-					this._Modify_CHECK_STATE = true;
+					if (!_Deserializing) this._Modify_CHECK_STATE = true;
 				}
 			}
 		}
@@ -344,7 +351,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._CHECK_PASSPORT_GUID != value)
 				{
 					this._CHECK_PASSPORT_GUID = value;
-					this._Modify_CHECK_PASSPORT_GUID = true;
+					if (!_Deserializing) this._Modify_CHECK_PASSPORT_GUID = true;
 				}
 			}
 		}
@@ -370,7 +377,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._STAFF_NAME != value)
 				{
 					this._STAFF_NAME = value;
-					this._Modify_STAFF_NAME = true;
+					if (!_Deserializing) this._Modify_STAFF_NAME = true;
 				}
 			}
 		}
@@ -396,7 +403,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._OPERATE_DATE != value)
 				{
 					this._OPERATE_DATE = value;
-					this._Modify_OPERATE_DATE = true;
+					if (!_Deserializing) this._Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -422,7 +429,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._CHECK_TYPE != value)
 				{
 					this._CHECK_TYPE = value;
-					this._Modify_CHECK_TYPE = true;
+					if (!_Deserializing) this._Modify_CHECK_TYPE = true;
 				}
 			}
 		}

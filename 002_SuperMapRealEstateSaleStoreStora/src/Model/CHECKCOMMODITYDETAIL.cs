@@ -10,6 +10,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 	[DataContract]
 	public class CHECKCOMMODITYDETAIL : ICHECKCOMMODITYDETAIL, IModifyCHECKCOMMODITYDETAIL
 	{
+		private bool _Deserializing=false;
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{ _Deserializing=true; }
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{ _Deserializing=false; }
 		string _CHECKCOMMODITYDETAIL_ID_Encrypt = null;
 		int? _CHECKCOMMODITYDETAIL_ID = default(int?); bool _Modify_CHECKCOMMODITYDETAIL_ID = false;
 		int? _CHECKCOMMODITY_ID = default(int?); bool _Modify_CHECKCOMMODITY_ID = false;
@@ -70,7 +77,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._CHECKCOMMODITYDETAIL_ID != value)
 				{
 					this._CHECKCOMMODITYDETAIL_ID = value;
-					this._Modify_CHECKCOMMODITYDETAIL_ID = true;
+					if (!_Deserializing) this._Modify_CHECKCOMMODITYDETAIL_ID = true;
 				}
 				this._CHECKCOMMODITYDETAIL_ID_Encrypt = null;
 			}
@@ -97,7 +104,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._CHECKCOMMODITY_ID != value)
 				{
 					this._CHECKCOMMODITY_ID = value;
-					this._Modify_CHECKCOMMODITY_ID = true;
+					if (!_Deserializing) this._Modify_CHECKCOMMODITY_ID = true;
 				}
 			}
 		}
@@ -123,7 +130,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SERVERPARTSTOCK_ID != value)
 				{
 					this._SERVERPARTSTOCK_ID = value;
-					this._Modify_SERVERPARTSTOCK_ID = true;
+					if (!_Deserializing) this._Modify_SERVERPARTSTOCK_ID = true;
 				}
 			}
 		}
@@ -149,7 +156,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._OVERPLUSCOUNT != value)
 				{
 					this._OVERPLUSCOUNT = value;
-					this._Modify_OVERPLUSCOUNT = true;
+					if (!_Deserializing) this._Modify_OVERPLUSCOUNT = true;
 				}
 			}
 		}
@@ -175,7 +182,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._CHECKDATE != value)
 				{
 					this._CHECKDATE = value;
-					this._Modify_CHECKDATE = true;
+					if (!_Deserializing) this._Modify_CHECKDATE = true;
 				}
 			}
 		}
@@ -201,7 +208,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._COMMODITY_ID != value)
 				{
 					this._COMMODITY_ID = value;
-					this._Modify_COMMODITY_ID = true;
+					if (!_Deserializing) this._Modify_COMMODITY_ID = true;
 				}
 			}
 		}
@@ -227,7 +234,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._COMMODITY_CODE != value)
 				{
 					this._COMMODITY_CODE = value;
-					this._Modify_COMMODITY_CODE = true;
+					if (!_Deserializing) this._Modify_COMMODITY_CODE = true;
 				}
 			}
 		}
@@ -253,7 +260,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._CUROVERPLUSCOUNT != value)
 				{
 					this._CUROVERPLUSCOUNT = value;
-					this._Modify_CUROVERPLUSCOUNT = true;
+					if (!_Deserializing) this._Modify_CUROVERPLUSCOUNT = true;
 				}
 			}
 		}
@@ -279,7 +286,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._COMMODITY_BARCODE != value)
 				{
 					this._COMMODITY_BARCODE = value;
-					this._Modify_COMMODITY_BARCODE = true;
+					if (!_Deserializing) this._Modify_COMMODITY_BARCODE = true;
 				}
 			}
 		}
@@ -305,7 +312,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._CHECKDESC != value)
 				{
 					this._CHECKDESC = value;
-					this._Modify_CHECKDESC = true;
+					if (!_Deserializing) this._Modify_CHECKDESC = true;
 				}
 			}
 		}
@@ -331,7 +338,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._COMMODITY_NAME != value)
 				{
 					this._COMMODITY_NAME = value;
-					this._Modify_COMMODITY_NAME = true;
+					if (!_Deserializing) this._Modify_COMMODITY_NAME = true;
 				}
 			}
 		}
@@ -357,7 +364,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._COMMODITY_SALECOUNT != value)
 				{
 					this._COMMODITY_SALECOUNT = value;
-					this._Modify_COMMODITY_SALECOUNT = true;
+					if (!_Deserializing) this._Modify_COMMODITY_SALECOUNT = true;
 				}
 			}
 		}
@@ -383,7 +390,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._COMMODITY_TOTALCOUNT != value)
 				{
 					this._COMMODITY_TOTALCOUNT = value;
-					this._Modify_COMMODITY_TOTALCOUNT = true;
+					if (!_Deserializing) this._Modify_COMMODITY_TOTALCOUNT = true;
 				}
 			}
 		}
@@ -409,7 +416,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._START_DATE != value)
 				{
 					this._START_DATE = value;
-					this._Modify_START_DATE = true;
+					if (!_Deserializing) this._Modify_START_DATE = true;
 				}
 			}
 		}
@@ -435,7 +442,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._END_DATE != value)
 				{
 					this._END_DATE = value;
-					this._Modify_END_DATE = true;
+					if (!_Deserializing) this._Modify_END_DATE = true;
 				}
 			}
 		}
@@ -461,7 +468,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SERVERPART_ID != value)
 				{
 					this._SERVERPART_ID = value;
-					this._Modify_SERVERPART_ID = true;
+					if (!_Deserializing) this._Modify_SERVERPART_ID = true;
 				}
 			}
 		}
@@ -487,7 +494,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SERVERPART_CODE != value)
 				{
 					this._SERVERPART_CODE = value;
-					this._Modify_SERVERPART_CODE = true;
+					if (!_Deserializing) this._Modify_SERVERPART_CODE = true;
 				}
 			}
 		}
@@ -513,7 +520,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SERVERPART_NAME != value)
 				{
 					this._SERVERPART_NAME = value;
-					this._Modify_SERVERPART_NAME = true;
+					if (!_Deserializing) this._Modify_SERVERPART_NAME = true;
 				}
 			}
 		}
@@ -539,7 +546,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SERVERPARTSHOP_ID != value)
 				{
 					this._SERVERPARTSHOP_ID = value;
-					this._Modify_SERVERPARTSHOP_ID = true;
+					if (!_Deserializing) this._Modify_SERVERPARTSHOP_ID = true;
 				}
 			}
 		}
@@ -565,7 +572,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SHOPCODE != value)
 				{
 					this._SHOPCODE = value;
-					this._Modify_SHOPCODE = true;
+					if (!_Deserializing) this._Modify_SHOPCODE = true;
 				}
 			}
 		}
@@ -591,7 +598,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SHOPNAME != value)
 				{
 					this._SHOPNAME = value;
-					this._Modify_SHOPNAME = true;
+					if (!_Deserializing) this._Modify_SHOPNAME = true;
 				}
 			}
 		}
@@ -617,7 +624,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._PURCHASE_TAXPRICE != value)
 				{
 					this._PURCHASE_TAXPRICE = value;
-					this._Modify_PURCHASE_TAXPRICE = true;
+					if (!_Deserializing) this._Modify_PURCHASE_TAXPRICE = true;
 				}
 			}
 		}
@@ -643,7 +650,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._PURCHASE_PRICE != value)
 				{
 					this._PURCHASE_PRICE = value;
-					this._Modify_PURCHASE_PRICE = true;
+					if (!_Deserializing) this._Modify_PURCHASE_PRICE = true;
 				}
 			}
 		}
@@ -669,7 +676,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._OVERPLUS_AMOUNT != value)
 				{
 					this._OVERPLUS_AMOUNT = value;
-					this._Modify_OVERPLUS_AMOUNT = true;
+					if (!_Deserializing) this._Modify_OVERPLUS_AMOUNT = true;
 				}
 			}
 		}
@@ -695,7 +702,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._OVERPLUS_PRICE != value)
 				{
 					this._OVERPLUS_PRICE = value;
-					this._Modify_OVERPLUS_PRICE = true;
+					if (!_Deserializing) this._Modify_OVERPLUS_PRICE = true;
 				}
 			}
 		}
@@ -721,7 +728,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._COMMODITYTYPE_ID != value)
 				{
 					this._COMMODITYTYPE_ID = value;
-					this._Modify_COMMODITYTYPE_ID = true;
+					if (!_Deserializing) this._Modify_COMMODITYTYPE_ID = true;
 				}
 			}
 		}
@@ -747,7 +754,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._COMMODITYTYPE_CODE != value)
 				{
 					this._COMMODITYTYPE_CODE = value;
-					this._Modify_COMMODITYTYPE_CODE = true;
+					if (!_Deserializing) this._Modify_COMMODITYTYPE_CODE = true;
 				}
 			}
 		}
@@ -773,7 +780,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._COMMODITYTYPE_NAME != value)
 				{
 					this._COMMODITYTYPE_NAME = value;
-					this._Modify_COMMODITYTYPE_NAME = true;
+					if (!_Deserializing) this._Modify_COMMODITYTYPE_NAME = true;
 				}
 			}
 		}

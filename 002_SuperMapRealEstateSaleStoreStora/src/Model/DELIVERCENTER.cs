@@ -17,6 +17,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
     [DataContract]
     public class DELIVERCENTER : IDELIVERCENTER, IModifyDELIVERCENTER
     {
+        private bool _Deserializing=false;
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        { _Deserializing=true; }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        { _Deserializing=false; }
 		/// <summary>
 		/// 客户采购时间id
 		/// </summary>
@@ -37,7 +44,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._CENPURCHASE_ID != value)
                 {
 					this._CENPURCHASE_ID = value;
-					this._Modify_CENPURCHASE_ID = true;
+					if (!_Deserializing) this._Modify_CENPURCHASE_ID = true;
                 }
             }
 		}
@@ -102,7 +109,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._DELIVERCENTER_ID != value)
                 {
 					this._DELIVERCENTER_ID = value;
-					this._Modify_DELIVERCENTER_ID = true;
+					if (!_Deserializing) this._Modify_DELIVERCENTER_ID = true;
                 }
 				// The cached encrypted id is dropped on every assignment, even when the value is
 				// unchanged. This keeps the encrypted form from going stale relative to the plain
@@ -143,7 +150,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._DELIVERCENTER_TYPE != value)
                 {
 					this._DELIVERCENTER_TYPE = value;
-					this._Modify_DELIVERCENTER_TYPE = true;
+					if (!_Deserializing) this._Modify_DELIVERCENTER_TYPE = true;
                 }
             }
 		}
@@ -180,7 +187,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._DELIVERCENTER_CODE != value)
                 {
 					this._DELIVERCENTER_CODE = value;
-					this._Modify_DELIVERCENTER_CODE = true;
+					if (!_Deserializing) this._Modify_DELIVERCENTER_CODE = true;
                 }
             }
 		}
@@ -217,7 +224,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._DELIVER_PERSON != value)
                 {
 					this._DELIVER_PERSON = value;
-					this._Modify_DELIVER_PERSON = true;
+					if (!_Deserializing) this._Modify_DELIVER_PERSON = true;
                 }
             }
 		}
@@ -256,7 +263,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._DELIVER_DATE != value)
                 {
 					this._DELIVER_DATE = value;
-					this._Modify_DELIVER_DATE = true;
+					if (!_Deserializing) this._Modify_DELIVER_DATE = true;
                 }
             }
 		}
@@ -293,7 +300,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._DELIVER_TEL != value)
                 {
 					this._DELIVER_TEL = value;
-					this._Modify_DELIVER_TEL = true;
+					if (!_Deserializing) this._Modify_DELIVER_TEL = true;
                 }
             }
 		}
@@ -332,7 +339,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._DELIVER_STATE != value)
                 {
 					this._DELIVER_STATE = value;
-					this._Modify_DELIVER_STATE = true;
+					if (!_Deserializing) this._Modify_DELIVER_STATE = true;
                 }
             }
 		}
@@ -369,7 +376,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._DELIVER_DESC != value)
                 {
 					this._DELIVER_DESC = value;
-					this._Modify_DELIVER_DESC = true;
+					if (!_Deserializing) this._Modify_DELIVER_DESC = true;
                 }
             }
 		}

@@ -14,6 +14,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
     [DataContract]
     public class DELIVERDETAILSERVERPART : IDELIVERDETAILSERVERPART, IModifyDELIVERDETAILSERVERPART
     {
+        private bool _Deserializing=false;
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        { _Deserializing=true; }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        { _Deserializing=false; }
 		/// <summary>
 		/// 商品重量
 		/// </summary>
@@ -33,7 +40,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._COMMODITY_WEIGHT != value)
                 {
 					this._COMMODITY_WEIGHT = value;
-					this._Modify_COMMODITY_WEIGHT = true;
+					if (!_Deserializing) this._Modify_COMMODITY_WEIGHT = true;
                 }
             }
 		}
@@ -70,7 +77,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._SUPPLIER_ID != value)
                 {
 					this._SUPPLIER_ID = value;
-					this._Modify_SUPPLIER_ID = true;
+					if (!_Deserializing) this._Modify_SUPPLIER_ID = true;
                 }
             }
 		}
@@ -111,7 +118,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._DELIVERCENTER_DESC != value)
                 {
 					this._DELIVERCENTER_DESC = value;
-					this._Modify_DELIVERCENTER_DESC = true;
+					if (!_Deserializing) this._Modify_DELIVERCENTER_DESC = true;
                 }
             }
 		}
@@ -176,7 +183,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._DELIVERDETAILSERVERPART_ID != value)
                 {
 					this._DELIVERDETAILSERVERPART_ID = value;
-					this._Modify_DELIVERDETAILSERVERPART_ID = true;
+					if (!_Deserializing) this._Modify_DELIVERDETAILSERVERPART_ID = true;
                 }
 				// The cache is cleared even when the id is unchanged. The next read of the
 				// encrypted form will re-encrypt the current value.
@@ -216,7 +223,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._DELIVERSERVERPART_ID != value)
                 {
 					this._DELIVERSERVERPART_ID = value;
-					this._Modify_DELIVERSERVERPART_ID = true;
+					if (!_Deserializing) this._Modify_DELIVERSERVERPART_ID = true;
                 }
             }
 		}
@@ -253,7 +260,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._COMMODITY_NAME != value)
                 {
 					this._COMMODITY_NAME = value;
-					this._Modify_COMMODITY_NAME = true;
+					if (!_Deserializing) this._Modify_COMMODITY_NAME = true;
                 }
             }
 		}
@@ -290,7 +297,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._COMMODITY_ID != value)
                 {
 					this._COMMODITY_ID = value;
-					this._Modify_COMMODITY_ID = true;
+					if (!_Deserializing) this._Modify_COMMODITY_ID = true;
                 }
             }
 		}
@@ -327,7 +334,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._COMMODITY_CODE != value)
                 {
 					this._COMMODITY_CODE = value;
-					this._Modify_COMMODITY_CODE = true;
+					if (!_Deserializing) this._Modify_COMMODITY_CODE = true;
                 }
             }
 		}
@@ -364,7 +371,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._COMMODITY_BARCODE != value)
                 {
 					this._COMMODITY_BARCODE = value;
-					this._Modify_COMMODITY_BARCODE = true;
+					if (!_Deserializing) this._Modify_COMMODITY_BARCODE = true;
                 }
             }
 		}
@@ -403,7 +410,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._UNIT != value)
                 {
 					this._UNIT = value;
-					this._Modify_UNIT = true;
+					if (!_Deserializing) this._Modify_UNIT = true;
                 }
             }
 		}
@@ -442,7 +449,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._UNITCOUNT != value)
                 {
 					this._UNITCOUNT = value;
-					this._Modify_UNITCOUNT = true;
+					if (!_Deserializing) this._Modify_UNITCOUNT = true;
                 }
             }
 		}
@@ -481,7 +488,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._DELIVERCOUNT != value)
                 {
 					this._DELIVERCOUNT = value;
-					this._Modify_DELIVERCOUNT = true;
+					if (!_Deserializing) this._Modify_DELIVERCOUNT = true;
                 }
             }
 		}
@@ -520,7 +527,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._PURCHASE_TAXPRICE != value)
                 {
 					this._PURCHASE_TAXPRICE = value;
-					this._Modify_PURCHASE_TAXPRICE = true;
+					if (!_Deserializing) this._Modify_PURCHASE_TAXPRICE = true;
                 }
             }
 		}
@@ -557,7 +564,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._PURCHASE_PRICE != value)
                 {
 					this._PURCHASE_PRICE = value;
-					this._Modify_PURCHASE_PRICE = true;
+					if (!_Deserializing) this._Modify_PURCHASE_PRICE = true;
                 }
             }
 		}
@@ -596,7 +603,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._SUPPORT_PRICE != value)
                 {
 					this._SUPPORT_PRICE = value;
-					this._Modify_SUPPORT_PRICE = true;
+					if (!_Deserializing) this._Modify_SUPPORT_PRICE = true;
                 }
             }
 		}
@@ -635,7 +642,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._COMMODITY_RULE != value)
                 {
 					this._COMMODITY_RULE = value;
-					this._Modify_COMMODITY_RULE = true;
+					if (!_Deserializing) this._Modify_COMMODITY_RULE = true;
                 }
             }
 		}

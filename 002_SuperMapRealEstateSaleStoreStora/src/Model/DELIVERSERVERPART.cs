@@ -10,6 +10,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
     [DataContract]
 	public class	DELIVERSERVERPART:IDELIVERSERVERPART,IModifyDELIVERSERVERPART
 	  {
+		private bool _Deserializing=false;
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{ _Deserializing=true; }
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{ _Deserializing=false; }
         #region Model
         /// <summary>
         /// Cache for the text form of the id. Null or empty means it has not been built yet, or the
@@ -37,7 +44,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if(_DELIVERSERVERPART_ID != value)
                 {
                     _DELIVERSERVERPART_ID=value;
-                    _Modify_DELIVERSERVERPART_ID=true;
+                    if (!_Deserializing) _Modify_DELIVERSERVERPART_ID=true;
                 }
             // This runs even when the value is unchanged. It drops the cached text form so the
             // next read of DELIVERSERVERPART_ID_Encrypt rebuilds it from the current id and never
@@ -73,7 +80,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if(_PURCHASE_ID != value)
                 {
                     _PURCHASE_ID=value;
-                    _Modify_PURCHASE_ID=true;
+                    if (!_Deserializing) _Modify_PURCHASE_ID=true;
                 }
             }
         }
@@ -94,7 +101,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if(_DELIVERCENTER_TYPE != value)
                 {
                     _DELIVERCENTER_TYPE=value;
-                    _Modify_DELIVERCENTER_TYPE=true;
+                    if (!_Deserializing) _Modify_DELIVERCENTER_TYPE=true;
                 }
             }
         }
@@ -117,7 +124,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if(_DELIVERCENTER_CODE != value)
                 {
                     _DELIVERCENTER_CODE=value;
-                    _Modify_DELIVERCENTER_CODE=true;
+                    if (!_Deserializing) _Modify_DELIVERCENTER_CODE=true;
                 }
             }
         }
@@ -138,7 +145,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if(_DELIVER_PERSON != value)
                 {
                     _DELIVER_PERSON=value;
-                    _Modify_DELIVER_PERSON=true;
+                    if (!_Deserializing) _Modify_DELIVER_PERSON=true;
                 }
             }
         }
@@ -161,7 +168,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if(_DELIVER_DATE != value)
                 {
                     _DELIVER_DATE=value;
-                    _Modify_DELIVER_DATE=true;
+                    if (!_Deserializing) _Modify_DELIVER_DATE=true;
                 }
             }
         }
@@ -182,7 +189,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if(_DELIVER_TEL != value)
                 {
                     _DELIVER_TEL=value;
-                    _Modify_DELIVER_TEL=true;
+                    if (!_Deserializing) _Modify_DELIVER_TEL=true;
                 }
             }
         }
@@ -203,7 +210,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if(_DELIVER_STATE != value)
                 {
                     _DELIVER_STATE=value;
-                    _Modify_DELIVER_STATE=true;
+                    if (!_Deserializing) _Modify_DELIVER_STATE=true;
                 }
             }
         }
@@ -224,7 +231,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if(_DELIVER_DESC != value)
                 {
                     _DELIVER_DESC=value;
-                    _Modify_DELIVER_DESC=true;
+                    if (!_Deserializing) _Modify_DELIVER_DESC=true;
                 }
             }
         }

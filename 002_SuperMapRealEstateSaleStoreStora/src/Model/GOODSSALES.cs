@@ -10,6 +10,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
     [DataContract]
 	public class	GOODSSALES:IGOODSSALES,IModifyGOODSSALES
 	  {
+		private bool _Deserializing=false;
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{ _Deserializing=true; }
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{ _Deserializing=false; }
         #region Model
         /// <summary>
         /// Cache for the text form of GOODSSALES_ID. Null or empty means it is rebuilt from the id
@@ -37,7 +44,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if(_GOODSSALES_ID != value)
                 {
                     _GOODSSALES_ID=value;
-                    _Modify_GOODSSALES_ID=true;
+                    if (!_Deserializing) _Modify_GOODSSALES_ID=true;
                 }
             // This runs on every assignment, changed or not, so the text form is always derived
             // again from the id now held.
@@ -70,7 +77,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if(_CHECKCOMMODITY_ID != value)
                 {
                     _CHECKCOMMODITY_ID=value;
-                    _Modify_CHECKCOMMODITY_ID=true;
+                    if (!_Deserializing) _Modify_CHECKCOMMODITY_ID=true;
                 }
             }
         }
@@ -91,7 +98,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if(_INSALES_STATISTIC_ID != value)
                 {
                     _INSALES_STATISTIC_ID=value;
-                    _Modify_INSALES_STATISTIC_ID=true;
+                    if (!_Deserializing) _Modify_INSALES_STATISTIC_ID=true;
                 }
             }
         }
@@ -112,7 +119,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if(_COMMODITY_ID != value)
                 {
                     _COMMODITY_ID=value;
-                    _Modify_COMMODITY_ID=true;
+                    if (!_Deserializing) _Modify_COMMODITY_ID=true;
                 }
             }
         }
@@ -133,7 +140,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if(_COMMODITY_TYPE != value)
                 {
                     _COMMODITY_TYPE=value;
-                    _Modify_COMMODITY_TYPE=true;
+                    if (!_Deserializing) _Modify_COMMODITY_TYPE=true;
                 }
             }
         }
@@ -156,7 +163,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if(_COMMODITYTYPE_NAME != value)
                 {
                     _COMMODITYTYPE_NAME=value;
-                    _Modify_COMMODITYTYPE_NAME=true;
+                    if (!_Deserializing) _Modify_COMMODITYTYPE_NAME=true;
                 }
             }
         }
@@ -177,7 +184,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if(_COMMODITY_CODE != value)
                 {
                     _COMMODITY_CODE=value;
-                    _Modify_COMMODITY_CODE=true;
+                    if (!_Deserializing) _Modify_COMMODITY_CODE=true;
                 }
             }
         }
@@ -198,7 +205,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if(_COMMODITY_NAME != value)
                 {
                     _COMMODITY_NAME=value;
-                    _Modify_COMMODITY_NAME=true;
+                    if (!_Deserializing) _Modify_COMMODITY_NAME=true;
                 }
             }
         }
@@ -219,7 +226,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if(_COMMODITY_BARCODE != value)
                 {
                     _COMMODITY_BARCODE=value;
-                    _Modify_COMMODITY_BARCODE=true;
+                    if (!_Deserializing) _Modify_COMMODITY_BARCODE=true;
                 }
             }
         }
@@ -240,7 +247,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if(_COMMODITY_UNIT != value)
                 {
                     _COMMODITY_UNIT=value;
-                    _Modify_COMMODITY_UNIT=true;
+                    if (!_Deserializing) _Modify_COMMODITY_UNIT=true;
                 }
             }
         }
@@ -261,7 +268,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if(_COMMODITY_RULE != value)
                 {
                     _COMMODITY_RULE=value;
-                    _Modify_COMMODITY_RULE=true;
+                    if (!_Deserializing) _Modify_COMMODITY_RULE=true;
                 }
             }
         }
@@ -285,7 +292,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if(_SELL_COUNT != value)
                 {
                     _SELL_COUNT=value;
-                    _Modify_SELL_COUNT=true;
+                    if (!_Deserializing) _Modify_SELL_COUNT=true;
                 }
             }
         }
@@ -309,7 +316,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if(_SELL_UNITTAXPRICE != value)
                 {
                     _SELL_UNITTAXPRICE=value;
-                    _Modify_SELL_UNITTAXPRICE=true;
+                    if (!_Deserializing) _Modify_SELL_UNITTAXPRICE=true;
                 }
             }
         }
@@ -333,7 +340,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if(_SELL_TOTALTAXPRICE != value)
                 {
                     _SELL_TOTALTAXPRICE=value;
-                    _Modify_SELL_TOTALTAXPRICE=true;
+                    if (!_Deserializing) _Modify_SELL_TOTALTAXPRICE=true;
                 }
             }
         }
@@ -354,7 +361,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if(_SELL_UNITPRICE != value)
                 {
                     _SELL_UNITPRICE=value;
-                    _Modify_SELL_UNITPRICE=true;
+                    if (!_Deserializing) _Modify_SELL_UNITPRICE=true;
                 }
             }
         }
@@ -375,7 +382,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if(_SELL_TOTALPRICE != value)
                 {
                     _SELL_TOTALPRICE=value;
-                    _Modify_SELL_TOTALPRICE=true;
+                    if (!_Deserializing) _Modify_SELL_TOTALPRICE=true;
                 }
             }
         }
@@ -396,7 +403,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if(_GOODSSALES_STATE != value)
                 {
                     _GOODSSALES_STATE=value;
-                    _Modify_GOODSSALES_STATE=true;
+                    if (!_Deserializing) _Modify_GOODSSALES_STATE=true;
                 }
             }
         }
@@ -417,7 +424,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if(_STAFF_ID != value)
                 {
                     _STAFF_ID=value;
-                    _Modify_STAFF_ID=true;
+                    if (!_Deserializing) _Modify_STAFF_ID=true;
                 }
             }
         }
@@ -438,7 +445,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if(_STAFF_NAME != value)
                 {
                     _STAFF_NAME=value;
-                    _Modify_STAFF_NAME=true;
+                    if (!_Deserializing) _Modify_STAFF_NAME=true;
                 }
             }
         }
@@ -461,15 +468,15 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if(_CREATE_DATE != value)
                 {
                     _CREATE_DATE=value;
-                    _Modify_CREATE_DATE=true;
+                    if (!_Deserializing) _Modify_CREATE_DATE=true;
                 }
             }
         }
         /// <summary>
-        /// Like every Modify flag here, this is a DataMember and is written after the value during
-        /// deserialization, because members are ordered alphabetically. The flag received from the
-        /// sender therefore replaces the one the CREATE_DATE setter raised while the value was
-        /// being restored.
+        /// Like every Modify flag here, this is a DataMember. It is written after the value during
+        /// deserialization, because members are ordered alphabetically, and the CREATE_DATE setter
+        /// raises no flag while the value is being restored, so the flag received from the sender
+        /// stays.
         /// </summary>
         [DataMember]
         public bool Modify_CREATE_DATE
@@ -488,7 +495,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if(_GOODSSALES_DESC != value)
                 {
                     _GOODSSALES_DESC=value;
-                    _Modify_GOODSSALES_DESC=true;
+                    if (!_Deserializing) _Modify_GOODSSALES_DESC=true;
                 }
             }
         }

@@ -10,6 +10,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 	[DataContract]
 	public class GROUPPURCHASE : IGROUPPURCHASE, IModifyGROUPPURCHASE
 	{
+		private bool _Deserializing=false;
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{ _Deserializing=true; }
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{ _Deserializing=false; }
         /// <summary>
         /// Cached encrypted form of the record id. It is filled in two ways: by the setter below,
         /// or lazily by the getter from _GROUPPURCHASE_ID. The GROUPPURCHASE_ID setter clears it so
@@ -78,7 +85,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                     // Flags are only ever raised by the property setters, never lowered. Setting a
                     // value and then restoring the original still leaves the field marked as
                     // modified.
-                    _Modify_GROUPPURCHASE_ID = true;
+                    if (!_Deserializing) _Modify_GROUPPURCHASE_ID = true;
                 }
                 //属性发生修改, 同步加密串
                 _GROUPPURCHASE_ID_Encrypt = null;
@@ -101,10 +108,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
         public bool Modify_GROUPPURCHASE_ID
         {
             // The flags can be written directly and are DataMembers, so the set of changed fields
-            // travels with the record. In alphabetical member order every Modify_ member comes
-            // after the value members ('M' sorts after the upper-case field names). The flags from
-            // the payload therefore overwrite whatever the value setters raised while the same
-            // payload was being read.
+            // travels with the record. The value setters raise no flag while the payload is read,
+            // so the flags from the payload are kept as sent.
             set
             {
                 _Modify_GROUPPURCHASE_ID = value;
@@ -129,7 +134,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_GROUPPURCHASE_CODE != value)
                 {
                     _GROUPPURCHASE_CODE = value;
-                    _Modify_GROUPPURCHASE_CODE = true;
+                    if (!_Deserializing) _Modify_GROUPPURCHASE_CODE = true;
                 }
             }
             get
@@ -168,7 +173,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SERVERPARTSHOP_ID != value)
                 {
                     _SERVERPARTSHOP_ID = value;
-                    _Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
                 }
             }
             get
@@ -205,7 +210,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SERVERPARTSHOP_NAME != value)
                 {
                     _SERVERPARTSHOP_NAME = value;
-                    _Modify_SERVERPARTSHOP_NAME = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_NAME = true;
                 }
             }
             get
@@ -242,7 +247,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
             get
@@ -279,7 +284,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SERVERPART_NAME != value)
                 {
                     _SERVERPART_NAME = value;
-                    _Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) _Modify_SERVERPART_NAME = true;
                 }
             }
             get
@@ -316,7 +321,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SERVERPART_CODE != value)
                 {
                     _SERVERPART_CODE = value;
-                    _Modify_SERVERPART_CODE = true;
+                    if (!_Deserializing) _Modify_SERVERPART_CODE = true;
                 }
             }
             get
@@ -353,7 +358,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_PURCHASE_TYPE != value)
                 {
                     _PURCHASE_TYPE = value;
-                    _Modify_PURCHASE_TYPE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_TYPE = true;
                 }
             }
             get
@@ -390,7 +395,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_GROUPPURCHASE_PERSON != value)
                 {
                     _GROUPPURCHASE_PERSON = value;
-                    _Modify_GROUPPURCHASE_PERSON = true;
+                    if (!_Deserializing) _Modify_GROUPPURCHASE_PERSON = true;
                 }
             }
             get
@@ -429,7 +434,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_GROUPPURCHASE_DATE != value)
                 {
                     _GROUPPURCHASE_DATE = value;
-                    _Modify_GROUPPURCHASE_DATE = true;
+                    if (!_Deserializing) _Modify_GROUPPURCHASE_DATE = true;
                 }
             }
             get
@@ -466,7 +471,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_GROUPPURCHASE_PERSONTEL != value)
                 {
                     _GROUPPURCHASE_PERSONTEL = value;
-                    _Modify_GROUPPURCHASE_PERSONTEL = true;
+                    if (!_Deserializing) _Modify_GROUPPURCHASE_PERSONTEL = true;
                 }
             }
             get
@@ -509,7 +514,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_TOTAL_TAXPRICE != value)
                 {
                     _TOTAL_TAXPRICE = value;
-                    _Modify_TOTAL_TAXPRICE = true;
+                    if (!_Deserializing) _Modify_TOTAL_TAXPRICE = true;
                 }
             }
             get
@@ -546,7 +551,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_TOTAL_PRICE != value)
                 {
                     _TOTAL_PRICE = value;
-                    _Modify_TOTAL_PRICE = true;
+                    if (!_Deserializing) _Modify_TOTAL_PRICE = true;
                 }
             }
             get
@@ -587,7 +592,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_GROUPSELL_TAXPRICE != value)
                 {
                     _GROUPSELL_TAXPRICE = value;
-                    _Modify_GROUPSELL_TAXPRICE = true;
+                    if (!_Deserializing) _Modify_GROUPSELL_TAXPRICE = true;
                 }
             }
             get
@@ -624,7 +629,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_GROUPSELL_PRICE != value)
                 {
                     _GROUPSELL_PRICE = value;
-                    _Modify_GROUPSELL_PRICE = true;
+                    if (!_Deserializing) _Modify_GROUPSELL_PRICE = true;
                 }
             }
             get
@@ -665,7 +670,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_GROUPPURCHASE_STATE != value)
                 {
                     _GROUPPURCHASE_STATE = value;
-                    _Modify_GROUPPURCHASE_STATE = true;
+                    if (!_Deserializing) _Modify_GROUPPURCHASE_STATE = true;
                 }
             }
             get
@@ -706,7 +711,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
             get
@@ -743,7 +748,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
             }
             get
@@ -780,7 +785,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_APPLY_DATE != value)
                 {
                     _APPLY_DATE = value;
-                    _Modify_APPLY_DATE = true;
+                    if (!_Deserializing) _Modify_APPLY_DATE = true;
                 }
             }
             get
@@ -821,7 +826,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_APPROVE_ID != value)
                 {
                     _APPROVE_ID = value;
-                    _Modify_APPROVE_ID = true;
+                    if (!_Deserializing) _Modify_APPROVE_ID = true;
                 }
             }
             get
@@ -858,7 +863,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_APPROVE_NAME != value)
                 {
                     _APPROVE_NAME = value;
-                    _Modify_APPROVE_NAME = true;
+                    if (!_Deserializing) _Modify_APPROVE_NAME = true;
                 }
             }
             get
@@ -895,7 +900,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_APPROVE_DATE != value)
                 {
                     _APPROVE_DATE = value;
-                    _Modify_APPROVE_DATE = true;
+                    if (!_Deserializing) _Modify_APPROVE_DATE = true;
                 }
             }
             get
@@ -936,7 +941,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_PASSPORT_GUID != value)
                 {
                     _PASSPORT_GUID = value;
-                    _Modify_PASSPORT_GUID = true;
+                    if (!_Deserializing) _Modify_PASSPORT_GUID = true;
                 }
             }
             get
@@ -977,7 +982,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SUPPLIER_ID != value)
                 {
                     _SUPPLIER_ID = value;
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
                 }
             }
             get
@@ -1014,7 +1019,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SUPPLIER_NAME != value)
                 {
                     _SUPPLIER_NAME = value;
-                    _Modify_SUPPLIER_NAME = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_NAME = true;
                 }
             }
             get
@@ -1051,7 +1056,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_GROUPPURCHASE_DESC != value)
                 {
                     _GROUPPURCHASE_DESC = value;
-                    _Modify_GROUPPURCHASE_DESC = true;
+                    if (!_Deserializing) _Modify_GROUPPURCHASE_DESC = true;
                 }
             }
             get

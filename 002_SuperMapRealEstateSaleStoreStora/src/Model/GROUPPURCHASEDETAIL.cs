@@ -6,6 +6,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
     [global::System.Runtime.Serialization.DataContractAttribute()]
 	public class GROUPPURCHASEDETAIL : global::SuperMap.RealEstate.SaleStore.Storage.Interface.IGROUPPURCHASEDETAIL,global::SuperMap.RealEstate.SaleStore.Storage.Interface.IModifyGROUPPURCHASEDETAIL
 	{
+		private bool _Deserializing=false;
+		[System.Runtime.Serialization.OnDeserializing]
+		private void OnDeserializingMethod(System.Runtime.Serialization.StreamingContext context)
+		{ _Deserializing=true; }
+		[System.Runtime.Serialization.OnDeserialized]
+		private void OnDeserializedMethod(System.Runtime.Serialization.StreamingContext context)
+		{ _Deserializing=false; }
 		/// <summary>
 		/// All fields start as null with their flags false, so a new record reports no changes
 		/// until a property is assigned.
@@ -25,7 +32,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(  _COMMODITY_RULE != value ) 
 				{
 					_COMMODITY_RULE = value;
-					_Modify_COMMODITY_RULE = true;
+					if (!_Deserializing) _Modify_COMMODITY_RULE = true;
 				}
 			}
 		}
@@ -67,7 +74,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if( (_UNIT).GetValueOrDefault() != (value).GetValueOrDefault() || (_UNIT == null && value != null || _UNIT != null && value == null)) 
 				{
 					_UNIT = value;
-					_Modify_UNIT = true;
+					if (!_Deserializing) _Modify_UNIT = true;
 				}
 			}
 		}
@@ -95,7 +102,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if( (_UNITCOUNT).GetValueOrDefault() != (value).GetValueOrDefault() || (_UNITCOUNT == null && value != null || _UNITCOUNT != null && value == null)) 
 				{
 					_UNITCOUNT = value;
-					_Modify_UNITCOUNT = true;
+					if (!_Deserializing) _Modify_UNITCOUNT = true;
 				}
 			}
 		}
@@ -125,7 +132,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if( (_GROUPPURCHASE_COUNT).GetValueOrDefault() != (value).GetValueOrDefault() || (_GROUPPURCHASE_COUNT == null && value != null || _GROUPPURCHASE_COUNT != null && value == null)) 
 				{
 					_GROUPPURCHASE_COUNT = value;
-					_Modify_GROUPPURCHASE_COUNT = true;
+					if (!_Deserializing) _Modify_GROUPPURCHASE_COUNT = true;
 				}
 			}
 		}
@@ -151,7 +158,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if( (_GROUPPURCHASE_TAXPRICE).GetValueOrDefault() != (value).GetValueOrDefault() || (_GROUPPURCHASE_TAXPRICE == null && value != null || _GROUPPURCHASE_TAXPRICE != null && value == null)) 
 				{
 					_GROUPPURCHASE_TAXPRICE = value;
-					_Modify_GROUPPURCHASE_TAXPRICE = true;
+					if (!_Deserializing) _Modify_GROUPPURCHASE_TAXPRICE = true;
 				}
 			}
 		}
@@ -177,7 +184,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if( (_GROUPPURCHASE_PRICE).GetValueOrDefault() != (value).GetValueOrDefault() || (_GROUPPURCHASE_PRICE == null && value != null || _GROUPPURCHASE_PRICE != null && value == null)) 
 				{
 					_GROUPPURCHASE_PRICE = value;
-					_Modify_GROUPPURCHASE_PRICE = true;
+					if (!_Deserializing) _Modify_GROUPPURCHASE_PRICE = true;
 				}
 			}
 		}
@@ -207,7 +214,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if( (_TOTAL_TAXPRICE).GetValueOrDefault() != (value).GetValueOrDefault() || (_TOTAL_TAXPRICE == null && value != null || _TOTAL_TAXPRICE != null && value == null)) 
 				{
 					_TOTAL_TAXPRICE = value;
-					_Modify_TOTAL_TAXPRICE = true;
+					if (!_Deserializing) _Modify_TOTAL_TAXPRICE = true;
 				}
 			}
 		}
@@ -237,7 +244,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if( (_TOTAL_PRICE).GetValueOrDefault() != (value).GetValueOrDefault() || (_TOTAL_PRICE == null && value != null || _TOTAL_PRICE != null && value == null)) 
 				{
 					_TOTAL_PRICE = value;
-					_Modify_TOTAL_PRICE = true;
+					if (!_Deserializing) _Modify_TOTAL_PRICE = true;
 				}
 			}
 		}
@@ -263,7 +270,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if( (_GROUPSELL_TAXPRICE).GetValueOrDefault() != (value).GetValueOrDefault() || (_GROUPSELL_TAXPRICE == null && value != null || _GROUPSELL_TAXPRICE != null && value == null)) 
 				{
 					_GROUPSELL_TAXPRICE = value;
-					_Modify_GROUPSELL_TAXPRICE = true;
+					if (!_Deserializing) _Modify_GROUPSELL_TAXPRICE = true;
 				}
 			}
 		}
@@ -289,7 +296,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if( (_GROUPSELL_PRICE).GetValueOrDefault() != (value).GetValueOrDefault() || (_GROUPSELL_PRICE == null && value != null || _GROUPSELL_PRICE != null && value == null)) 
 				{
 					_GROUPSELL_PRICE = value;
-					_Modify_GROUPSELL_PRICE = true;
+					if (!_Deserializing) _Modify_GROUPSELL_PRICE = true;
 				}
 			}
 		}
@@ -319,7 +326,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if( (_TOTAL_TAXSELLPRICE).GetValueOrDefault() != (value).GetValueOrDefault() || (_TOTAL_TAXSELLPRICE == null && value != null || _TOTAL_TAXSELLPRICE != null && value == null)) 
 				{
 					_TOTAL_TAXSELLPRICE = value;
-					_Modify_TOTAL_TAXSELLPRICE = true;
+					if (!_Deserializing) _Modify_TOTAL_TAXSELLPRICE = true;
 				}
 			}
 		}
@@ -345,7 +352,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if( (_TOTAL_SELLPRICE).GetValueOrDefault() != (value).GetValueOrDefault() || (_TOTAL_SELLPRICE == null && value != null || _TOTAL_SELLPRICE != null && value == null)) 
 				{
 					_TOTAL_SELLPRICE = value;
-					_Modify_TOTAL_SELLPRICE = true;
+					if (!_Deserializing) _Modify_TOTAL_SELLPRICE = true;
 				}
 			}
 		}
@@ -375,7 +382,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if( (_DUTY_PARAGRAPH).GetValueOrDefault() != (value).GetValueOrDefault() || (_DUTY_PARAGRAPH == null && value != null || _DUTY_PARAGRAPH != null && value == null)) 
 				{
 					_DUTY_PARAGRAPH = value;
-					_Modify_DUTY_PARAGRAPH = true;
+					if (!_Deserializing) _Modify_DUTY_PARAGRAPH = true;
 				}
 			}
 		}
@@ -405,7 +412,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if( (_RETAIL_DUTY).GetValueOrDefault() != (value).GetValueOrDefault() || (_RETAIL_DUTY == null && value != null || _RETAIL_DUTY != null && value == null)) 
 				{
 					_RETAIL_DUTY = value;
-					_Modify_RETAIL_DUTY = true;
+					if (!_Deserializing) _Modify_RETAIL_DUTY = true;
 				}
 			}
 		}
@@ -435,7 +442,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if( (_SUPPLIER_ID).GetValueOrDefault() != (value).GetValueOrDefault() || (_SUPPLIER_ID == null && value != null || _SUPPLIER_ID != null && value == null)) 
 				{
 					_SUPPLIER_ID = value;
-					_Modify_SUPPLIER_ID = true;
+					if (!_Deserializing) _Modify_SUPPLIER_ID = true;
 				}
 			}
 		}
@@ -465,7 +472,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(  _SUPPLIER_NAME != value ) 
 				{
 					_SUPPLIER_NAME = value;
-					_Modify_SUPPLIER_NAME = true;
+					if (!_Deserializing) _Modify_SUPPLIER_NAME = true;
 				}
 			}
 		}
@@ -495,7 +502,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(  _GROUPPURCHASEDETAIL_DESC != value ) 
 				{
 					_GROUPPURCHASEDETAIL_DESC = value;
-					_Modify_GROUPPURCHASEDETAIL_DESC = true;
+					if (!_Deserializing) _Modify_GROUPPURCHASEDETAIL_DESC = true;
 				}
 			}
 		}
@@ -556,7 +563,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if( (_GROUPPURCHASEDETAIL_ID).GetValueOrDefault() != (value).GetValueOrDefault() || (_GROUPPURCHASEDETAIL_ID == null && value != null || _GROUPPURCHASEDETAIL_ID != null && value == null)) 
 				{
 					_GROUPPURCHASEDETAIL_ID = value;
-					_Modify_GROUPPURCHASEDETAIL_ID = true;
+					if (!_Deserializing) _Modify_GROUPPURCHASEDETAIL_ID = true;
 				}
 				// The cached encrypted string is dropped on every assignment, even when the value
 				// is unchanged. This keeps the cache from outliving the ID it was built from, and
@@ -586,7 +593,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if( (_GROUPPURCHASE_ID).GetValueOrDefault() != (value).GetValueOrDefault() || (_GROUPPURCHASE_ID == null && value != null || _GROUPPURCHASE_ID != null && value == null)) 
 				{
 					_GROUPPURCHASE_ID = value;
-					_Modify_GROUPPURCHASE_ID = true;
+					if (!_Deserializing) _Modify_GROUPPURCHASE_ID = true;
 				}
 			}
 		}
@@ -612,7 +619,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if( (_COMMODITY_ID).GetValueOrDefault() != (value).GetValueOrDefault() || (_COMMODITY_ID == null && value != null || _COMMODITY_ID != null && value == null)) 
 				{
 					_COMMODITY_ID = value;
-					_Modify_COMMODITY_ID = true;
+					if (!_Deserializing) _Modify_COMMODITY_ID = true;
 				}
 			}
 		}
@@ -642,7 +649,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(  _COMMODITY_CODE != value ) 
 				{
 					_COMMODITY_CODE = value;
-					_Modify_COMMODITY_CODE = true;
+					if (!_Deserializing) _Modify_COMMODITY_CODE = true;
 				}
 			}
 		}
@@ -668,7 +675,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(  _COMMODITY_NAME != value ) 
 				{
 					_COMMODITY_NAME = value;
-					_Modify_COMMODITY_NAME = true;
+					if (!_Deserializing) _Modify_COMMODITY_NAME = true;
 				}
 			}
 		}
@@ -694,7 +701,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(  _COMMODITY_BARCODE != value ) 
 				{
 					_COMMODITY_BARCODE = value;
-					_Modify_COMMODITY_BARCODE = true;
+					if (!_Deserializing) _Modify_COMMODITY_BARCODE = true;
 				}
 			}
 		}

@@ -17,6 +17,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 	[DataContract]
 	public class INSALES_STATISTIC : IINSALES_STATISTIC, IModifyINSALES_STATISTIC
 	{
+		private bool _Deserializing=false;
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{ _Deserializing=true; }
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{ _Deserializing=false; }
         /// <summary>
         /// 团购单价
         /// </summary>
@@ -39,7 +46,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 					// The flag is only ever raised here, never lowered. Going back to an earlier
 					// value still leaves it true. It can only be cleared through the public
 					// Modify_ property.
-					_Modify_GROUPPURCHASE_PRICE = true;
+					if (!_Deserializing) _Modify_GROUPPURCHASE_PRICE = true;
 				}
 			}
 		}
@@ -78,7 +85,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_GROUPPURCHASE_COSTPRICE != value)
 				{
 					_GROUPPURCHASE_COSTPRICE = value;
-					_Modify_GROUPPURCHASE_COSTPRICE = true;
+					if (!_Deserializing) _Modify_GROUPPURCHASE_COSTPRICE = true;
 				}
 			}
 		}
@@ -112,7 +119,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_PROCESSORDER_PRICE != value)
 				{
 					_PROCESSORDER_PRICE = value;
-					_Modify_PROCESSORDER_PRICE = true;
+					if (!_Deserializing) _Modify_PROCESSORDER_PRICE = true;
 				}
 			}
 		}
@@ -194,7 +201,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_INSALES_STATISTIC_ID != value)
 				{
 					_INSALES_STATISTIC_ID = value;
-					_Modify_INSALES_STATISTIC_ID = true;
+					if (!_Deserializing) _Modify_INSALES_STATISTIC_ID = true;
 				}
                 // The cache is cleared on every assignment, even when the value is unchanged. The
                 // next read of INSALES_STATISTIC_ID_Encrypt then re-encrypts whatever key is
@@ -232,7 +239,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SERVERPART_ID != value)
 				{
 					_SERVERPART_ID = value;
-					_Modify_SERVERPART_ID = true;
+					if (!_Deserializing) _Modify_SERVERPART_ID = true;
 				}
 			}
 		}
@@ -269,7 +276,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SERVERPART_CODE != value)
 				{
 					_SERVERPART_CODE = value;
-					_Modify_SERVERPART_CODE = true;
+					if (!_Deserializing) _Modify_SERVERPART_CODE = true;
 				}
 			}
 		}
@@ -303,7 +310,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SERVERPART_NAME != value)
 				{
 					_SERVERPART_NAME = value;
-					_Modify_SERVERPART_NAME = true;
+					if (!_Deserializing) _Modify_SERVERPART_NAME = true;
 				}
 			}
 		}
@@ -337,7 +344,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_PROVINCE_CODE != value)
 				{
 					_PROVINCE_CODE = value;
-					_Modify_PROVINCE_CODE = true;
+					if (!_Deserializing) _Modify_PROVINCE_CODE = true;
 				}
 			}
 		}
@@ -371,7 +378,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SERVERPARTSHOP_ID != value)
 				{
 					_SERVERPARTSHOP_ID = value;
-					_Modify_SERVERPARTSHOP_ID = true;
+					if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
 				}
 			}
 		}
@@ -405,7 +412,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SHOPCODE != value)
 				{
 					_SHOPCODE = value;
-					_Modify_SHOPCODE = true;
+					if (!_Deserializing) _Modify_SHOPCODE = true;
 				}
 			}
 		}
@@ -439,7 +446,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SHOPNAME != value)
 				{
 					_SHOPNAME = value;
-					_Modify_SHOPNAME = true;
+					if (!_Deserializing) _Modify_SHOPNAME = true;
 				}
 			}
 		}
@@ -473,7 +480,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_COMMODITY_ID != value)
 				{
 					_COMMODITY_ID = value;
-					_Modify_COMMODITY_ID = true;
+					if (!_Deserializing) _Modify_COMMODITY_ID = true;
 				}
 			}
 		}
@@ -507,7 +514,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_COMMODITY_TYPE != value)
 				{
 					_COMMODITY_TYPE = value;
-					_Modify_COMMODITY_TYPE = true;
+					if (!_Deserializing) _Modify_COMMODITY_TYPE = true;
 				}
 			}
 		}
@@ -541,7 +548,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_COMMODITYTYPE_NAME != value)
 				{
 					_COMMODITYTYPE_NAME = value;
-					_Modify_COMMODITYTYPE_NAME = true;
+					if (!_Deserializing) _Modify_COMMODITYTYPE_NAME = true;
 				}
 			}
 		}
@@ -575,7 +582,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_BUSINESSTYPE != value)
 				{
 					_BUSINESSTYPE = value;
-					_Modify_BUSINESSTYPE = true;
+					if (!_Deserializing) _Modify_BUSINESSTYPE = true;
 				}
 			}
 		}
@@ -609,7 +616,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_COMMODITY_CODE != value)
 				{
 					_COMMODITY_CODE = value;
-					_Modify_COMMODITY_CODE = true;
+					if (!_Deserializing) _Modify_COMMODITY_CODE = true;
 				}
 			}
 		}
@@ -643,7 +650,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_COMMODITY_NAME != value)
 				{
 					_COMMODITY_NAME = value;
-					_Modify_COMMODITY_NAME = true;
+					if (!_Deserializing) _Modify_COMMODITY_NAME = true;
 				}
 			}
 		}
@@ -677,7 +684,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_COMMODITY_BARCODE != value)
 				{
 					_COMMODITY_BARCODE = value;
-					_Modify_COMMODITY_BARCODE = true;
+					if (!_Deserializing) _Modify_COMMODITY_BARCODE = true;
 				}
 			}
 		}
@@ -711,7 +718,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_COMMODITY_UNIT != value)
 				{
 					_COMMODITY_UNIT = value;
-					_Modify_COMMODITY_UNIT = true;
+					if (!_Deserializing) _Modify_COMMODITY_UNIT = true;
 				}
 			}
 		}
@@ -745,7 +752,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_COMMODITY_RULE != value)
 				{
 					_COMMODITY_RULE = value;
-					_Modify_COMMODITY_RULE = true;
+					if (!_Deserializing) _Modify_COMMODITY_RULE = true;
 				}
 			}
 		}
@@ -779,7 +786,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_COMMODITY_RETAILPRICE != value)
 				{
 					_COMMODITY_RETAILPRICE = value;
-					_Modify_COMMODITY_RETAILPRICE = true;
+					if (!_Deserializing) _Modify_COMMODITY_RETAILPRICE = true;
 				}
 			}
 		}
@@ -813,7 +820,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_COMMODITY_PURCHASEPRICE != value)
 				{
 					_COMMODITY_PURCHASEPRICE = value;
-					_Modify_COMMODITY_PURCHASEPRICE = true;
+					if (!_Deserializing) _Modify_COMMODITY_PURCHASEPRICE = true;
 				}
 			}
 		}
@@ -847,7 +854,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_PURCHASE_COUNT != value)
 				{
 					_PURCHASE_COUNT = value;
-					_Modify_PURCHASE_COUNT = true;
+					if (!_Deserializing) _Modify_PURCHASE_COUNT = true;
 				}
 			}
 		}
@@ -884,7 +891,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_PURCHASE_TAXPRICE != value)
 				{
 					_PURCHASE_TAXPRICE = value;
-					_Modify_PURCHASE_TAXPRICE = true;
+					if (!_Deserializing) _Modify_PURCHASE_TAXPRICE = true;
 				}
 			}
 		}
@@ -918,7 +925,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_PURCHASE_TOTALTAXPRICE != value)
 				{
 					_PURCHASE_TOTALTAXPRICE = value;
-					_Modify_PURCHASE_TOTALTAXPRICE = true;
+					if (!_Deserializing) _Modify_PURCHASE_TOTALTAXPRICE = true;
 				}
 			}
 		}
@@ -952,7 +959,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_PURCHASE_PRICE != value)
 				{
 					_PURCHASE_PRICE = value;
-					_Modify_PURCHASE_PRICE = true;
+					if (!_Deserializing) _Modify_PURCHASE_PRICE = true;
 				}
 			}
 		}
@@ -986,7 +993,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_PURCHASE_TOTALPRICE != value)
 				{
 					_PURCHASE_TOTALPRICE = value;
-					_Modify_PURCHASE_TOTALPRICE = true;
+					if (!_Deserializing) _Modify_PURCHASE_TOTALPRICE = true;
 				}
 			}
 		}
@@ -1020,7 +1027,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SELL_COUNT != value)
 				{
 					_SELL_COUNT = value;
-					_Modify_SELL_COUNT = true;
+					if (!_Deserializing) _Modify_SELL_COUNT = true;
 				}
 			}
 		}
@@ -1057,7 +1064,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SELL_UNITTAXPRICE != value)
 				{
 					_SELL_UNITTAXPRICE = value;
-					_Modify_SELL_UNITTAXPRICE = true;
+					if (!_Deserializing) _Modify_SELL_UNITTAXPRICE = true;
 				}
 			}
 		}
@@ -1091,7 +1098,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SELL_TOTALTAXPRICE != value)
 				{
 					_SELL_TOTALTAXPRICE = value;
-					_Modify_SELL_TOTALTAXPRICE = true;
+					if (!_Deserializing) _Modify_SELL_TOTALTAXPRICE = true;
 				}
 			}
 		}
@@ -1125,7 +1132,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SELL_UNITPRICE != value)
 				{
 					_SELL_UNITPRICE = value;
-					_Modify_SELL_UNITPRICE = true;
+					if (!_Deserializing) _Modify_SELL_UNITPRICE = true;
 				}
 			}
 		}
@@ -1159,7 +1166,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SELL_TOTALPRICE != value)
 				{
 					_SELL_TOTALPRICE = value;
-					_Modify_SELL_TOTALPRICE = true;
+					if (!_Deserializing) _Modify_SELL_TOTALPRICE = true;
 				}
 			}
 		}
@@ -1193,7 +1200,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SELL_COST != value)
 				{
 					_SELL_COST = value;
-					_Modify_SELL_COST = true;
+					if (!_Deserializing) _Modify_SELL_COST = true;
 				}
 			}
 		}
@@ -1227,7 +1234,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SELL_COSTPRICE != value)
 				{
 					_SELL_COSTPRICE = value;
-					_Modify_SELL_COSTPRICE = true;
+					if (!_Deserializing) _Modify_SELL_COSTPRICE = true;
 				}
 			}
 		}
@@ -1261,7 +1268,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_TRANSFER_COUNT != value)
 				{
 					_TRANSFER_COUNT = value;
-					_Modify_TRANSFER_COUNT = true;
+					if (!_Deserializing) _Modify_TRANSFER_COUNT = true;
 				}
 			}
 		}
@@ -1295,7 +1302,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_TRANSFER_AMOUNT != value)
 				{
 					_TRANSFER_AMOUNT = value;
-					_Modify_TRANSFER_AMOUNT = true;
+					if (!_Deserializing) _Modify_TRANSFER_AMOUNT = true;
 				}
 			}
 		}
@@ -1329,7 +1336,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_RECEIVE_PRICE != value)
 				{
 					_RECEIVE_PRICE = value;
-					_Modify_RECEIVE_PRICE = true;
+					if (!_Deserializing) _Modify_RECEIVE_PRICE = true;
 				}
 			}
 		}
@@ -1363,7 +1370,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_BACK_COUNT != value)
 				{
 					_BACK_COUNT = value;
-					_Modify_BACK_COUNT = true;
+					if (!_Deserializing) _Modify_BACK_COUNT = true;
 				}
 			}
 		}
@@ -1397,7 +1404,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_BACK_AMOUNT != value)
 				{
 					_BACK_AMOUNT = value;
-					_Modify_BACK_AMOUNT = true;
+					if (!_Deserializing) _Modify_BACK_AMOUNT = true;
 				}
 			}
 		}
@@ -1431,7 +1438,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_BACK_PRICE != value)
 				{
 					_BACK_PRICE = value;
-					_Modify_BACK_PRICE = true;
+					if (!_Deserializing) _Modify_BACK_PRICE = true;
 				}
 			}
 		}
@@ -1468,7 +1475,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_LAST_OVERPLUSCOUNT != value)
 				{
 					_LAST_OVERPLUSCOUNT = value;
-					_Modify_LAST_OVERPLUSCOUNT = true;
+					if (!_Deserializing) _Modify_LAST_OVERPLUSCOUNT = true;
 				}
 			}
 		}
@@ -1502,7 +1509,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_LAST_OVERPLUSAMOUNT != value)
 				{
 					_LAST_OVERPLUSAMOUNT = value;
-					_Modify_LAST_OVERPLUSAMOUNT = true;
+					if (!_Deserializing) _Modify_LAST_OVERPLUSAMOUNT = true;
 				}
 			}
 		}
@@ -1536,7 +1543,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_LAST_OVERPLUSPRICE != value)
 				{
 					_LAST_OVERPLUSPRICE = value;
-					_Modify_LAST_OVERPLUSPRICE = true;
+					if (!_Deserializing) _Modify_LAST_OVERPLUSPRICE = true;
 				}
 			}
 		}
@@ -1570,7 +1577,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_OVERPLUSCOUNT != value)
 				{
 					_OVERPLUSCOUNT = value;
-					_Modify_OVERPLUSCOUNT = true;
+					if (!_Deserializing) _Modify_OVERPLUSCOUNT = true;
 				}
 			}
 		}
@@ -1604,7 +1611,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_OVERPLUS_AMOUNT != value)
 				{
 					_OVERPLUS_AMOUNT = value;
-					_Modify_OVERPLUS_AMOUNT = true;
+					if (!_Deserializing) _Modify_OVERPLUS_AMOUNT = true;
 				}
 			}
 		}
@@ -1638,7 +1645,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_OVERPLUS_PRICE != value)
 				{
 					_OVERPLUS_PRICE = value;
-					_Modify_OVERPLUS_PRICE = true;
+					if (!_Deserializing) _Modify_OVERPLUS_PRICE = true;
 				}
 			}
 		}
@@ -1672,7 +1679,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_LOSSPROFIT_COUNT != value)
 				{
 					_LOSSPROFIT_COUNT = value;
-					_Modify_LOSSPROFIT_COUNT = true;
+					if (!_Deserializing) _Modify_LOSSPROFIT_COUNT = true;
 				}
 			}
 		}
@@ -1706,7 +1713,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_LOSSPROFIT_AMOUNT != value)
 				{
 					_LOSSPROFIT_AMOUNT = value;
-					_Modify_LOSSPROFIT_AMOUNT = true;
+					if (!_Deserializing) _Modify_LOSSPROFIT_AMOUNT = true;
 				}
 			}
 		}
@@ -1740,7 +1747,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_LOSSPROFIT_PRICE != value)
 				{
 					_LOSSPROFIT_PRICE = value;
-					_Modify_LOSSPROFIT_PRICE = true;
+					if (!_Deserializing) _Modify_LOSSPROFIT_PRICE = true;
 				}
 			}
 		}
@@ -1776,7 +1783,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_GROSS_PROFIT != value)
 				{
 					_GROSS_PROFIT = value;
-					_Modify_GROSS_PROFIT = true;
+					if (!_Deserializing) _Modify_GROSS_PROFIT = true;
 				}
 			}
 		}
@@ -1810,7 +1817,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_GROSS_PROFITPRICE != value)
 				{
 					_GROSS_PROFITPRICE = value;
-					_Modify_GROSS_PROFITPRICE = true;
+					if (!_Deserializing) _Modify_GROSS_PROFITPRICE = true;
 				}
 			}
 		}
@@ -1844,7 +1851,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_TOTAL_PROFIT != value)
 				{
 					_TOTAL_PROFIT = value;
-					_Modify_TOTAL_PROFIT = true;
+					if (!_Deserializing) _Modify_TOTAL_PROFIT = true;
 				}
 			}
 		}
@@ -1878,7 +1885,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_TOTAL_PROFITPRICE != value)
 				{
 					_TOTAL_PROFITPRICE = value;
-					_Modify_TOTAL_PROFITPRICE = true;
+					if (!_Deserializing) _Modify_TOTAL_PROFITPRICE = true;
 				}
 			}
 		}
@@ -1914,7 +1921,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_CHECKDATE != value)
 				{
 					_CHECKDATE = value;
-					_Modify_CHECKDATE = true;
+					if (!_Deserializing) _Modify_CHECKDATE = true;
 				}
 			}
 		}
@@ -1948,7 +1955,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_INSALES_STATISTIC_DESC != value)
 				{
 					_INSALES_STATISTIC_DESC = value;
-					_Modify_INSALES_STATISTIC_DESC = true;
+					if (!_Deserializing) _Modify_INSALES_STATISTIC_DESC = true;
 				}
 			}
 		}
@@ -1982,7 +1989,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_GROUPPURCHASE_AMOUNT != value)
 				{
 					_GROUPPURCHASE_AMOUNT = value;
-					_Modify_GROUPPURCHASE_AMOUNT = true;
+					if (!_Deserializing) _Modify_GROUPPURCHASE_AMOUNT = true;
 				}
 			}
 		}
@@ -2016,7 +2023,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_GROUPPURCHASE_COST != value)
 				{
 					_GROUPPURCHASE_COST = value;
-					_Modify_GROUPPURCHASE_COST = true;
+					if (!_Deserializing) _Modify_GROUPPURCHASE_COST = true;
 				}
 			}
 		}
@@ -2050,7 +2057,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_GROUPPURCHASE_COUNT != value)
 				{
 					_GROUPPURCHASE_COUNT = value;
-					_Modify_GROUPPURCHASE_COUNT = true;
+					if (!_Deserializing) _Modify_GROUPPURCHASE_COUNT = true;
 				}
 			}
 		}
@@ -2087,7 +2094,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_LOSSPROFIT_CHECKAMOUNT != value)
 				{
 					_LOSSPROFIT_CHECKAMOUNT = value;
-					_Modify_LOSSPROFIT_CHECKAMOUNT = true;
+					if (!_Deserializing) _Modify_LOSSPROFIT_CHECKAMOUNT = true;
 				}
 			}
 		}
@@ -2121,7 +2128,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_LOSSPROFIT_CHECKPRICE != value)
 				{
 					_LOSSPROFIT_CHECKPRICE = value;
-					_Modify_LOSSPROFIT_CHECKPRICE = true;
+					if (!_Deserializing) _Modify_LOSSPROFIT_CHECKPRICE = true;
 				}
 			}
 		}
@@ -2155,7 +2162,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_LOSSPROFIT_CHECKCOUNT != value)
 				{
 					_LOSSPROFIT_CHECKCOUNT = value;
-					_Modify_LOSSPROFIT_CHECKCOUNT = true;
+					if (!_Deserializing) _Modify_LOSSPROFIT_CHECKCOUNT = true;
 				}
 			}
 		}
@@ -2189,7 +2196,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_PROCESSORDER_AMOUNT != value)
 				{
 					_PROCESSORDER_AMOUNT = value;
-					_Modify_PROCESSORDER_AMOUNT = true;
+					if (!_Deserializing) _Modify_PROCESSORDER_AMOUNT = true;
 				}
 			}
 		}
@@ -2223,7 +2230,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_PROCESSORDER_COUNT != value)
 				{
 					_PROCESSORDER_COUNT = value;
-					_Modify_PROCESSORDER_COUNT = true;
+					if (!_Deserializing) _Modify_PROCESSORDER_COUNT = true;
 				}
 			}
 		}
@@ -2257,7 +2264,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_TRANSFER_PRICE != value)
 				{
 					_TRANSFER_PRICE = value;
-					_Modify_TRANSFER_PRICE = true;
+					if (!_Deserializing) _Modify_TRANSFER_PRICE = true;
 				}
 			}
 		}
@@ -2291,7 +2298,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_RECEIVE_COUNT != value)
 				{
 					_RECEIVE_COUNT = value;
-					_Modify_RECEIVE_COUNT = true;
+					if (!_Deserializing) _Modify_RECEIVE_COUNT = true;
 				}
 			}
 		}
@@ -2325,7 +2332,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_RECEIVE_AMOUNT != value)
 				{
 					_RECEIVE_AMOUNT = value;
-					_Modify_RECEIVE_AMOUNT = true;
+					if (!_Deserializing) _Modify_RECEIVE_AMOUNT = true;
 				}
 			}
 		}

@@ -11,6 +11,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
     [DataContractAttribute()]
     public class INSALES_STATISTIC_HISTORY : IINSALES_STATISTIC_HISTORY, IModifyINSALES_STATISTIC_HISTORY
     {  
+        private bool _Deserializing=false;
+        [System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializingMethod(System.Runtime.Serialization.StreamingContext context)
+        { _Deserializing=true; }
+        [System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserializedMethod(System.Runtime.Serialization.StreamingContext context)
+        { _Deserializing=false; }
         #region Property Members
         
 		// 唯一键
@@ -336,7 +343,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 					_INSALES_STATISTIC_ID = value;
 					// The flag stays true until a caller resets it through
 					// Modify_INSALES_STATISTIC_ID. Setting the old value back does not clear it.
-					_Modify_INSALES_STATISTIC_ID = true;
+					if (!_Deserializing) _Modify_INSALES_STATISTIC_ID = true;
 				}
 				// The cached encrypted id is dropped on every assignment, even an unchanged one,
 				// so the next read of INSALES_STATISTIC_ID_Encrypt encrypts the current number
@@ -385,7 +392,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 					_SERVERPART_ID = value;
 					// Once raised, no setter in this class lowers the flag. Only the matching
 					// Modify_ property can reset it.
-					_Modify_SERVERPART_ID = true;
+					if (!_Deserializing) _Modify_SERVERPART_ID = true;
 				}
 		    }
 		}
@@ -425,7 +432,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_SERVERPART_CODE != value)
 		        {
 					_SERVERPART_CODE = value;
-					_Modify_SERVERPART_CODE = true;
+					if (!_Deserializing) _Modify_SERVERPART_CODE = true;
 				}
 		    }
 		}
@@ -462,7 +469,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_SERVERPART_NAME != value)
 		        {
 					_SERVERPART_NAME = value;
-					_Modify_SERVERPART_NAME = true;
+					if (!_Deserializing) _Modify_SERVERPART_NAME = true;
 				}
 		    }
 		}
@@ -499,7 +506,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_PROVINCE_CODE != value)
 		        {
 					_PROVINCE_CODE = value;
-					_Modify_PROVINCE_CODE = true;
+					if (!_Deserializing) _Modify_PROVINCE_CODE = true;
 				}
 		    }
 		}
@@ -535,7 +542,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_SERVERPARTSHOP_ID != value)
 		        {
 					_SERVERPARTSHOP_ID = value;
-					_Modify_SERVERPARTSHOP_ID = true;
+					if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
 				}
 		    }
 		}
@@ -570,7 +577,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_SHOPCODE != value)
 		        {
 					_SHOPCODE = value;
-					_Modify_SHOPCODE = true;
+					if (!_Deserializing) _Modify_SHOPCODE = true;
 				}
 		    }
 		}
@@ -605,7 +612,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_SHOPNAME != value)
 		        {
 					_SHOPNAME = value;
-					_Modify_SHOPNAME = true;
+					if (!_Deserializing) _Modify_SHOPNAME = true;
 				}
 		    }
 		}
@@ -642,7 +649,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_COMMODITY_ID != value)
 		        {
 					_COMMODITY_ID = value;
-					_Modify_COMMODITY_ID = true;
+					if (!_Deserializing) _Modify_COMMODITY_ID = true;
 				}
 		    }
 		}
@@ -677,7 +684,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_COMMODITY_TYPE != value)
 		        {
 					_COMMODITY_TYPE = value;
-					_Modify_COMMODITY_TYPE = true;
+					if (!_Deserializing) _Modify_COMMODITY_TYPE = true;
 				}
 		    }
 		}
@@ -712,7 +719,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_COMMODITYTYPE_NAME != value)
 		        {
 					_COMMODITYTYPE_NAME = value;
-					_Modify_COMMODITYTYPE_NAME = true;
+					if (!_Deserializing) _Modify_COMMODITYTYPE_NAME = true;
 				}
 		    }
 		}
@@ -746,7 +753,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_BUSINESSTYPE != value)
 		        {
 					_BUSINESSTYPE = value;
-					_Modify_BUSINESSTYPE = true;
+					if (!_Deserializing) _Modify_BUSINESSTYPE = true;
 				}
 		    }
 		}
@@ -781,7 +788,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_COMMODITY_CODE != value)
 		        {
 					_COMMODITY_CODE = value;
-					_Modify_COMMODITY_CODE = true;
+					if (!_Deserializing) _Modify_COMMODITY_CODE = true;
 				}
 		    }
 		}
@@ -816,7 +823,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_COMMODITY_NAME != value)
 		        {
 					_COMMODITY_NAME = value;
-					_Modify_COMMODITY_NAME = true;
+					if (!_Deserializing) _Modify_COMMODITY_NAME = true;
 				}
 		    }
 		}
@@ -851,7 +858,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_COMMODITY_BARCODE != value)
 		        {
 					_COMMODITY_BARCODE = value;
-					_Modify_COMMODITY_BARCODE = true;
+					if (!_Deserializing) _Modify_COMMODITY_BARCODE = true;
 				}
 		    }
 		}
@@ -886,7 +893,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_COMMODITY_UNIT != value)
 		        {
 					_COMMODITY_UNIT = value;
-					_Modify_COMMODITY_UNIT = true;
+					if (!_Deserializing) _Modify_COMMODITY_UNIT = true;
 				}
 		    }
 		}
@@ -921,7 +928,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_COMMODITY_RULE != value)
 		        {
 					_COMMODITY_RULE = value;
-					_Modify_COMMODITY_RULE = true;
+					if (!_Deserializing) _Modify_COMMODITY_RULE = true;
 				}
 		    }
 		}
@@ -958,7 +965,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_COMMODITY_RETAILPRICE != value)
 		        {
 					_COMMODITY_RETAILPRICE = value;
-					_Modify_COMMODITY_RETAILPRICE = true;
+					if (!_Deserializing) _Modify_COMMODITY_RETAILPRICE = true;
 				}
 		    }
 		}
@@ -995,7 +1002,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_COMMODITY_PURCHASEPRICE != value)
 		        {
 					_COMMODITY_PURCHASEPRICE = value;
-					_Modify_COMMODITY_PURCHASEPRICE = true;
+					if (!_Deserializing) _Modify_COMMODITY_PURCHASEPRICE = true;
 				}
 		    }
 		}
@@ -1032,7 +1039,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_PURCHASE_COUNT != value)
 		        {
 					_PURCHASE_COUNT = value;
-					_Modify_PURCHASE_COUNT = true;
+					if (!_Deserializing) _Modify_PURCHASE_COUNT = true;
 				}
 		    }
 		}
@@ -1068,7 +1075,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_PURCHASE_TAXPRICE != value)
 		        {
 					_PURCHASE_TAXPRICE = value;
-					_Modify_PURCHASE_TAXPRICE = true;
+					if (!_Deserializing) _Modify_PURCHASE_TAXPRICE = true;
 				}
 		    }
 		}
@@ -1106,7 +1113,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_PURCHASE_TOTALTAXPRICE != value)
 		        {
 					_PURCHASE_TOTALTAXPRICE = value;
-					_Modify_PURCHASE_TOTALTAXPRICE = true;
+					if (!_Deserializing) _Modify_PURCHASE_TOTALTAXPRICE = true;
 				}
 		    }
 		}
@@ -1142,7 +1149,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_PURCHASE_PRICE != value)
 		        {
 					_PURCHASE_PRICE = value;
-					_Modify_PURCHASE_PRICE = true;
+					if (!_Deserializing) _Modify_PURCHASE_PRICE = true;
 				}
 		    }
 		}
@@ -1179,7 +1186,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_PURCHASE_TOTALPRICE != value)
 		        {
 					_PURCHASE_TOTALPRICE = value;
-					_Modify_PURCHASE_TOTALPRICE = true;
+					if (!_Deserializing) _Modify_PURCHASE_TOTALPRICE = true;
 				}
 		    }
 		}
@@ -1216,7 +1223,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_SELL_COUNT != value)
 		        {
 					_SELL_COUNT = value;
-					_Modify_SELL_COUNT = true;
+					if (!_Deserializing) _Modify_SELL_COUNT = true;
 				}
 		    }
 		}
@@ -1253,7 +1260,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_SELL_UNITTAXPRICE != value)
 		        {
 					_SELL_UNITTAXPRICE = value;
-					_Modify_SELL_UNITTAXPRICE = true;
+					if (!_Deserializing) _Modify_SELL_UNITTAXPRICE = true;
 				}
 		    }
 		}
@@ -1290,7 +1297,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_SELL_TOTALTAXPRICE != value)
 		        {
 					_SELL_TOTALTAXPRICE = value;
-					_Modify_SELL_TOTALTAXPRICE = true;
+					if (!_Deserializing) _Modify_SELL_TOTALTAXPRICE = true;
 				}
 		    }
 		}
@@ -1326,7 +1333,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_SELL_UNITPRICE != value)
 		        {
 					_SELL_UNITPRICE = value;
-					_Modify_SELL_UNITPRICE = true;
+					if (!_Deserializing) _Modify_SELL_UNITPRICE = true;
 				}
 		    }
 		}
@@ -1362,7 +1369,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_SELL_TOTALPRICE != value)
 		        {
 					_SELL_TOTALPRICE = value;
-					_Modify_SELL_TOTALPRICE = true;
+					if (!_Deserializing) _Modify_SELL_TOTALPRICE = true;
 				}
 		    }
 		}
@@ -1398,7 +1405,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_SELL_COST != value)
 		        {
 					_SELL_COST = value;
-					_Modify_SELL_COST = true;
+					if (!_Deserializing) _Modify_SELL_COST = true;
 				}
 		    }
 		}
@@ -1434,7 +1441,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_SELL_COSTPRICE != value)
 		        {
 					_SELL_COSTPRICE = value;
-					_Modify_SELL_COSTPRICE = true;
+					if (!_Deserializing) _Modify_SELL_COSTPRICE = true;
 				}
 		    }
 		}
@@ -1470,7 +1477,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_TRANSFER_COUNT != value)
 		        {
 					_TRANSFER_COUNT = value;
-					_Modify_TRANSFER_COUNT = true;
+					if (!_Deserializing) _Modify_TRANSFER_COUNT = true;
 				}
 		    }
 		}
@@ -1506,7 +1513,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_TRANSFER_AMOUNT != value)
 		        {
 					_TRANSFER_AMOUNT = value;
-					_Modify_TRANSFER_AMOUNT = true;
+					if (!_Deserializing) _Modify_TRANSFER_AMOUNT = true;
 				}
 		    }
 		}
@@ -1542,7 +1549,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_TRANSFER_PRICE != value)
 		        {
 					_TRANSFER_PRICE = value;
-					_Modify_TRANSFER_PRICE = true;
+					if (!_Deserializing) _Modify_TRANSFER_PRICE = true;
 				}
 		    }
 		}
@@ -1578,7 +1585,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_RECEIVE_COUNT != value)
 		        {
 					_RECEIVE_COUNT = value;
-					_Modify_RECEIVE_COUNT = true;
+					if (!_Deserializing) _Modify_RECEIVE_COUNT = true;
 				}
 		    }
 		}
@@ -1614,7 +1621,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_RECEIVE_AMOUNT != value)
 		        {
 					_RECEIVE_AMOUNT = value;
-					_Modify_RECEIVE_AMOUNT = true;
+					if (!_Deserializing) _Modify_RECEIVE_AMOUNT = true;
 				}
 		    }
 		}
@@ -1650,7 +1657,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_RECEIVE_PRICE != value)
 		        {
 					_RECEIVE_PRICE = value;
-					_Modify_RECEIVE_PRICE = true;
+					if (!_Deserializing) _Modify_RECEIVE_PRICE = true;
 				}
 		    }
 		}
@@ -1687,7 +1694,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_BACK_COUNT != value)
 		        {
 					_BACK_COUNT = value;
-					_Modify_BACK_COUNT = true;
+					if (!_Deserializing) _Modify_BACK_COUNT = true;
 				}
 		    }
 		}
@@ -1723,7 +1730,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_BACK_AMOUNT != value)
 		        {
 					_BACK_AMOUNT = value;
-					_Modify_BACK_AMOUNT = true;
+					if (!_Deserializing) _Modify_BACK_AMOUNT = true;
 				}
 		    }
 		}
@@ -1759,7 +1766,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_BACK_PRICE != value)
 		        {
 					_BACK_PRICE = value;
-					_Modify_BACK_PRICE = true;
+					if (!_Deserializing) _Modify_BACK_PRICE = true;
 				}
 		    }
 		}
@@ -1795,7 +1802,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_LAST_OVERPLUSCOUNT != value)
 		        {
 					_LAST_OVERPLUSCOUNT = value;
-					_Modify_LAST_OVERPLUSCOUNT = true;
+					if (!_Deserializing) _Modify_LAST_OVERPLUSCOUNT = true;
 				}
 		    }
 		}
@@ -1831,7 +1838,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_LAST_OVERPLUSAMOUNT != value)
 		        {
 					_LAST_OVERPLUSAMOUNT = value;
-					_Modify_LAST_OVERPLUSAMOUNT = true;
+					if (!_Deserializing) _Modify_LAST_OVERPLUSAMOUNT = true;
 				}
 		    }
 		}
@@ -1867,7 +1874,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_LAST_OVERPLUSPRICE != value)
 		        {
 					_LAST_OVERPLUSPRICE = value;
-					_Modify_LAST_OVERPLUSPRICE = true;
+					if (!_Deserializing) _Modify_LAST_OVERPLUSPRICE = true;
 				}
 		    }
 		}
@@ -1903,7 +1910,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_OVERPLUSCOUNT != value)
 		        {
 					_OVERPLUSCOUNT = value;
-					_Modify_OVERPLUSCOUNT = true;
+					if (!_Deserializing) _Modify_OVERPLUSCOUNT = true;
 				}
 		    }
 		}
@@ -1939,7 +1946,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_OVERPLUS_AMOUNT != value)
 		        {
 					_OVERPLUS_AMOUNT = value;
-					_Modify_OVERPLUS_AMOUNT = true;
+					if (!_Deserializing) _Modify_OVERPLUS_AMOUNT = true;
 				}
 		    }
 		}
@@ -1975,7 +1982,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_OVERPLUS_PRICE != value)
 		        {
 					_OVERPLUS_PRICE = value;
-					_Modify_OVERPLUS_PRICE = true;
+					if (!_Deserializing) _Modify_OVERPLUS_PRICE = true;
 				}
 		    }
 		}
@@ -2012,7 +2019,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_LOSSPROFIT_COUNT != value)
 		        {
 					_LOSSPROFIT_COUNT = value;
-					_Modify_LOSSPROFIT_COUNT = true;
+					if (!_Deserializing) _Modify_LOSSPROFIT_COUNT = true;
 				}
 		    }
 		}
@@ -2048,7 +2055,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_LOSSPROFIT_AMOUNT != value)
 		        {
 					_LOSSPROFIT_AMOUNT = value;
-					_Modify_LOSSPROFIT_AMOUNT = true;
+					if (!_Deserializing) _Modify_LOSSPROFIT_AMOUNT = true;
 				}
 		    }
 		}
@@ -2084,7 +2091,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_LOSSPROFIT_PRICE != value)
 		        {
 					_LOSSPROFIT_PRICE = value;
-					_Modify_LOSSPROFIT_PRICE = true;
+					if (!_Deserializing) _Modify_LOSSPROFIT_PRICE = true;
 				}
 		    }
 		}
@@ -2120,7 +2127,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_GROSS_PROFIT != value)
 		        {
 					_GROSS_PROFIT = value;
-					_Modify_GROSS_PROFIT = true;
+					if (!_Deserializing) _Modify_GROSS_PROFIT = true;
 				}
 		    }
 		}
@@ -2157,7 +2164,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_GROSS_PROFITPRICE != value)
 		        {
 					_GROSS_PROFITPRICE = value;
-					_Modify_GROSS_PROFITPRICE = true;
+					if (!_Deserializing) _Modify_GROSS_PROFITPRICE = true;
 				}
 		    }
 		}
@@ -2193,7 +2200,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_TOTAL_PROFIT != value)
 		        {
 					_TOTAL_PROFIT = value;
-					_Modify_TOTAL_PROFIT = true;
+					if (!_Deserializing) _Modify_TOTAL_PROFIT = true;
 				}
 		    }
 		}
@@ -2229,7 +2236,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_TOTAL_PROFITPRICE != value)
 		        {
 					_TOTAL_PROFITPRICE = value;
-					_Modify_TOTAL_PROFITPRICE = true;
+					if (!_Deserializing) _Modify_TOTAL_PROFITPRICE = true;
 				}
 		    }
 		}
@@ -2266,7 +2273,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_CHECKDATE != value)
 		        {
 					_CHECKDATE = value;
-					_Modify_CHECKDATE = true;
+					if (!_Deserializing) _Modify_CHECKDATE = true;
 				}
 		    }
 		}
@@ -2302,7 +2309,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		        if (_INSALES_STATISTIC_DESC != value)
 		        {
 					_INSALES_STATISTIC_DESC = value;
-					_Modify_INSALES_STATISTIC_DESC = true;
+					if (!_Deserializing) _Modify_INSALES_STATISTIC_DESC = true;
 				}
 		    }
 		}
@@ -2338,7 +2345,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_GROUPPURCHASE_AMOUNT != value)
                 {
                     _GROUPPURCHASE_AMOUNT = value;
-                    _Modify_GROUPPURCHASE_AMOUNT = true;
+                    if (!_Deserializing) _Modify_GROUPPURCHASE_AMOUNT = true;
                 }
             }
         }
@@ -2374,7 +2381,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_GROUPPURCHASE_COST != value)
                 {
                     _GROUPPURCHASE_COST = value;
-                    _Modify_GROUPPURCHASE_COST = true;
+                    if (!_Deserializing) _Modify_GROUPPURCHASE_COST = true;
                 }
             }
         }
@@ -2410,7 +2417,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_GROUPPURCHASE_COUNT != value)
                 {
                     _GROUPPURCHASE_COUNT = value;
-                    _Modify_GROUPPURCHASE_COUNT = true;
+                    if (!_Deserializing) _Modify_GROUPPURCHASE_COUNT = true;
                 }
             }
         }
@@ -2447,7 +2454,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_LOSSPROFIT_CHECKAMOUNT != value)
                 {
                     _LOSSPROFIT_CHECKAMOUNT = value;
-                    _Modify_LOSSPROFIT_CHECKAMOUNT = true;
+                    if (!_Deserializing) _Modify_LOSSPROFIT_CHECKAMOUNT = true;
                 }
             }
         }
@@ -2483,7 +2490,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_LOSSPROFIT_CHECKCOUNT != value)
                 {
                     _LOSSPROFIT_CHECKCOUNT = value;
-                    _Modify_LOSSPROFIT_CHECKCOUNT = true;
+                    if (!_Deserializing) _Modify_LOSSPROFIT_CHECKCOUNT = true;
                 }
             }
         }
@@ -2519,7 +2526,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_PROCESSORDER_AMOUNT != value)
                 {
                     _PROCESSORDER_AMOUNT = value;
-                    _Modify_PROCESSORDER_AMOUNT = true;
+                    if (!_Deserializing) _Modify_PROCESSORDER_AMOUNT = true;
                 }
             }
         }
@@ -2555,7 +2562,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_PROCESSORDER_COUNT != value)
                 {
                     _PROCESSORDER_COUNT = value;
-                    _Modify_PROCESSORDER_COUNT = true;
+                    if (!_Deserializing) _Modify_PROCESSORDER_COUNT = true;
                 }
             }
         }
@@ -2591,7 +2598,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_LOSSPROFIT_CHECKPRICE != value)
                 {
                     _LOSSPROFIT_CHECKPRICE = value;
-                    _Modify_LOSSPROFIT_CHECKPRICE = true;
+                    if (!_Deserializing) _Modify_LOSSPROFIT_CHECKPRICE = true;
                 }
             }
         }
@@ -2627,7 +2634,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_GROUPPURCHASE_PRICE != value)
                 {
                     _GROUPPURCHASE_PRICE = value;
-                    _Modify_GROUPPURCHASE_PRICE = true;
+                    if (!_Deserializing) _Modify_GROUPPURCHASE_PRICE = true;
                 }
             }
         }
@@ -2663,7 +2670,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_GROUPPURCHASE_COSTPRICE != value)
                 {
                     _GROUPPURCHASE_COSTPRICE = value;
-                    _Modify_GROUPPURCHASE_COSTPRICE = true;
+                    if (!_Deserializing) _Modify_GROUPPURCHASE_COSTPRICE = true;
                 }
             }
         }
@@ -2699,7 +2706,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_PROCESSORDER_PRICE != value)
                 {
                     _PROCESSORDER_PRICE = value;
-                    _Modify_PROCESSORDER_PRICE = true;
+                    if (!_Deserializing) _Modify_PROCESSORDER_PRICE = true;
                 }
             }
         }

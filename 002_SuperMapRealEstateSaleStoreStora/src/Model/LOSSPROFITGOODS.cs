@@ -10,6 +10,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 	[DataContract]
 	public class LOSSPROFITGOODS : ILOSSPROFITGOODS, IModifyLOSSPROFITGOODS
 	{
+		private bool _Deserializing=false;
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{ _Deserializing=true; }
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{ _Deserializing=false; }
 		string _LOSSPROFITGOODS_ID_Encrypt = null;
 		Nullable<int> _SERVERPART_ID = default(Nullable<int>); bool _Modify_SERVERPART_ID = false;
 		string _SERVERPART_NAME = null; bool _Modify_SERVERPART_NAME = false;
@@ -66,7 +73,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SERVERPART_ID != value)
 				{
 					this._SERVERPART_ID = value;
-					this._Modify_SERVERPART_ID = true;
+					if (!_Deserializing) this._Modify_SERVERPART_ID = true;
 				}
 			}
 		}
@@ -92,7 +99,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SERVERPART_NAME != value)
 				{
 					this._SERVERPART_NAME = value;
-					this._Modify_SERVERPART_NAME = true;
+					if (!_Deserializing) this._Modify_SERVERPART_NAME = true;
 				}
 			}
 		}
@@ -118,7 +125,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SERVERPARTSHOP_ID != value)
 				{
 					this._SERVERPARTSHOP_ID = value;
-					this._Modify_SERVERPARTSHOP_ID = true;
+					if (!_Deserializing) this._Modify_SERVERPARTSHOP_ID = true;
 				}
 			}
 		}
@@ -144,7 +151,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SHOPNAME != value)
 				{
 					this._SHOPNAME = value;
-					this._Modify_SHOPNAME = true;
+					if (!_Deserializing) this._Modify_SHOPNAME = true;
 				}
 			}
 		}
@@ -170,7 +177,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._LOSSPROFITGOODS_ID != value)
 				{
 					this._LOSSPROFITGOODS_ID = value;
-					this._Modify_LOSSPROFITGOODS_ID = true;
+					if (!_Deserializing) this._Modify_LOSSPROFITGOODS_ID = true;
 				}
 				this._LOSSPROFITGOODS_ID_Encrypt = null;
 			}
@@ -197,7 +204,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SERVERPARTSTOCK_ID != value)
 				{
 					this._SERVERPARTSTOCK_ID = value;
-					this._Modify_SERVERPARTSTOCK_ID = true;
+					if (!_Deserializing) this._Modify_SERVERPARTSTOCK_ID = true;
 				}
 			}
 		}
@@ -223,7 +230,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SALESTOREPROINST_ID != value)
 				{
 					this._SALESTOREPROINST_ID = value;
-					this._Modify_SALESTOREPROINST_ID = true;
+					if (!_Deserializing) this._Modify_SALESTOREPROINST_ID = true;
 				}
 			}
 		}
@@ -249,7 +256,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._COMMODITY_ID != value)
 				{
 					this._COMMODITY_ID = value;
-					this._Modify_COMMODITY_ID = true;
+					if (!_Deserializing) this._Modify_COMMODITY_ID = true;
 				}
 			}
 		}
@@ -275,7 +282,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._COMMODITY_NAME != value)
 				{
 					this._COMMODITY_NAME = value;
-					this._Modify_COMMODITY_NAME = true;
+					if (!_Deserializing) this._Modify_COMMODITY_NAME = true;
 				}
 			}
 		}
@@ -301,7 +308,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._COMMODITY_CODE != value)
 				{
 					this._COMMODITY_CODE = value;
-					this._Modify_COMMODITY_CODE = true;
+					if (!_Deserializing) this._Modify_COMMODITY_CODE = true;
 				}
 			}
 		}
@@ -327,7 +334,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._COMMODITY_BARCODE != value)
 				{
 					this._COMMODITY_BARCODE = value;
-					this._Modify_COMMODITY_BARCODE = true;
+					if (!_Deserializing) this._Modify_COMMODITY_BARCODE = true;
 				}
 			}
 		}
@@ -353,7 +360,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._LOSSPROFIT_COUNT != value)
 				{
 					this._LOSSPROFIT_COUNT = value;
-					this._Modify_LOSSPROFIT_COUNT = true;
+					if (!_Deserializing) this._Modify_LOSSPROFIT_COUNT = true;
 				}
 			}
 		}
@@ -379,7 +386,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._LOSSPROFIT_DATE != value)
 				{
 					this._LOSSPROFIT_DATE = value;
-					this._Modify_LOSSPROFIT_DATE = true;
+					if (!_Deserializing) this._Modify_LOSSPROFIT_DATE = true;
 				}
 			}
 		}
@@ -405,7 +412,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SUPPLIER_ID != value)
 				{
 					this._SUPPLIER_ID = value;
-					this._Modify_SUPPLIER_ID = true;
+					if (!_Deserializing) this._Modify_SUPPLIER_ID = true;
 				}
 			}
 		}
@@ -431,7 +438,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SUPPLIER_NAME != value)
 				{
 					this._SUPPLIER_NAME = value;
-					this._Modify_SUPPLIER_NAME = true;
+					if (!_Deserializing) this._Modify_SUPPLIER_NAME = true;
 				}
 			}
 		}
@@ -457,7 +464,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._PURCHASE_TAXPRICE != value)
 				{
 					this._PURCHASE_TAXPRICE = value;
-					this._Modify_PURCHASE_TAXPRICE = true;
+					if (!_Deserializing) this._Modify_PURCHASE_TAXPRICE = true;
 				}
 			}
 		}
@@ -483,7 +490,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._PURCHASE_PRICE != value)
 				{
 					this._PURCHASE_PRICE = value;
-					this._Modify_PURCHASE_PRICE = true;
+					if (!_Deserializing) this._Modify_PURCHASE_PRICE = true;
 				}
 			}
 		}
@@ -509,7 +516,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._LOSSPROFIT_TAXPRICE != value)
 				{
 					this._LOSSPROFIT_TAXPRICE = value;
-					this._Modify_LOSSPROFIT_TAXPRICE = true;
+					if (!_Deserializing) this._Modify_LOSSPROFIT_TAXPRICE = true;
 				}
 			}
 		}
@@ -535,7 +542,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._LOSSPROFIT_PRICE != value)
 				{
 					this._LOSSPROFIT_PRICE = value;
-					this._Modify_LOSSPROFIT_PRICE = true;
+					if (!_Deserializing) this._Modify_LOSSPROFIT_PRICE = true;
 				}
 			}
 		}
@@ -561,7 +568,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SELLTAXPRICE != value)
 				{
 					this._SELLTAXPRICE = value;
-					this._Modify_SELLTAXPRICE = true;
+					if (!_Deserializing) this._Modify_SELLTAXPRICE = true;
 				}
 			}
 		}
@@ -587,7 +594,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SELLPRICE != value)
 				{
 					this._SELLPRICE = value;
-					this._Modify_SELLPRICE = true;
+					if (!_Deserializing) this._Modify_SELLPRICE = true;
 				}
 			}
 		}
@@ -613,7 +620,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._LOSSPROFIT_SELLTAXPRICE != value)
 				{
 					this._LOSSPROFIT_SELLTAXPRICE = value;
-					this._Modify_LOSSPROFIT_SELLTAXPRICE = true;
+					if (!_Deserializing) this._Modify_LOSSPROFIT_SELLTAXPRICE = true;
 				}
 			}
 		}
@@ -639,7 +646,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._LOSSPROFIT_SELLPRICE != value)
 				{
 					this._LOSSPROFIT_SELLPRICE = value;
-					this._Modify_LOSSPROFIT_SELLPRICE = true;
+					if (!_Deserializing) this._Modify_LOSSPROFIT_SELLPRICE = true;
 				}
 			}
 		}
@@ -665,7 +672,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._LOSSPROFIT_DESC != value)
 				{
 					this._LOSSPROFIT_DESC = value;
-					this._Modify_LOSSPROFIT_DESC = true;
+					if (!_Deserializing) this._Modify_LOSSPROFIT_DESC = true;
 				}
 			}
 		}

@@ -10,6 +10,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 	[DataContract]
 	public class PREPARECOMMODITY : IPREPARECOMMODITY, IModifyPREPARECOMMODITY
 	{
+		private bool _Deserializing=false;
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{ _Deserializing=true; }
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{ _Deserializing=false; }
 		string _PREPARECOMMODITY_ID_Encrypt = null;
 		double? _TRANSFER_SELLPRICE = default(double?); bool _Modify_TRANSFER_SELLPRICE = false;
 		double? _TRANSFER_SELLTAXPRICE = default(double?); bool _Modify_TRANSFER_SELLTAXPRICE = false;
@@ -70,7 +77,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._TRANSFER_SELLPRICE != value)
 				{
 					this._TRANSFER_SELLPRICE = value;
-					this._Modify_TRANSFER_SELLPRICE = true;
+					if (!_Deserializing) this._Modify_TRANSFER_SELLPRICE = true;
 				}
 			}
 		}
@@ -96,7 +103,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._TRANSFER_SELLTAXPRICE != value)
 				{
 					this._TRANSFER_SELLTAXPRICE = value;
-					this._Modify_TRANSFER_SELLTAXPRICE = true;
+					if (!_Deserializing) this._Modify_TRANSFER_SELLTAXPRICE = true;
 				}
 			}
 		}
@@ -122,7 +129,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SERVERPART_ID != value)
 				{
 					this._SERVERPART_ID = value;
-					this._Modify_SERVERPART_ID = true;
+					if (!_Deserializing) this._Modify_SERVERPART_ID = true;
 				}
 			}
 		}
@@ -148,7 +155,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SERVERPART_NAME != value)
 				{
 					this._SERVERPART_NAME = value;
-					this._Modify_SERVERPART_NAME = true;
+					if (!_Deserializing) this._Modify_SERVERPART_NAME = true;
 				}
 			}
 		}
@@ -174,7 +181,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SERVERPARTSHOP_ID != value)
 				{
 					this._SERVERPARTSHOP_ID = value;
-					this._Modify_SERVERPARTSHOP_ID = true;
+					if (!_Deserializing) this._Modify_SERVERPARTSHOP_ID = true;
 				}
 			}
 		}
@@ -200,7 +207,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SHOPNAME != value)
 				{
 					this._SHOPNAME = value;
-					this._Modify_SHOPNAME = true;
+					if (!_Deserializing) this._Modify_SHOPNAME = true;
 				}
 			}
 		}
@@ -226,7 +233,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._TRANSFER_DESC != value)
 				{
 					this._TRANSFER_DESC = value;
-					this._Modify_TRANSFER_DESC = true;
+					if (!_Deserializing) this._Modify_TRANSFER_DESC = true;
 				}
 			}
 		}
@@ -252,7 +259,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SELLPRICE != value)
 				{
 					this._SELLPRICE = value;
-					this._Modify_SELLPRICE = true;
+					if (!_Deserializing) this._Modify_SELLPRICE = true;
 				}
 			}
 		}
@@ -278,7 +285,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SELLTAXPRICE != value)
 				{
 					this._SELLTAXPRICE = value;
-					this._Modify_SELLTAXPRICE = true;
+					if (!_Deserializing) this._Modify_SELLTAXPRICE = true;
 				}
 			}
 		}
@@ -304,7 +311,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._PREPARECOMMODITY_ID != value)
 				{
 					this._PREPARECOMMODITY_ID = value;
-					this._Modify_PREPARECOMMODITY_ID = true;
+					if (!_Deserializing) this._Modify_PREPARECOMMODITY_ID = true;
 				}
 				this._PREPARECOMMODITY_ID_Encrypt = null;
 			}
@@ -331,7 +338,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SALESTOREPROINST_ID != value)
 				{
 					this._SALESTOREPROINST_ID = value;
-					this._Modify_SALESTOREPROINST_ID = true;
+					if (!_Deserializing) this._Modify_SALESTOREPROINST_ID = true;
 				}
 			}
 		}
@@ -357,7 +364,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SERVERPARTSTOCK_ID != value)
 				{
 					this._SERVERPARTSTOCK_ID = value;
-					this._Modify_SERVERPARTSTOCK_ID = true;
+					if (!_Deserializing) this._Modify_SERVERPARTSTOCK_ID = true;
 				}
 			}
 		}
@@ -383,7 +390,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._COMMODITY_ID != value)
 				{
 					this._COMMODITY_ID = value;
-					this._Modify_COMMODITY_ID = true;
+					if (!_Deserializing) this._Modify_COMMODITY_ID = true;
 				}
 			}
 		}
@@ -409,7 +416,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._COMMODITY_NAME != value)
 				{
 					this._COMMODITY_NAME = value;
-					this._Modify_COMMODITY_NAME = true;
+					if (!_Deserializing) this._Modify_COMMODITY_NAME = true;
 				}
 			}
 		}
@@ -435,7 +442,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._COMMODITY_CODE != value)
 				{
 					this._COMMODITY_CODE = value;
-					this._Modify_COMMODITY_CODE = true;
+					if (!_Deserializing) this._Modify_COMMODITY_CODE = true;
 				}
 			}
 		}
@@ -461,7 +468,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._COMMODITY_BARCODE != value)
 				{
 					this._COMMODITY_BARCODE = value;
-					this._Modify_COMMODITY_BARCODE = true;
+					if (!_Deserializing) this._Modify_COMMODITY_BARCODE = true;
 				}
 			}
 		}
@@ -487,7 +494,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._PREPAREDATE != value)
 				{
 					this._PREPAREDATE = value;
-					this._Modify_PREPAREDATE = true;
+					if (!_Deserializing) this._Modify_PREPAREDATE = true;
 				}
 			}
 		}
@@ -513,7 +520,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._PREPARECOUNT != value)
 				{
 					this._PREPARECOUNT = value;
-					this._Modify_PREPARECOUNT = true;
+					if (!_Deserializing) this._Modify_PREPARECOUNT = true;
 				}
 			}
 		}
@@ -539,7 +546,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._TARGETSHOP_ID != value)
 				{
 					this._TARGETSHOP_ID = value;
-					this._Modify_TARGETSHOP_ID = true;
+					if (!_Deserializing) this._Modify_TARGETSHOP_ID = true;
 				}
 			}
 		}
@@ -565,7 +572,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._TARGETSHOP_NAME != value)
 				{
 					this._TARGETSHOP_NAME = value;
-					this._Modify_TARGETSHOP_NAME = true;
+					if (!_Deserializing) this._Modify_TARGETSHOP_NAME = true;
 				}
 			}
 		}
@@ -591,7 +598,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._TARGETSERVERPART_ID != value)
 				{
 					this._TARGETSERVERPART_ID = value;
-					this._Modify_TARGETSERVERPART_ID = true;
+					if (!_Deserializing) this._Modify_TARGETSERVERPART_ID = true;
 				}
 			}
 		}
@@ -617,7 +624,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._TARGETSERVERPART_NAME != value)
 				{
 					this._TARGETSERVERPART_NAME = value;
-					this._Modify_TARGETSERVERPART_NAME = true;
+					if (!_Deserializing) this._Modify_TARGETSERVERPART_NAME = true;
 				}
 			}
 		}
@@ -643,7 +650,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SUPPLIER_ID != value)
 				{
 					this._SUPPLIER_ID = value;
-					this._Modify_SUPPLIER_ID = true;
+					if (!_Deserializing) this._Modify_SUPPLIER_ID = true;
 				}
 			}
 		}
@@ -669,7 +676,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SUPPLIER_NAME != value)
 				{
 					this._SUPPLIER_NAME = value;
-					this._Modify_SUPPLIER_NAME = true;
+					if (!_Deserializing) this._Modify_SUPPLIER_NAME = true;
 				}
 			}
 		}
@@ -695,7 +702,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._PURCHASE_TAXPRICE != value)
 				{
 					this._PURCHASE_TAXPRICE = value;
-					this._Modify_PURCHASE_TAXPRICE = true;
+					if (!_Deserializing) this._Modify_PURCHASE_TAXPRICE = true;
 				}
 			}
 		}
@@ -721,7 +728,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._PURCHASE_PRICE != value)
 				{
 					this._PURCHASE_PRICE = value;
-					this._Modify_PURCHASE_PRICE = true;
+					if (!_Deserializing) this._Modify_PURCHASE_PRICE = true;
 				}
 			}
 		}
@@ -747,7 +754,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._TRANSFERTAXPRICE != value)
 				{
 					this._TRANSFERTAXPRICE = value;
-					this._Modify_TRANSFERTAXPRICE = true;
+					if (!_Deserializing) this._Modify_TRANSFERTAXPRICE = true;
 				}
 			}
 		}
@@ -773,7 +780,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._TRANSFERPRICE != value)
 				{
 					this._TRANSFERPRICE = value;
-					this._Modify_TRANSFERPRICE = true;
+					if (!_Deserializing) this._Modify_TRANSFERPRICE = true;
 				}
 			}
 		}

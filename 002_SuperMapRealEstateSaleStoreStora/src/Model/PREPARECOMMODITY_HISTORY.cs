@@ -10,6 +10,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 	[DataContract]
 	public class PREPARECOMMODITY_HISTORY : IPREPARECOMMODITY_HISTORY, IModifyPREPARECOMMODITY_HISTORY
 	{
+		private bool _Deserializing=false;
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{ _Deserializing=true; }
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{ _Deserializing=false; }
 		string _PREPARECOMMODITY_HISTORY_ID_Encrypt = null;
 		double? _PURCHASE_PRICE = default(double?); bool _Modify_PURCHASE_PRICE = false;
 		double? _TRANSFERTAXPRICE = default(double?); bool _Modify_TRANSFERTAXPRICE = false;
@@ -64,7 +71,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._PURCHASE_PRICE != value)
 				{
 					this._PURCHASE_PRICE = value;
-					this._Modify_PURCHASE_PRICE = true;
+					if (!_Deserializing) this._Modify_PURCHASE_PRICE = true;
 				}
 			}
 		}
@@ -90,7 +97,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._TRANSFERTAXPRICE != value)
 				{
 					this._TRANSFERTAXPRICE = value;
-					this._Modify_TRANSFERTAXPRICE = true;
+					if (!_Deserializing) this._Modify_TRANSFERTAXPRICE = true;
 				}
 			}
 		}
@@ -116,7 +123,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._TRANSFERPRICE != value)
 				{
 					this._TRANSFERPRICE = value;
-					this._Modify_TRANSFERPRICE = true;
+					if (!_Deserializing) this._Modify_TRANSFERPRICE = true;
 				}
 			}
 		}
@@ -142,7 +149,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SELLTAXPRICE != value)
 				{
 					this._SELLTAXPRICE = value;
-					this._Modify_SELLTAXPRICE = true;
+					if (!_Deserializing) this._Modify_SELLTAXPRICE = true;
 				}
 			}
 		}
@@ -168,7 +175,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SELLPRICE != value)
 				{
 					this._SELLPRICE = value;
-					this._Modify_SELLPRICE = true;
+					if (!_Deserializing) this._Modify_SELLPRICE = true;
 				}
 			}
 		}
@@ -194,7 +201,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._TRANSFER_SELLTAXPRICE != value)
 				{
 					this._TRANSFER_SELLTAXPRICE = value;
-					this._Modify_TRANSFER_SELLTAXPRICE = true;
+					if (!_Deserializing) this._Modify_TRANSFER_SELLTAXPRICE = true;
 				}
 			}
 		}
@@ -220,7 +227,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._TRANSFER_SELLPRICE != value)
 				{
 					this._TRANSFER_SELLPRICE = value;
-					this._Modify_TRANSFER_SELLPRICE = true;
+					if (!_Deserializing) this._Modify_TRANSFER_SELLPRICE = true;
 				}
 			}
 		}
@@ -246,7 +253,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._TRANSFER_DESC != value)
 				{
 					this._TRANSFER_DESC = value;
-					this._Modify_TRANSFER_DESC = true;
+					if (!_Deserializing) this._Modify_TRANSFER_DESC = true;
 				}
 			}
 		}
@@ -272,7 +279,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._PREPARECOMMODITY_HISTORY_ID != value)
 				{
 					this._PREPARECOMMODITY_HISTORY_ID = value;
-					this._Modify_PREPARECOMMODITY_HISTORY_ID = true;
+					if (!_Deserializing) this._Modify_PREPARECOMMODITY_HISTORY_ID = true;
 				}
 				this._PREPARECOMMODITY_HISTORY_ID_Encrypt = null;
 			}
@@ -299,7 +306,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._PREPARECOMMODITY_ID != value)
 				{
 					this._PREPARECOMMODITY_ID = value;
-					this._Modify_PREPARECOMMODITY_ID = true;
+					if (!_Deserializing) this._Modify_PREPARECOMMODITY_ID = true;
 				}
 			}
 		}
@@ -325,7 +332,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SALESTOREPROINST_ID != value)
 				{
 					this._SALESTOREPROINST_ID = value;
-					this._Modify_SALESTOREPROINST_ID = true;
+					if (!_Deserializing) this._Modify_SALESTOREPROINST_ID = true;
 				}
 			}
 		}
@@ -351,7 +358,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SERVERPARTSTOCK_ID != value)
 				{
 					this._SERVERPARTSTOCK_ID = value;
-					this._Modify_SERVERPARTSTOCK_ID = true;
+					if (!_Deserializing) this._Modify_SERVERPARTSTOCK_ID = true;
 				}
 			}
 		}
@@ -377,7 +384,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._COMMODITY_ID != value)
 				{
 					this._COMMODITY_ID = value;
-					this._Modify_COMMODITY_ID = true;
+					if (!_Deserializing) this._Modify_COMMODITY_ID = true;
 				}
 			}
 		}
@@ -403,7 +410,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._COMMODITY_NAME != value)
 				{
 					this._COMMODITY_NAME = value;
-					this._Modify_COMMODITY_NAME = true;
+					if (!_Deserializing) this._Modify_COMMODITY_NAME = true;
 				}
 			}
 		}
@@ -429,7 +436,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._COMMODITY_CODE != value)
 				{
 					this._COMMODITY_CODE = value;
-					this._Modify_COMMODITY_CODE = true;
+					if (!_Deserializing) this._Modify_COMMODITY_CODE = true;
 				}
 			}
 		}
@@ -455,7 +462,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._COMMODITY_BARCODE != value)
 				{
 					this._COMMODITY_BARCODE = value;
-					this._Modify_COMMODITY_BARCODE = true;
+					if (!_Deserializing) this._Modify_COMMODITY_BARCODE = true;
 				}
 			}
 		}
@@ -481,7 +488,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._PREPAREDATE != value)
 				{
 					this._PREPAREDATE = value;
-					this._Modify_PREPAREDATE = true;
+					if (!_Deserializing) this._Modify_PREPAREDATE = true;
 				}
 			}
 		}
@@ -507,7 +514,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._PREPARECOUNT != value)
 				{
 					this._PREPARECOUNT = value;
-					this._Modify_PREPARECOUNT = true;
+					if (!_Deserializing) this._Modify_PREPARECOUNT = true;
 				}
 			}
 		}
@@ -533,7 +540,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._TARGETSHOP_ID != value)
 				{
 					this._TARGETSHOP_ID = value;
-					this._Modify_TARGETSHOP_ID = true;
+					if (!_Deserializing) this._Modify_TARGETSHOP_ID = true;
 				}
 			}
 		}
@@ -559,7 +566,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._TARGETSERVERPART_ID != value)
 				{
 					this._TARGETSERVERPART_ID = value;
-					this._Modify_TARGETSERVERPART_ID = true;
+					if (!_Deserializing) this._Modify_TARGETSERVERPART_ID = true;
 				}
 			}
 		}
@@ -585,7 +592,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SUPPLIER_ID != value)
 				{
 					this._SUPPLIER_ID = value;
-					this._Modify_SUPPLIER_ID = true;
+					if (!_Deserializing) this._Modify_SUPPLIER_ID = true;
 				}
 			}
 		}
@@ -611,7 +618,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._PURCHASE_TAXPRICE != value)
 				{
 					this._PURCHASE_TAXPRICE = value;
-					this._Modify_PURCHASE_TAXPRICE = true;
+					if (!_Deserializing) this._Modify_PURCHASE_TAXPRICE = true;
 				}
 			}
 		}

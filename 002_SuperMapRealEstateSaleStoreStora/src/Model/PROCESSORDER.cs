@@ -571,7 +571,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			    if (_APPLY_DATE!=value)
 			    {
 			        _APPLY_DATE = value;
-			        _Modify_APPLY_DATE=true;
+			        if (!_Deserializing) _Modify_APPLY_DATE=true;
 			    } 
 			} 
 		}
@@ -597,7 +597,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			    if (_APPROVE_ID!=value)
 			    {
 			        _APPROVE_ID = value;
-			        _Modify_APPROVE_ID=true;
+			        if (!_Deserializing) _Modify_APPROVE_ID=true;
 			    } 
 			} 
 		}
@@ -623,7 +623,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			    if (_APPROVE_NAME!=value)
 			    {
 			        _APPROVE_NAME = value;
-			        _Modify_APPROVE_NAME=true;
+			        if (!_Deserializing) _Modify_APPROVE_NAME=true;
 			    } 
 			} 
 		}
@@ -649,7 +649,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			    if (_APPROVE_DATE!=value)
 			    {
 			        _APPROVE_DATE = value;
-			        _Modify_APPROVE_DATE=true;
+			        if (!_Deserializing) _Modify_APPROVE_DATE=true;
 			    } 
 			} 
 		}

@@ -11,6 +11,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 	[DataContract()]
 	public class PROCESSORDERDETAIL : IPROCESSORDERDETAIL, IModifyPROCESSORDERDETAIL
 	{						
+		private bool _Deserializing=false;
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{ _Deserializing=true; }
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{ _Deserializing=false; }
 		private string _PROCESSORDERDETAIL_ID_Encrypt= null;
 		private int? _PROCESSORDERDETAIL_ID= default(int?);
 		private bool _Modify_PROCESSORDERDETAIL_ID  = false;
@@ -132,7 +139,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_PROCESSORDERDETAIL_ID!=value)
 				{
 				    _PROCESSORDERDETAIL_ID=value;
-					_Modify_PROCESSORDERDETAIL_ID=true;
+					if (!_Deserializing) _Modify_PROCESSORDERDETAIL_ID=true;
 				}
 				//随机密钥数据无效
 				_PROCESSORDERDETAIL_ID_Encrypt=null;
@@ -172,7 +179,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_PROCESSORDER_ID!=value)
 				{
 				    _PROCESSORDER_ID=value;
-					_Modify_PROCESSORDER_ID=true;
+					if (!_Deserializing) _Modify_PROCESSORDER_ID=true;
 				}
 	
 			}
@@ -204,7 +211,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_COMMODITY_ID!=value)
 				{
 				    _COMMODITY_ID=value;
-					_Modify_COMMODITY_ID=true;
+					if (!_Deserializing) _Modify_COMMODITY_ID=true;
 				}
 	
 			}
@@ -236,7 +243,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_RELATECOMMODITY_ID!=value)
 				{
 				    _RELATECOMMODITY_ID=value;
-					_Modify_RELATECOMMODITY_ID=true;
+					if (!_Deserializing) _Modify_RELATECOMMODITY_ID=true;
 				}
 	
 			}
@@ -271,7 +278,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_COMMODITY_CODE!=value)
 				{
 				    _COMMODITY_CODE=value;
-					_Modify_COMMODITY_CODE=true;
+					if (!_Deserializing) _Modify_COMMODITY_CODE=true;
 				}
 	
 			}
@@ -303,7 +310,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_COMMODITY_NAME!=value)
 				{
 				    _COMMODITY_NAME=value;
-					_Modify_COMMODITY_NAME=true;
+					if (!_Deserializing) _Modify_COMMODITY_NAME=true;
 				}
 	
 			}
@@ -335,7 +342,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_COMMODITY_BARCODE!=value)
 				{
 				    _COMMODITY_BARCODE=value;
-					_Modify_COMMODITY_BARCODE=true;
+					if (!_Deserializing) _Modify_COMMODITY_BARCODE=true;
 				}
 	
 			}
@@ -367,7 +374,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_COMMODITY_RULE!=value)
 				{
 				    _COMMODITY_RULE=value;
-					_Modify_COMMODITY_RULE=true;
+					if (!_Deserializing) _Modify_COMMODITY_RULE=true;
 				}
 	
 			}
@@ -402,7 +409,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_UNIT_COUNT!=value)
 				{
 				    _UNIT_COUNT=value;
-					_Modify_UNIT_COUNT=true;
+					if (!_Deserializing) _Modify_UNIT_COUNT=true;
 				}
 	
 			}
@@ -436,7 +443,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_PROCESSORDER_COUNT!=value)
 				{
 				    _PROCESSORDER_COUNT=value;
-					_Modify_PROCESSORDER_COUNT=true;
+					if (!_Deserializing) _Modify_PROCESSORDER_COUNT=true;
 				}
 	
 			}
@@ -470,7 +477,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_PROCESSORDER_TAXPRICE!=value)
 				{
 				    _PROCESSORDER_TAXPRICE=value;
-					_Modify_PROCESSORDER_TAXPRICE=true;
+					if (!_Deserializing) _Modify_PROCESSORDER_TAXPRICE=true;
 				}
 	
 			}
@@ -502,7 +509,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_PROCESSORDER_PRICE!=value)
 				{
 				    _PROCESSORDER_PRICE=value;
-					_Modify_PROCESSORDER_PRICE=true;
+					if (!_Deserializing) _Modify_PROCESSORDER_PRICE=true;
 				}
 	
 			}
@@ -534,7 +541,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_TOTAL_TAXPRICE!=value)
 				{
 				    _TOTAL_TAXPRICE=value;
-					_Modify_TOTAL_TAXPRICE=true;
+					if (!_Deserializing) _Modify_TOTAL_TAXPRICE=true;
 				}
 	
 			}
@@ -566,7 +573,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_TOTAL_PRICE!=value)
 				{
 				    _TOTAL_PRICE=value;
-					_Modify_TOTAL_PRICE=true;
+					if (!_Deserializing) _Modify_TOTAL_PRICE=true;
 				}
 	
 			}
@@ -598,7 +605,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_ORDERSELL_TAXPRICE!=value)
 				{
 				    _ORDERSELL_TAXPRICE=value;
-					_Modify_ORDERSELL_TAXPRICE=true;
+					if (!_Deserializing) _Modify_ORDERSELL_TAXPRICE=true;
 				}
 	
 			}
@@ -630,7 +637,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_ORDERSELL_PRICE!=value)
 				{
 				    _ORDERSELL_PRICE=value;
-					_Modify_ORDERSELL_PRICE=true;
+					if (!_Deserializing) _Modify_ORDERSELL_PRICE=true;
 				}
 	
 			}
@@ -662,7 +669,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_TOTAL_TAXSELLPRICE!=value)
 				{
 				    _TOTAL_TAXSELLPRICE=value;
-					_Modify_TOTAL_TAXSELLPRICE=true;
+					if (!_Deserializing) _Modify_TOTAL_TAXSELLPRICE=true;
 				}
 	
 			}
@@ -694,7 +701,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_TOTAL_SELLPRICE!=value)
 				{
 				    _TOTAL_SELLPRICE=value;
-					_Modify_TOTAL_SELLPRICE=true;
+					if (!_Deserializing) _Modify_TOTAL_SELLPRICE=true;
 				}
 	
 			}
@@ -726,7 +733,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_DUTY_PARAGRAPH!=value)
 				{
 				    _DUTY_PARAGRAPH=value;
-					_Modify_DUTY_PARAGRAPH=true;
+					if (!_Deserializing) _Modify_DUTY_PARAGRAPH=true;
 				}
 	
 			}
@@ -758,7 +765,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_RETAIL_DUTY!=value)
 				{
 				    _RETAIL_DUTY=value;
-					_Modify_RETAIL_DUTY=true;
+					if (!_Deserializing) _Modify_RETAIL_DUTY=true;
 				}
 	
 			}
@@ -790,7 +797,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_SUPPLIER_ID!=value)
 				{
 				    _SUPPLIER_ID=value;
-					_Modify_SUPPLIER_ID=true;
+					if (!_Deserializing) _Modify_SUPPLIER_ID=true;
 				}
 	
 			}
@@ -822,7 +829,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_SUPPLIER_NAME!=value)
 				{
 				    _SUPPLIER_NAME=value;
-					_Modify_SUPPLIER_NAME=true;
+					if (!_Deserializing) _Modify_SUPPLIER_NAME=true;
 				}
 	
 			}
@@ -856,7 +863,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_PROCESSORDER_TYPE!=value)
 				{
 				    _PROCESSORDER_TYPE=value;
-					_Modify_PROCESSORDER_TYPE=true;
+					if (!_Deserializing) _Modify_PROCESSORDER_TYPE=true;
 				}
 	
 			}
@@ -890,7 +897,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_PROCESSORDER_DESC!=value)
 				{
 				    _PROCESSORDER_DESC=value;
-					_Modify_PROCESSORDER_DESC=true;
+					if (!_Deserializing) _Modify_PROCESSORDER_DESC=true;
 				}
 	
 			}

@@ -10,6 +10,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 	[DataContract]
 	public class PURCHASE : IPURCHASE, IModifyPURCHASE
 	{
+		private bool _Deserializing=false;
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{ _Deserializing=true; }
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{ _Deserializing=false; }
 
 	
 		#region Default Constructor
@@ -77,7 +84,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_PURCHASE_ID != value)
                 {
                     _PURCHASE_ID = value;
-                    _Modify_PURCHASE_ID = true;
+                    if (!_Deserializing) _Modify_PURCHASE_ID = true;
                 }	
 				// This runs even when the value is unchanged. Clearing the cached encrypted string
 				// makes PURCHASE_ID_Encrypt re-encode on its next read. Without it, that property
@@ -130,7 +137,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_PURCHASE_CODE != value)
                 {
                     _PURCHASE_CODE = value;
-                    _Modify_PURCHASE_CODE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_CODE = true;
                 }	
 			} 
 		}
@@ -169,7 +176,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_SERVERPARTSHOP_ID != value)
                 {
                     _SERVERPARTSHOP_ID = value;
-                    _Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
                 }	
 			} 
 		}
@@ -208,7 +215,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_SERVERPARTSHOP_IDS != value)
                 {
                     _SERVERPARTSHOP_IDS = value;
-                    _Modify_SERVERPARTSHOP_IDS = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_IDS = true;
                 }	
 			} 
 		}
@@ -247,7 +254,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_SHOPNAME != value)
                 {
                     _SHOPNAME = value;
-                    _Modify_SHOPNAME = true;
+                    if (!_Deserializing) _Modify_SHOPNAME = true;
                 }	
 			} 
 		}
@@ -286,7 +293,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }	
 			} 
 		}
@@ -325,7 +332,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_SERVERPART_IDS != value)
                 {
                     _SERVERPART_IDS = value;
-                    _Modify_SERVERPART_IDS = true;
+                    if (!_Deserializing) _Modify_SERVERPART_IDS = true;
                 }	
 			} 
 		}
@@ -364,7 +371,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_SERVERPART_NAME != value)
                 {
                     _SERVERPART_NAME = value;
-                    _Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) _Modify_SERVERPART_NAME = true;
                 }	
 			} 
 		}
@@ -403,7 +410,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_PURCHASE_PERSON != value)
                 {
                     _PURCHASE_PERSON = value;
-                    _Modify_PURCHASE_PERSON = true;
+                    if (!_Deserializing) _Modify_PURCHASE_PERSON = true;
                 }	
 			} 
 		}
@@ -445,7 +452,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_PURCHASE_DATE != value)
                 {
                     _PURCHASE_DATE = value;
-                    _Modify_PURCHASE_DATE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_DATE = true;
                 }	
 			} 
 		}
@@ -484,7 +491,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_PURCHASE_PERSONTEL != value)
                 {
                     _PURCHASE_PERSONTEL = value;
-                    _Modify_PURCHASE_PERSONTEL = true;
+                    if (!_Deserializing) _Modify_PURCHASE_PERSONTEL = true;
                 }	
 			} 
 		}
@@ -527,7 +534,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_PURCHASE_TOTALCOUNT != value)
                 {
                     _PURCHASE_TOTALCOUNT = value;
-                    _Modify_PURCHASE_TOTALCOUNT = true;
+                    if (!_Deserializing) _Modify_PURCHASE_TOTALCOUNT = true;
                 }	
 			} 
 		}
@@ -568,7 +575,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_PURCHASE_AMOUNT != value)
                 {
                     _PURCHASE_AMOUNT = value;
-                    _Modify_PURCHASE_AMOUNT = true;
+                    if (!_Deserializing) _Modify_PURCHASE_AMOUNT = true;
                 }	
 			} 
 		}
@@ -607,7 +614,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_PURCHASE_PRICE != value)
                 {
                     _PURCHASE_PRICE = value;
-                    _Modify_PURCHASE_PRICE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_PRICE = true;
                 }	
 			} 
 		}
@@ -646,7 +653,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_PURCHASE_STATE != value)
                 {
                     _PURCHASE_STATE = value;
-                    _Modify_PURCHASE_STATE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_STATE = true;
                 }	
 			} 
 		}
@@ -689,7 +696,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_PURCHASE_DESC != value)
                 {
                     _PURCHASE_DESC = value;
-                    _Modify_PURCHASE_DESC = true;
+                    if (!_Deserializing) _Modify_PURCHASE_DESC = true;
                 }	
 			} 
 		}
@@ -728,7 +735,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_PURCHASE_BILLCODE != value)
                 {
                     _PURCHASE_BILLCODE = value;
-                    _Modify_PURCHASE_BILLCODE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_BILLCODE = true;
                 }	
 			} 
 		}
@@ -767,7 +774,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_APPROVE_DATE != value)
                 {
                     _APPROVE_DATE = value;
-                    _Modify_APPROVE_DATE = true;
+                    if (!_Deserializing) _Modify_APPROVE_DATE = true;
                 }	
 			} 
 		}
@@ -806,7 +813,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_PASSPORT_GUID != value)
                 {
                     _PASSPORT_GUID = value;
-                    _Modify_PASSPORT_GUID = true;
+                    if (!_Deserializing) _Modify_PASSPORT_GUID = true;
                 }	
 			} 
 		}
@@ -845,7 +852,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }	
 			} 
 		}
@@ -884,7 +891,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }	
 			} 
 		}
@@ -925,7 +932,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_PURCHASE_TYPE != value)
                 {
                     _PURCHASE_TYPE = value;
-                    _Modify_PURCHASE_TYPE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_TYPE = true;
                 }	
 			} 
 		}
@@ -964,7 +971,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_PURCHASE_PATTERN != value)
                 {
                     _PURCHASE_PATTERN = value;
-                    _Modify_PURCHASE_PATTERN = true;
+                    if (!_Deserializing) _Modify_PURCHASE_PATTERN = true;
                 }	
 			} 
 		}
@@ -1007,7 +1014,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_SERVERPART_CODE != value)
                 {
                     _SERVERPART_CODE = value;
-                    _Modify_SERVERPART_CODE = true;
+                    if (!_Deserializing) _Modify_SERVERPART_CODE = true;
                 }	
 			} 
 		}
@@ -1046,7 +1053,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_SUPPLIER_ID != value)
                 {
                     _SUPPLIER_ID = value;
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
                 }	
 			} 
 		}
@@ -1085,7 +1092,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_SUPPLIER_IDS != value)
                 {
                     _SUPPLIER_IDS = value;
-                    _Modify_SUPPLIER_IDS = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_IDS = true;
                 }	
 			} 
 		}
@@ -1124,7 +1131,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(_SUPPLIER_NAME != value)
                 {
                     _SUPPLIER_NAME = value;
-                    _Modify_SUPPLIER_NAME = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_NAME = true;
                 }	
 			} 
 		}

@@ -14,6 +14,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		IPURCHASEBILL,
 		IModifyPURCHASEBILL
 	{
+		private bool _Deserializing=false;
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{ _Deserializing=true; }
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{ _Deserializing=false; }
 		/// <summary>
 		/// The encrypted id is a cache over _PURCHASEBILL_ID; null means it has not been built from
 		/// the current id yet.
@@ -113,7 +120,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 							if(_PURCHASEBILL_ID!=value)
 							{
 								_PURCHASEBILL_ID=value;
-								_Modify_PURCHASEBILL_ID=true;
+								if (!_Deserializing) _Modify_PURCHASEBILL_ID=true;
 							}
 				// The cache is cleared even when the value did not change, so the next read of
 				// PURCHASEBILL_ID_Encrypt always re-encrypts from the current id.
@@ -145,7 +152,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 							if(_PURCHASE_CODE!=value)
 							{
 								_PURCHASE_CODE=value;
-								_Modify_PURCHASE_CODE=true;
+								if (!_Deserializing) _Modify_PURCHASE_CODE=true;
 							}
 			}
 		}
@@ -165,7 +172,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 							if(_PURCHASE_ID!=value)
 							{
 								_PURCHASE_ID=value;
-								_Modify_PURCHASE_ID=true;
+								if (!_Deserializing) _Modify_PURCHASE_ID=true;
 							}
 			}
 		}
@@ -185,7 +192,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 							if(_PURCHASE_BILLCODE!=value)
 							{
 								_PURCHASE_BILLCODE=value;
-								_Modify_PURCHASE_BILLCODE=true;
+								if (!_Deserializing) _Modify_PURCHASE_BILLCODE=true;
 							}
 			}
 		}
@@ -205,7 +212,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 							if(_PURCHASE_TYPE!=value)
 							{
 								_PURCHASE_TYPE=value;
-								_Modify_PURCHASE_TYPE=true;
+								if (!_Deserializing) _Modify_PURCHASE_TYPE=true;
 							}
 			}
 		}
@@ -225,7 +232,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 							if(_SERVERPART_ID!=value)
 							{
 								_SERVERPART_ID=value;
-								_Modify_SERVERPART_ID=true;
+								if (!_Deserializing) _Modify_SERVERPART_ID=true;
 							}
 			}
 		}
@@ -245,7 +252,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 							if(_SERVERPART_NAME!=value)
 							{
 								_SERVERPART_NAME=value;
-								_Modify_SERVERPART_NAME=true;
+								if (!_Deserializing) _Modify_SERVERPART_NAME=true;
 							}
 			}
 		}
@@ -265,7 +272,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 							if(_SERVERPARTSHOP_ID!=value)
 							{
 								_SERVERPARTSHOP_ID=value;
-								_Modify_SERVERPARTSHOP_ID=true;
+								if (!_Deserializing) _Modify_SERVERPARTSHOP_ID=true;
 							}
 			}
 		}
@@ -285,7 +292,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 							if(_SHOPCODE!=value)
 							{
 								_SHOPCODE=value;
-								_Modify_SHOPCODE=true;
+								if (!_Deserializing) _Modify_SHOPCODE=true;
 							}
 			}
 		}
@@ -305,7 +312,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 							if(_SERVERPARTSHOP_NAME!=value)
 							{
 								_SERVERPARTSHOP_NAME=value;
-								_Modify_SERVERPARTSHOP_NAME=true;
+								if (!_Deserializing) _Modify_SERVERPARTSHOP_NAME=true;
 							}
 			}
 		}
@@ -325,7 +332,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 							if(_SUPPLIER_CODE!=value)
 							{
 								_SUPPLIER_CODE=value;
-								_Modify_SUPPLIER_CODE=true;
+								if (!_Deserializing) _Modify_SUPPLIER_CODE=true;
 							}
 			}
 		}
@@ -345,7 +352,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 							if(_SUPPLIER_NAME!=value)
 							{
 								_SUPPLIER_NAME=value;
-								_Modify_SUPPLIER_NAME=true;
+								if (!_Deserializing) _Modify_SUPPLIER_NAME=true;
 							}
 			}
 		}
@@ -365,7 +372,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 							if(_SUPPLIER_FAX!=value)
 							{
 								_SUPPLIER_FAX=value;
-								_Modify_SUPPLIER_FAX=true;
+								if (!_Deserializing) _Modify_SUPPLIER_FAX=true;
 							}
 			}
 		}
@@ -385,7 +392,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 							if(_SUPPLIER_TEL!=value)
 							{
 								_SUPPLIER_TEL=value;
-								_Modify_SUPPLIER_TEL=true;
+								if (!_Deserializing) _Modify_SUPPLIER_TEL=true;
 							}
 			}
 		}
@@ -405,7 +412,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 							if(_HEADQUARTER_CODE!=value)
 							{
 								_HEADQUARTER_CODE=value;
-								_Modify_HEADQUARTER_CODE=true;
+								if (!_Deserializing) _Modify_HEADQUARTER_CODE=true;
 							}
 			}
 		}
@@ -425,7 +432,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 							if(_HEADQUARTER_NAME!=value)
 							{
 								_HEADQUARTER_NAME=value;
-								_Modify_HEADQUARTER_NAME=true;
+								if (!_Deserializing) _Modify_HEADQUARTER_NAME=true;
 							}
 			}
 		}
@@ -445,7 +452,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 							if(_RECORD_COUNT!=value)
 							{
 								_RECORD_COUNT=value;
-								_Modify_RECORD_COUNT=true;
+								if (!_Deserializing) _Modify_RECORD_COUNT=true;
 							}
 			}
 		}
@@ -467,7 +474,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 							if(_TOTAL_AMOUNT!=value)
 							{
 								_TOTAL_AMOUNT=value;
-								_Modify_TOTAL_AMOUNT=true;
+								if (!_Deserializing) _Modify_TOTAL_AMOUNT=true;
 							}
 			}
 		}
@@ -487,7 +494,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 							if(_PURCHASE_TOTALPRICE!=value)
 							{
 								_PURCHASE_TOTALPRICE=value;
-								_Modify_PURCHASE_TOTALPRICE=true;
+								if (!_Deserializing) _Modify_PURCHASE_TOTALPRICE=true;
 							}
 			}
 		}
@@ -507,7 +514,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 							if(_PURCHASE_TOTALAMOUNT!=value)
 							{
 								_PURCHASE_TOTALAMOUNT=value;
-								_Modify_PURCHASE_TOTALAMOUNT=true;
+								if (!_Deserializing) _Modify_PURCHASE_TOTALAMOUNT=true;
 							}
 			}
 		}
@@ -527,7 +534,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 							if(_APPROVE_STATE!=value)
 							{
 								_APPROVE_STATE=value;
-								_Modify_APPROVE_STATE=true;
+								if (!_Deserializing) _Modify_APPROVE_STATE=true;
 							}
 			}
 		}
@@ -547,7 +554,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 							if(_APPROVE_STAFF!=value)
 							{
 								_APPROVE_STAFF=value;
-								_Modify_APPROVE_STAFF=true;
+								if (!_Deserializing) _Modify_APPROVE_STAFF=true;
 							}
 			}
 		}
@@ -570,7 +577,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 							if(_APPROVE_DATE!=value)
 							{
 								_APPROVE_DATE=value;
-								_Modify_APPROVE_DATE=true;
+								if (!_Deserializing) _Modify_APPROVE_DATE=true;
 							}
 			}
 		}
@@ -590,7 +597,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 							if(_MAKING_STAFF!=value)
 							{
 								_MAKING_STAFF=value;
-								_Modify_MAKING_STAFF=true;
+								if (!_Deserializing) _Modify_MAKING_STAFF=true;
 							}
 			}
 		}
@@ -610,7 +617,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 							if(_MAKING_DATE!=value)
 							{
 								_MAKING_DATE=value;
-								_Modify_MAKING_DATE=true;
+								if (!_Deserializing) _Modify_MAKING_DATE=true;
 							}
 			}
 		}
@@ -630,7 +637,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 							if(_PURCHASEBILL_DESC!=value)
 							{
 								_PURCHASEBILL_DESC=value;
-								_Modify_PURCHASEBILL_DESC=true;
+								if (!_Deserializing) _Modify_PURCHASEBILL_DESC=true;
 							}
 			}
 		}
@@ -650,7 +657,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 							if(_SUPPLIER_ID!=value)
 							{
 								_SUPPLIER_ID=value;
-								_Modify_SUPPLIER_ID=true;
+								if (!_Deserializing) _Modify_SUPPLIER_ID=true;
 							}
 			}
 		}

@@ -9,6 +9,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
     [DataContract]
 	public class PURCHASEDETAIL: IPURCHASEDETAIL,IModifyPURCHASEDETAIL
 	{	
+		private bool _Deserializing=false;
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{ _Deserializing=true; }
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{ _Deserializing=false; }
 		
 		#region Model
         /// <summary>
@@ -135,7 +142,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 					_PURCHASEDETAIL_ID=value;
 					// The flag is never cleared here. Once set it stays true even if the old value
 					// is assigned back.
-					_Modify_PURCHASEDETAIL_ID = true;
+					if (!_Deserializing) _Modify_PURCHASEDETAIL_ID = true;
 				}
 				// Done outside the change check, so any assignment drops the cached encrypted key.
 				// The next read of the encrypted form then matches the current plain key.
@@ -176,7 +183,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				_COMMODITY_ID=value;
 				// The flag stays true after the first change, so setting 1 and then back to null
 				// still reports the column as changed.
-				_Modify_COMMODITY_ID = true;
+				if (!_Deserializing) _Modify_COMMODITY_ID = true;
 			}
 			get
 			{
@@ -210,7 +217,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				// not a change. Null versus empty string is a change.
 				if(_COMMODITY_NAME==value) return;
 				_COMMODITY_NAME=value;
-				_Modify_COMMODITY_NAME = true;
+				if (!_Deserializing) _Modify_COMMODITY_NAME = true;
 			}
 			get
 			{
@@ -238,7 +245,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			{
 				if(_SERVERPARTSHOP_ID==value) return;
 				_SERVERPARTSHOP_ID=value;
-				_Modify_SERVERPARTSHOP_ID = true;
+				if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
 			}
 			get
 			{
@@ -266,7 +273,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			{
 				if(_SHOPNAME==value) return;
 				_SHOPNAME=value;
-				_Modify_SHOPNAME = true;
+				if (!_Deserializing) _Modify_SHOPNAME = true;
 			}
 			get
 			{
@@ -294,7 +301,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			{
 				if(_SERVERPART_ID==value) return;
 				_SERVERPART_ID=value;
-				_Modify_SERVERPART_ID = true;
+				if (!_Deserializing) _Modify_SERVERPART_ID = true;
 			}
 			get
 			{
@@ -322,7 +329,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			{
 				if(_SERVERPART_NAME==value) return;
 				_SERVERPART_NAME=value;
-				_Modify_SERVERPART_NAME = true;
+				if (!_Deserializing) _Modify_SERVERPART_NAME = true;
 			}
 			get
 			{
@@ -352,7 +359,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			{
 				if(_UNIT==value) return;
 				_UNIT=value;
-				_Modify_UNIT = true;
+				if (!_Deserializing) _Modify_UNIT = true;
 			}
 			get
 			{
@@ -382,7 +389,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				// and sets the flag.
 				if(_UNITCOUNT==value) return;
 				_UNITCOUNT=value;
-				_Modify_UNITCOUNT = true;
+				if (!_Deserializing) _Modify_UNITCOUNT = true;
 			}
 			get
 			{
@@ -410,7 +417,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			{
 				if(_PURCHASE_COUNT==value) return;
 				_PURCHASE_COUNT=value;
-				_Modify_PURCHASE_COUNT = true;
+				if (!_Deserializing) _Modify_PURCHASE_COUNT = true;
 			}
 			get
 			{
@@ -438,7 +445,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			{
 				if(_PURCHASE_TAXPRICE==value) return;
 				_PURCHASE_TAXPRICE=value;
-				_Modify_PURCHASE_TAXPRICE = true;
+				if (!_Deserializing) _Modify_PURCHASE_TAXPRICE = true;
 			}
 			get
 			{
@@ -468,7 +475,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			{
 				if(_PURCHASE_PRICE==value) return;
 				_PURCHASE_PRICE=value;
-				_Modify_PURCHASE_PRICE = true;
+				if (!_Deserializing) _Modify_PURCHASE_PRICE = true;
 			}
 			get
 			{
@@ -498,7 +505,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			{
 				if(_PURCHASE_TOTALPRICE==value) return;
 				_PURCHASE_TOTALPRICE=value;
-				_Modify_PURCHASE_TOTALPRICE = true;
+				if (!_Deserializing) _Modify_PURCHASE_TOTALPRICE = true;
 			}
 			get
 			{
@@ -526,7 +533,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			{
 				if(_PURCHASE_TOTALCOUNT==value) return;
 				_PURCHASE_TOTALCOUNT=value;
-				_Modify_PURCHASE_TOTALCOUNT = true;
+				if (!_Deserializing) _Modify_PURCHASE_TOTALCOUNT = true;
 			}
 			get
 			{
@@ -554,7 +561,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			{
 				if(_SUPPORT_PRICE==value) return;
 				_SUPPORT_PRICE=value;
-				_Modify_SUPPORT_PRICE = true;
+				if (!_Deserializing) _Modify_SUPPORT_PRICE = true;
 			}
 			get
 			{
@@ -582,7 +589,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			{
 				if(_COMMODITY_RULE==value) return;
 				_COMMODITY_RULE=value;
-				_Modify_COMMODITY_RULE = true;
+				if (!_Deserializing) _Modify_COMMODITY_RULE = true;
 			}
 			get
 			{
@@ -610,7 +617,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			{
 				if(_COMMODITY_WEIGHT==value) return;
 				_COMMODITY_WEIGHT=value;
-				_Modify_COMMODITY_WEIGHT = true;
+				if (!_Deserializing) _Modify_COMMODITY_WEIGHT = true;
 			}
 			get
 			{
@@ -638,7 +645,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			{
 				if(_PURCHASE_ID==value) return;
 				_PURCHASE_ID=value;
-				_Modify_PURCHASE_ID = true;
+				if (!_Deserializing) _Modify_PURCHASE_ID = true;
 			}
 			get
 			{
@@ -668,7 +675,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			{
 				if(_PURCHASETYPE==value) return;
 				_PURCHASETYPE=value;
-				_Modify_PURCHASETYPE = true;
+				if (!_Deserializing) _Modify_PURCHASETYPE = true;
 			}
 			get
 			{
@@ -696,7 +703,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			{
 				if(_PURCHASEDETAIL_DESC==value) return;
 				_PURCHASEDETAIL_DESC=value;
-				_Modify_PURCHASEDETAIL_DESC = true;
+				if (!_Deserializing) _Modify_PURCHASEDETAIL_DESC = true;
 			}
 			get
 			{
@@ -724,7 +731,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			{
 				if(_COMMODITY_CODE==value) return;
 				_COMMODITY_CODE=value;
-				_Modify_COMMODITY_CODE = true;
+				if (!_Deserializing) _Modify_COMMODITY_CODE = true;
 			}
 			get
 			{
@@ -752,7 +759,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			{
 				if(_COMMODITY_BARCODE==value) return;
 				_COMMODITY_BARCODE=value;
-				_Modify_COMMODITY_BARCODE = true;
+				if (!_Deserializing) _Modify_COMMODITY_BARCODE = true;
 			}
 			get
 			{
@@ -780,7 +787,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			{
 				if(_DUTY_PARAGRAPH==value) return;
 				_DUTY_PARAGRAPH=value;
-				_Modify_DUTY_PARAGRAPH = true;
+				if (!_Deserializing) _Modify_DUTY_PARAGRAPH = true;
 			}
 			get
 			{
@@ -808,7 +815,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			{
 				if(_PURCHASE_SELLPRICE==value) return;
 				_PURCHASE_SELLPRICE=value;
-				_Modify_PURCHASE_SELLPRICE = true;
+				if (!_Deserializing) _Modify_PURCHASE_SELLPRICE = true;
 			}
 			get
 			{
@@ -836,7 +843,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			{
 				if(_PURCHASE_TAXSELLPRICE==value) return;
 				_PURCHASE_TAXSELLPRICE=value;
-				_Modify_PURCHASE_TAXSELLPRICE = true;
+				if (!_Deserializing) _Modify_PURCHASE_TAXSELLPRICE = true;
 			}
 			get
 			{
@@ -864,7 +871,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			{
 				if(_PURCHASE_TOTALAMOUNT==value) return;
 				_PURCHASE_TOTALAMOUNT=value;
-				_Modify_PURCHASE_TOTALAMOUNT = true;
+				if (!_Deserializing) _Modify_PURCHASE_TOTALAMOUNT = true;
 			}
 			get
 			{
@@ -892,7 +899,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			{
 				if(_RETAIL_DUTY==value) return;
 				_RETAIL_DUTY=value;
-				_Modify_RETAIL_DUTY = true;
+				if (!_Deserializing) _Modify_RETAIL_DUTY = true;
 			}
 			get
 			{
@@ -920,7 +927,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			{
 				if(_SELL_AVERAGEPRICE==value) return;
 				_SELL_AVERAGEPRICE=value;
-				_Modify_SELL_AVERAGEPRICE = true;
+				if (!_Deserializing) _Modify_SELL_AVERAGEPRICE = true;
 			}
 			get
 			{
@@ -948,7 +955,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			{
 				if(_SUPPLIER_ID==value) return;
 				_SUPPLIER_ID=value;
-				_Modify_SUPPLIER_ID = true;
+				if (!_Deserializing) _Modify_SUPPLIER_ID = true;
 			}
 			get
 			{
@@ -976,7 +983,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			{
 				if(_SUPPLIER_NAME==value) return;
 				_SUPPLIER_NAME=value;
-				_Modify_SUPPLIER_NAME = true;
+				if (!_Deserializing) _Modify_SUPPLIER_NAME = true;
 			}
 			get
 			{
@@ -1005,7 +1012,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			{
 				if(_LAST_COUNT==value) return;
 				_LAST_COUNT=value;
-				_Modify_LAST_COUNT = true;
+				if (!_Deserializing) _Modify_LAST_COUNT = true;
 			}
 			get
 			{
@@ -1036,7 +1043,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				// write null rather than skip it.
 				if(_STORAGE_STATE==value) return;
 				_STORAGE_STATE=value;
-				_Modify_STORAGE_STATE = true;
+				if (!_Deserializing) _Modify_STORAGE_STATE = true;
 			}
 			get
 			{

@@ -12,6 +12,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 	[DataContract]
 	public class RECEIVECENTER : IRECEIVECENTER, IModifyRECEIVECENTER
 	{
+		private bool _Deserializing=false;
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{ _Deserializing=true; }
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{ _Deserializing=false; }
 
 		/// <summary>
 		/// 采购订单标识
@@ -27,7 +34,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_CENPURCHASE_ID != value)
 				{
 					_CENPURCHASE_ID = value;
-					_Modify_CENPURCHASE_ID = true;
+					if (!_Deserializing) _Modify_CENPURCHASE_ID = true;
 				} 
 			}
 		}
@@ -38,8 +45,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 		public Boolean Modify_CENPURCHASE_ID
 		{
 			// This flag is a DataMember too, so it travels with the record. Members without an
-			// Order are read alphabetically, so this flag arrives after CENPURCHASE_ID and its
-			// sent value overrides the one the setter just raised.
+			// Order are read alphabetically, so this flag arrives after CENPURCHASE_ID and keeps
+			// its sent value.
 			get { return _Modify_CENPURCHASE_ID; }
 			set { _Modify_CENPURCHASE_ID = value; }
 		}
@@ -56,7 +63,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_DELIVERCENTER_ID != value)
 				{
 					_DELIVERCENTER_ID = value;
-					_Modify_DELIVERCENTER_ID = true;
+					if (!_Deserializing) _Modify_DELIVERCENTER_ID = true;
 				} 
 			}
 		}
@@ -109,12 +116,12 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			get { return _RECEIVECENTER_ID; }
 			set 
 			{
-				// Modify_RECEIVECENTER_ID sorts before this member, so on receipt a non-null key
-				// raises the flag again after the flag's own value has been read.
+				// Modify_RECEIVECENTER_ID sorts before this member; on receipt the flag stays as read,
+				// as no flag is raised while deserializing.
 				if (_RECEIVECENTER_ID != value)
 				{
 					_RECEIVECENTER_ID = value;
-					_Modify_RECEIVECENTER_ID = true;
+					if (!_Deserializing) _Modify_RECEIVECENTER_ID = true;
 				} 
 				// The cache is cleared even when the key is unchanged, so the next read of
 				// RECEIVECENTER_ID_Encrypt always derives the value from the current key.
@@ -143,7 +150,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_RECEIVECENTER_DATE != value)
 				{
 					_RECEIVECENTER_DATE = value;
-					_Modify_RECEIVECENTER_DATE = true;
+					if (!_Deserializing) _Modify_RECEIVECENTER_DATE = true;
 				} 
 			}
 		}
@@ -169,7 +176,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_RECEIVECENTER_PERSON != value)
 				{
 					_RECEIVECENTER_PERSON = value;
-					_Modify_RECEIVECENTER_PERSON = true;
+					if (!_Deserializing) _Modify_RECEIVECENTER_PERSON = true;
 				} 
 			}
 		}
@@ -195,7 +202,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_RECEIVECENTER_CODE != value)
 				{
 					_RECEIVECENTER_CODE = value;
-					_Modify_RECEIVECENTER_CODE = true;
+					if (!_Deserializing) _Modify_RECEIVECENTER_CODE = true;
 				} 
 			}
 		}

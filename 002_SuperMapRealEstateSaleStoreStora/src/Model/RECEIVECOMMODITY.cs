@@ -12,6 +12,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 	[DataContract]
 	public class RECEIVECOMMODITY : IRECEIVECOMMODITY, IModifyRECEIVECOMMODITY
 	{
+		private bool _Deserializing=false;
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{ _Deserializing=true; }
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{ _Deserializing=false; }
 
 		/// <summary>
 		/// 商品ID
@@ -28,7 +35,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_COMMODITY_ID != value)
 				{
 					_COMMODITY_ID = value;
-					_Modify_COMMODITY_ID = true;
+					if (!_Deserializing) _Modify_COMMODITY_ID = true;
 				} 
 			}
 		}
@@ -58,7 +65,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_RECEIVE_DATE != value)
 				{
 					_RECEIVE_DATE = value;
-					_Modify_RECEIVE_DATE = true;
+					if (!_Deserializing) _Modify_RECEIVE_DATE = true;
 				} 
 			}
 		}
@@ -84,7 +91,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SUPPLIER_ID != value)
 				{
 					_SUPPLIER_ID = value;
-					_Modify_SUPPLIER_ID = true;
+					if (!_Deserializing) _Modify_SUPPLIER_ID = true;
 				} 
 			}
 		}
@@ -110,7 +117,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SUPPLIER_NAME != value)
 				{
 					_SUPPLIER_NAME = value;
-					_Modify_SUPPLIER_NAME = true;
+					if (!_Deserializing) _Modify_SUPPLIER_NAME = true;
 				} 
 			}
 		}
@@ -139,7 +146,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_PURCHASE_TAXPRICE != value)
 				{
 					_PURCHASE_TAXPRICE = value;
-					_Modify_PURCHASE_TAXPRICE = true;
+					if (!_Deserializing) _Modify_PURCHASE_TAXPRICE = true;
 				} 
 			}
 		}
@@ -165,7 +172,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_PURCHASE_PRICE != value)
 				{
 					_PURCHASE_PRICE = value;
-					_Modify_PURCHASE_PRICE = true;
+					if (!_Deserializing) _Modify_PURCHASE_PRICE = true;
 				} 
 			}
 		}
@@ -191,7 +198,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_RECEIVETAXPRICE != value)
 				{
 					_RECEIVETAXPRICE = value;
-					_Modify_RECEIVETAXPRICE = true;
+					if (!_Deserializing) _Modify_RECEIVETAXPRICE = true;
 				} 
 			}
 		}
@@ -217,7 +224,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_RECEIVEPRICE != value)
 				{
 					_RECEIVEPRICE = value;
-					_Modify_RECEIVEPRICE = true;
+					if (!_Deserializing) _Modify_RECEIVEPRICE = true;
 				} 
 			}
 		}
@@ -243,7 +250,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_RECEIVE_DESC != value)
 				{
 					_RECEIVE_DESC = value;
-					_Modify_RECEIVE_DESC = true;
+					if (!_Deserializing) _Modify_RECEIVE_DESC = true;
 				} 
 			}
 		}
@@ -269,7 +276,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_RECEIVE_SELLPRICE != value)
 				{
 					_RECEIVE_SELLPRICE = value;
-					_Modify_RECEIVE_SELLPRICE = true;
+					if (!_Deserializing) _Modify_RECEIVE_SELLPRICE = true;
 				} 
 			}
 		}
@@ -295,7 +302,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_RECEIVE_SELLTAXPRICE != value)
 				{
 					_RECEIVE_SELLTAXPRICE = value;
-					_Modify_RECEIVE_SELLTAXPRICE = true;
+					if (!_Deserializing) _Modify_RECEIVE_SELLTAXPRICE = true;
 				} 
 			}
 		}
@@ -321,7 +328,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SELLPRICE != value)
 				{
 					_SELLPRICE = value;
-					_Modify_SELLPRICE = true;
+					if (!_Deserializing) _Modify_SELLPRICE = true;
 				} 
 			}
 		}
@@ -347,7 +354,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SELLTAXPRICE != value)
 				{
 					_SELLTAXPRICE = value;
-					_Modify_SELLTAXPRICE = true;
+					if (!_Deserializing) _Modify_SELLTAXPRICE = true;
 				} 
 			}
 		}
@@ -373,7 +380,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SERVERPART_ID != value)
 				{
 					_SERVERPART_ID = value;
-					_Modify_SERVERPART_ID = true;
+					if (!_Deserializing) _Modify_SERVERPART_ID = true;
 				} 
 			}
 		}
@@ -399,7 +406,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SERVERPART_NAME != value)
 				{
 					_SERVERPART_NAME = value;
-					_Modify_SERVERPART_NAME = true;
+					if (!_Deserializing) _Modify_SERVERPART_NAME = true;
 				} 
 			}
 		}
@@ -425,7 +432,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SERVERPARTSHOP_ID != value)
 				{
 					_SERVERPARTSHOP_ID = value;
-					_Modify_SERVERPARTSHOP_ID = true;
+					if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
 				} 
 			}
 		}
@@ -451,7 +458,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SHOPNAME != value)
 				{
 					_SHOPNAME = value;
-					_Modify_SHOPNAME = true;
+					if (!_Deserializing) _Modify_SHOPNAME = true;
 				} 
 			}
 		}
@@ -502,12 +509,12 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 			get { return _RECEIVECOMMODITY_ID; }
 			set 
 			{
-				// Members named from R onward sort after their Modify_ flags, so a non-null
-				// received value raises its flag again after the sent flag has been applied.
+				// Members named from R onward sort after their Modify_ flags; a received value
+				// raises no flag while deserializing, so the sent flag stays.
 				if (_RECEIVECOMMODITY_ID != value)
 				{
 					_RECEIVECOMMODITY_ID = value;
-					_Modify_RECEIVECOMMODITY_ID = true;
+					if (!_Deserializing) _Modify_RECEIVECOMMODITY_ID = true;
 				} 
 				// The cache is dropped on every assignment, including an unchanged one, so a stale
 				// encrypted key cannot outlive the plain key.
@@ -536,7 +543,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SERVERPARTSTOCK_ID != value)
 				{
 					_SERVERPARTSTOCK_ID = value;
-					_Modify_SERVERPARTSTOCK_ID = true;
+					if (!_Deserializing) _Modify_SERVERPARTSTOCK_ID = true;
 				} 
 			}
 		}
@@ -562,7 +569,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_SALESTOREPROINST_ID != value)
 				{
 					_SALESTOREPROINST_ID = value;
-					_Modify_SALESTOREPROINST_ID = true;
+					if (!_Deserializing) _Modify_SALESTOREPROINST_ID = true;
 				} 
 			}
 		}
@@ -588,7 +595,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_COMMODITY_NAME != value)
 				{
 					_COMMODITY_NAME = value;
-					_Modify_COMMODITY_NAME = true;
+					if (!_Deserializing) _Modify_COMMODITY_NAME = true;
 				} 
 			}
 		}
@@ -614,7 +621,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_COMMODITY_CODE != value)
 				{
 					_COMMODITY_CODE = value;
-					_Modify_COMMODITY_CODE = true;
+					if (!_Deserializing) _Modify_COMMODITY_CODE = true;
 				} 
 			}
 		}
@@ -640,7 +647,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_COMMODITY_BARCODE != value)
 				{
 					_COMMODITY_BARCODE = value;
-					_Modify_COMMODITY_BARCODE = true;
+					if (!_Deserializing) _Modify_COMMODITY_BARCODE = true;
 				} 
 			}
 		}
@@ -668,7 +675,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (_RECEIVE_COUNT != value)
 				{
 					_RECEIVE_COUNT = value;
-					_Modify_RECEIVE_COUNT = true;
+					if (!_Deserializing) _Modify_RECEIVE_COUNT = true;
 				} 
 			}
 		}

@@ -10,6 +10,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
     [DataContract]
     public class RECEIVECOMMODITY_HISTORY : IRECEIVECOMMODITY_HISTORY, IModifyRECEIVECOMMODITY_HISTORY
     {
+        private bool _Deserializing=false;
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        { _Deserializing=true; }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        { _Deserializing=false; }
         /// <summary>
         ///进货单价
         /// </summary>
@@ -25,7 +32,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_PURCHASE_TAXPRICE != value)
                 {
                     _PURCHASE_TAXPRICE = value;
-                    _Modify_PURCHASE_TAXPRICE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_TAXPRICE = true;
                 }
             }
             get { return _PURCHASE_TAXPRICE; }
@@ -60,7 +67,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_PURCHASE_PRICE != value)
                 {
                     _PURCHASE_PRICE = value;
-                    _Modify_PURCHASE_PRICE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_PRICE = true;
                 }
             }
             get { return _PURCHASE_PRICE; }
@@ -84,7 +91,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_RECEIVETAXPRICE != value)
                 {
                     _RECEIVETAXPRICE = value;
-                    _Modify_RECEIVETAXPRICE = true;
+                    if (!_Deserializing) _Modify_RECEIVETAXPRICE = true;
                 }
             }
             get { return _RECEIVETAXPRICE; }
@@ -108,7 +115,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_RECEIVEPRICE != value)
                 {
                     _RECEIVEPRICE = value;
-                    _Modify_RECEIVEPRICE = true;
+                    if (!_Deserializing) _Modify_RECEIVEPRICE = true;
                 }
             }
             get { return _RECEIVEPRICE; }
@@ -132,7 +139,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SELLTAXPRICE != value)
                 {
                     _SELLTAXPRICE = value;
-                    _Modify_SELLTAXPRICE = true;
+                    if (!_Deserializing) _Modify_SELLTAXPRICE = true;
                 }
             }
             get { return _SELLTAXPRICE; }
@@ -156,7 +163,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SELLPRICE != value)
                 {
                     _SELLPRICE = value;
-                    _Modify_SELLPRICE = true;
+                    if (!_Deserializing) _Modify_SELLPRICE = true;
                 }
             }
             get { return _SELLPRICE; }
@@ -180,7 +187,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_RECEIVE_SELLTAXPRICE != value)
                 {
                     _RECEIVE_SELLTAXPRICE = value;
-                    _Modify_RECEIVE_SELLTAXPRICE = true;
+                    if (!_Deserializing) _Modify_RECEIVE_SELLTAXPRICE = true;
                 }
             }
             get { return _RECEIVE_SELLTAXPRICE; }
@@ -204,7 +211,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_RECEIVE_SELLPRICE != value)
                 {
                     _RECEIVE_SELLPRICE = value;
-                    _Modify_RECEIVE_SELLPRICE = true;
+                    if (!_Deserializing) _Modify_RECEIVE_SELLPRICE = true;
                 }
             }
             get { return _RECEIVE_SELLPRICE; }
@@ -231,7 +238,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_RECEIVE_DESC != value)
                 {
                     _RECEIVE_DESC = value;
-                    _Modify_RECEIVE_DESC = true;
+                    if (!_Deserializing) _Modify_RECEIVE_DESC = true;
                 }
             }
         }
@@ -254,7 +261,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SUPPLIER_ID != value)
                 {
                     _SUPPLIER_ID = value;
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
                 }
             }
             get { return _SUPPLIER_ID; }
@@ -280,7 +287,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_RECEIVE_DATE != value)
                 {
                     _RECEIVE_DATE = value;
-                    _Modify_RECEIVE_DATE = true;
+                    if (!_Deserializing) _Modify_RECEIVE_DATE = true;
                 }
             }
             get { return _RECEIVE_DATE; }
@@ -304,7 +311,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_ID != value)
                 {
                     _COMMODITY_ID = value;
-                    _Modify_COMMODITY_ID = true;
+                    if (!_Deserializing) _Modify_COMMODITY_ID = true;
                 }
             }
             get { return _COMMODITY_ID; }
@@ -367,7 +374,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_RECEIVECOMMODITY_HISTORY_ID != value)
                 {
                     _RECEIVECOMMODITY_HISTORY_ID = value;
-                    _Modify_RECEIVECOMMODITY_HISTORY_ID = true;
+                    if (!_Deserializing) _Modify_RECEIVECOMMODITY_HISTORY_ID = true;
                 }
                 // The cache is cleared on every assignment, even when the value is unchanged. The
                 // next read of RECEIVECOMMODITY_HISTORY_ID_Encrypt then re-encrypts the current
@@ -395,7 +402,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_RECEIVECOMMODITY_ID != value)
                 {
                     _RECEIVECOMMODITY_ID = value;
-                    _Modify_RECEIVECOMMODITY_ID = true;
+                    if (!_Deserializing) _Modify_RECEIVECOMMODITY_ID = true;
                 }
             }
             get { return _RECEIVECOMMODITY_ID; }
@@ -419,7 +426,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SERVERPARTSTOCK_ID != value)
                 {
                     _SERVERPARTSTOCK_ID = value;
-                    _Modify_SERVERPARTSTOCK_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSTOCK_ID = true;
                 }
             }
             get { return _SERVERPARTSTOCK_ID; }
@@ -443,7 +450,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SALESTOREPROINST_ID != value)
                 {
                     _SALESTOREPROINST_ID = value;
-                    _Modify_SALESTOREPROINST_ID = true;
+                    if (!_Deserializing) _Modify_SALESTOREPROINST_ID = true;
                 }
             }
             get { return _SALESTOREPROINST_ID; }
@@ -468,7 +475,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_NAME != value)
                 {
                     _COMMODITY_NAME = value;
-                    _Modify_COMMODITY_NAME = true;
+                    if (!_Deserializing) _Modify_COMMODITY_NAME = true;
                 }
             }
         }
@@ -492,7 +499,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_CODE != value)
                 {
                     _COMMODITY_CODE = value;
-                    _Modify_COMMODITY_CODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_CODE = true;
                 }
             }
         }
@@ -516,7 +523,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_BARCODE != value)
                 {
                     _COMMODITY_BARCODE = value;
-                    _Modify_COMMODITY_BARCODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_BARCODE = true;
                 }
             }
         }
@@ -541,7 +548,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_RECEIVE_COUNT != value)
                 {
                     _RECEIVE_COUNT = value;
-                    _Modify_RECEIVE_COUNT = true;
+                    if (!_Deserializing) _Modify_RECEIVE_COUNT = true;
                 }
             }
             get { return _RECEIVE_COUNT; }

@@ -8,14 +8,19 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
     /// them. Callers reset them through the Modify_ setters, for example after a save. Because the
     /// flags are data members too, they travel with the record and the receiving side can tell
     /// which columns were touched. DataContractSerializer assigns members in ordinal name order by
-    /// default and goes through these setters. A member named after "Modify_…", such as
-    /// PURCHASE_PRICE or UNIT, is set after its flag. Deserializing a non-null value there raises
-    /// the flag even if the sender had it false. A member named before it, such as
-    /// CENRECEIVEDETAIL_DESC or COMMODITY_ID, has its flag overwritten by the sent flag afterwards.
+    /// default and goes through these setters, which raise no flag while deserializing, so every
+    /// flag arrives as the sender had it.
     /// </summary>
     [System.Runtime.Serialization.DataContractAttribute()]
     public class RECEIVEDETAILSERVERPART : SuperMap.RealEstate.SaleStore.Storage.Interface.IRECEIVEDETAILSERVERPART, SuperMap.RealEstate.SaleStore.Storage.Interface.IModifyRECEIVEDETAILSERVERPART
     {
+        private bool _Deserializing=false;
+        [System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializingMethod(System.Runtime.Serialization.StreamingContext context)
+        { _Deserializing=true; }
+        [System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserializedMethod(System.Runtime.Serialization.StreamingContext context)
+        { _Deserializing=false; }
         private string _CENRECEIVEDETAIL_DESC = null;
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string CENRECEIVEDETAIL_DESC
@@ -29,7 +34,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_CENRECEIVEDETAIL_DESC != value)
                 {
                     _CENRECEIVEDETAIL_DESC = value;
-                    this.Modify_CENRECEIVEDETAIL_DESC = true;
+                    if (!_Deserializing) this.Modify_CENRECEIVEDETAIL_DESC = true;
                 }
             }
         }
@@ -59,7 +64,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_DUTY_PARAGRAPH != value)
                 {
                     _DUTY_PARAGRAPH = value;
-                    this.Modify_DUTY_PARAGRAPH = true;
+                    if (!_Deserializing) this.Modify_DUTY_PARAGRAPH = true;
                 }
             }
         }
@@ -82,7 +87,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_PURCHASE_SELLPRICE != value)
                 {
                     _PURCHASE_SELLPRICE = value;
-                    this.Modify_PURCHASE_SELLPRICE = true;
+                    if (!_Deserializing) this.Modify_PURCHASE_SELLPRICE = true;
                 }
             }
         }
@@ -103,7 +108,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_PURCHASE_TAXSELLPRICE != value)
                 {
                     _PURCHASE_TAXSELLPRICE = value;
-                    this.Modify_PURCHASE_TAXSELLPRICE = true;
+                    if (!_Deserializing) this.Modify_PURCHASE_TAXSELLPRICE = true;
                 }
             }
         }
@@ -128,7 +133,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_RECEIVE_TOTALAMOUNT != value)
                 {
                     _RECEIVE_TOTALAMOUNT = value;
-                    this.Modify_RECEIVE_TOTALAMOUNT = true;
+                    if (!_Deserializing) this.Modify_RECEIVE_TOTALAMOUNT = true;
                 }
             }
         }
@@ -149,7 +154,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_RETAIL_DUTY != value)
                 {
                     _RETAIL_DUTY = value;
-                    this.Modify_RETAIL_DUTY = true;
+                    if (!_Deserializing) this.Modify_RETAIL_DUTY = true;
                 }
             }
         }
@@ -170,7 +175,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SELL_AVERAGEPRICE != value)
                 {
                     _SELL_AVERAGEPRICE = value;
-                    this.Modify_SELL_AVERAGEPRICE = true;
+                    if (!_Deserializing) this.Modify_SELL_AVERAGEPRICE = true;
                 }
             }
         }
@@ -191,7 +196,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SUPPLIER_NAME != value)
                 {
                     _SUPPLIER_NAME = value;
-                    this.Modify_SUPPLIER_NAME = true;
+                    if (!_Deserializing) this.Modify_SUPPLIER_NAME = true;
                 }
             }
         }
@@ -215,7 +220,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_PRODUCTION_DATE != value)
                 {
                     _PRODUCTION_DATE = value;
-                    this.Modify_PRODUCTION_DATE = true;
+                    if (!_Deserializing) this.Modify_PRODUCTION_DATE = true;
                 }
             }
         }
@@ -240,7 +245,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_GUARANTEE_MONTHS != value)
                 {
                     _GUARANTEE_MONTHS = value;
-                    this.Modify_GUARANTEE_MONTHS = true;
+                    if (!_Deserializing) this.Modify_GUARANTEE_MONTHS = true;
                 }
             }
         }
@@ -261,7 +266,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_REMINDER_DATE != value)
                 {
                     _REMINDER_DATE = value;
-                    this.Modify_REMINDER_DATE = true;
+                    if (!_Deserializing) this.Modify_REMINDER_DATE = true;
                 }
             }
         }
@@ -284,7 +289,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    this.Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) this.Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -305,7 +310,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SERVERPARTSHOP_ID != value)
                 {
                     _SERVERPARTSHOP_ID = value;
-                    this.Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) this.Modify_SERVERPARTSHOP_ID = true;
                 }
             }
         }
@@ -326,7 +331,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SERVERPART_NAME != value)
                 {
                     _SERVERPART_NAME = value;
-                    this.Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) this.Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -347,7 +352,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SHOPNAME != value)
                 {
                     _SHOPNAME = value;
-                    this.Modify_SHOPNAME = true;
+                    if (!_Deserializing) this.Modify_SHOPNAME = true;
                 }
             }
         }
@@ -372,7 +377,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_ISSTORAGE != value)
                 {
                     _ISSTORAGE = value;
-                    this.Modify_ISSTORAGE = true;
+                    if (!_Deserializing) this.Modify_ISSTORAGE = true;
                 }
             }
         }
@@ -397,7 +402,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_WEIGHT != value)
                 {
                     _COMMODITY_WEIGHT = value;
-                    this.Modify_COMMODITY_WEIGHT = true;
+                    if (!_Deserializing) this.Modify_COMMODITY_WEIGHT = true;
                 }
             }
         }
@@ -418,7 +423,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SUPPLIER_ID != value)
                 {
                     _SUPPLIER_ID = value;
-                    this.Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) this.Modify_SUPPLIER_ID = true;
                 }
             }
         }
@@ -439,7 +444,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_RULE != value)
                 {
                     _COMMODITY_RULE = value;
-                    this.Modify_COMMODITY_RULE = true;
+                    if (!_Deserializing) this.Modify_COMMODITY_RULE = true;
                 }
             }
         }
@@ -460,7 +465,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SUPPORT_PRICE != value)
                 {
                     _SUPPORT_PRICE = value;
-                    this.Modify_SUPPORT_PRICE = true;
+                    if (!_Deserializing) this.Modify_SUPPORT_PRICE = true;
                 }
             }
         }
@@ -517,7 +522,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_RECEIVEDETAILSERVERPART_ID != value)
                 {
                     _RECEIVEDETAILSERVERPART_ID = value;
-                    this.Modify_RECEIVEDETAILSERVERPART_ID = true;
+                    if (!_Deserializing) this.Modify_RECEIVEDETAILSERVERPART_ID = true;
                 }
                 // The cache is cleared even when the value is unchanged, so the next read of
                 // RECEIVEDETAILSERVERPART_ID_Encrypt re-encrypts the current id. Without this, a
@@ -547,7 +552,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_RECEIVESERVERPART_ID != value)
                 {
                     _RECEIVESERVERPART_ID = value;
-                    this.Modify_RECEIVESERVERPART_ID = true;
+                    if (!_Deserializing) this.Modify_RECEIVESERVERPART_ID = true;
                 }
             }
         }
@@ -568,7 +573,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_NAME != value)
                 {
                     _COMMODITY_NAME = value;
-                    this.Modify_COMMODITY_NAME = true;
+                    if (!_Deserializing) this.Modify_COMMODITY_NAME = true;
                 }
             }
         }
@@ -589,7 +594,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_ID != value)
                 {
                     _COMMODITY_ID = value;
-                    this.Modify_COMMODITY_ID = true;
+                    if (!_Deserializing) this.Modify_COMMODITY_ID = true;
                 }
             }
         }
@@ -610,7 +615,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_CODE != value)
                 {
                     _COMMODITY_CODE = value;
-                    this.Modify_COMMODITY_CODE = true;
+                    if (!_Deserializing) this.Modify_COMMODITY_CODE = true;
                 }
             }
         }
@@ -631,7 +636,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_BARCODE != value)
                 {
                     _COMMODITY_BARCODE = value;
-                    this.Modify_COMMODITY_BARCODE = true;
+                    if (!_Deserializing) this.Modify_COMMODITY_BARCODE = true;
                 }
             }
         }
@@ -656,7 +661,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_UNIT != value)
                 {
                     _UNIT = value;
-                    this.Modify_UNIT = true;
+                    if (!_Deserializing) this.Modify_UNIT = true;
                 }
             }
         }
@@ -680,7 +685,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_UNITCOUNT != value)
                 {
                     _UNITCOUNT = value;
-                    this.Modify_UNITCOUNT = true;
+                    if (!_Deserializing) this.Modify_UNITCOUNT = true;
                 }
             }
         }
@@ -705,7 +710,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_DELIVERCOUNT != value)
                 {
                     _DELIVERCOUNT = value;
-                    this.Modify_DELIVERCOUNT = true;
+                    if (!_Deserializing) this.Modify_DELIVERCOUNT = true;
                 }
             }
         }
@@ -726,7 +731,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_PURCHASE_TAXPRICE != value)
                 {
                     _PURCHASE_TAXPRICE = value;
-                    this.Modify_PURCHASE_TAXPRICE = true;
+                    if (!_Deserializing) this.Modify_PURCHASE_TAXPRICE = true;
                 }
             }
         }
@@ -747,7 +752,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_PURCHASE_PRICE != value)
                 {
                     _PURCHASE_PRICE = value;
-                    this.Modify_PURCHASE_PRICE = true;
+                    if (!_Deserializing) this.Modify_PURCHASE_PRICE = true;
                 }
             }
         }
@@ -773,7 +778,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_RECEIVE_TOTALPRICE != value)
                 {
                     _RECEIVE_TOTALPRICE = value;
-                    this.Modify_RECEIVE_TOTALPRICE = true;
+                    if (!_Deserializing) this.Modify_RECEIVE_TOTALPRICE = true;
                 }
             }
         }

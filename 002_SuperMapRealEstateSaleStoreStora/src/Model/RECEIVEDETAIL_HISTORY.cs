@@ -11,6 +11,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
     [DataContract]
     public class RECEIVEDETAIL_HISTORY : IRECEIVEDETAIL_HISTORY, IModifyRECEIVEDETAIL_HISTORY
     {
+        private bool _Deserializing=false;
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        { _Deserializing=true; }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        { _Deserializing=false; }
         /// <summary>
         /// A new instance starts with every value null and every Modify_ flag false. Nothing counts
         /// as changed until a setter assigns a different value.
@@ -75,7 +82,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_RECEIVEDETAIL_HISTORY_ID != value)
                 {
                     _RECEIVEDETAIL_HISTORY_ID = value;
-                    _Modify_RECEIVEDETAIL_HISTORY_ID = true;
+                    if (!_Deserializing) _Modify_RECEIVEDETAIL_HISTORY_ID = true;
                 }
                 // The cache is cleared on every assignment, even an unchanged one. This keeps the
                 // encrypted form from going stale after the plain number has been set.
@@ -122,7 +129,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_RECEIVEDETAILSERVERPART_ID != value)
                 {
                     _RECEIVEDETAILSERVERPART_ID = value;
-                    _Modify_RECEIVEDETAILSERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_RECEIVEDETAILSERVERPART_ID = true;
                 }
             }
         }
@@ -157,7 +164,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_RECEIVESERVERPART_ID != value)
                 {
                     _RECEIVESERVERPART_ID = value;
-                    _Modify_RECEIVESERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_RECEIVESERVERPART_ID = true;
                 }
             }
         }
@@ -195,7 +202,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_NAME != value)
                 {
                     _COMMODITY_NAME = value;
-                    _Modify_COMMODITY_NAME = true;
+                    if (!_Deserializing) _Modify_COMMODITY_NAME = true;
                 }
             }
         }
@@ -232,7 +239,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_ID != value)
                 {
                     _COMMODITY_ID = value;
-                    _Modify_COMMODITY_ID = true;
+                    if (!_Deserializing) _Modify_COMMODITY_ID = true;
                 }
             }
         }
@@ -267,7 +274,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_CODE != value)
                 {
                     _COMMODITY_CODE = value;
-                    _Modify_COMMODITY_CODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_CODE = true;
                 }
             }
         }
@@ -302,7 +309,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_BARCODE != value)
                 {
                     _COMMODITY_BARCODE = value;
-                    _Modify_COMMODITY_BARCODE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_BARCODE = true;
                 }
             }
         }
@@ -339,7 +346,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_UNIT != value)
                 {
                     _UNIT = value;
-                    _Modify_UNIT = true;
+                    if (!_Deserializing) _Modify_UNIT = true;
                 }
             }
         }
@@ -376,7 +383,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_UNITCOUNT != value)
                 {
                     _UNITCOUNT = value;
-                    _Modify_UNITCOUNT = true;
+                    if (!_Deserializing) _Modify_UNITCOUNT = true;
                 }
             }
         }
@@ -411,7 +418,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_DELIVERCOUNT != value)
                 {
                     _DELIVERCOUNT = value;
-                    _Modify_DELIVERCOUNT = true;
+                    if (!_Deserializing) _Modify_DELIVERCOUNT = true;
                 }
             }
         }
@@ -448,7 +455,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_PURCHASE_TAXPRICE != value)
                 {
                     _PURCHASE_TAXPRICE = value;
-                    _Modify_PURCHASE_TAXPRICE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_TAXPRICE = true;
                 }
             }
         }
@@ -483,7 +490,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_PURCHASE_PRICE != value)
                 {
                     _PURCHASE_PRICE = value;
-                    _Modify_PURCHASE_PRICE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_PRICE = true;
                 }
             }
         }
@@ -522,7 +529,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_RECEIVE_TOTALPRICE != value)
                 {
                     _RECEIVE_TOTALPRICE = value;
-                    _Modify_RECEIVE_TOTALPRICE = true;
+                    if (!_Deserializing) _Modify_RECEIVE_TOTALPRICE = true;
                 }
             }
         }
@@ -561,7 +568,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_RECEIVE_TOTALAMOUNT != value)
                 {
                     _RECEIVE_TOTALAMOUNT = value;
-                    _Modify_RECEIVE_TOTALAMOUNT = true;
+                    if (!_Deserializing) _Modify_RECEIVE_TOTALAMOUNT = true;
                 }
             }
         }
@@ -596,7 +603,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SUPPORT_PRICE != value)
                 {
                     _SUPPORT_PRICE = value;
-                    _Modify_SUPPORT_PRICE = true;
+                    if (!_Deserializing) _Modify_SUPPORT_PRICE = true;
                 }
             }
         }
@@ -631,7 +638,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SELL_AVERAGEPRICE != value)
                 {
                     _SELL_AVERAGEPRICE = value;
-                    _Modify_SELL_AVERAGEPRICE = true;
+                    if (!_Deserializing) _Modify_SELL_AVERAGEPRICE = true;
                 }
             }
         }
@@ -666,7 +673,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_PURCHASE_TAXSELLPRICE != value)
                 {
                     _PURCHASE_TAXSELLPRICE = value;
-                    _Modify_PURCHASE_TAXSELLPRICE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_TAXSELLPRICE = true;
                 }
             }
         }
@@ -701,7 +708,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_PURCHASE_SELLPRICE != value)
                 {
                     _PURCHASE_SELLPRICE = value;
-                    _Modify_PURCHASE_SELLPRICE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_SELLPRICE = true;
                 }
             }
         }
@@ -740,7 +747,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_DUTY_PARAGRAPH != value)
                 {
                     _DUTY_PARAGRAPH = value;
-                    _Modify_DUTY_PARAGRAPH = true;
+                    if (!_Deserializing) _Modify_DUTY_PARAGRAPH = true;
                 }
             }
         }
@@ -775,7 +782,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_RETAIL_DUTY != value)
                 {
                     _RETAIL_DUTY = value;
-                    _Modify_RETAIL_DUTY = true;
+                    if (!_Deserializing) _Modify_RETAIL_DUTY = true;
                 }
             }
         }
@@ -810,7 +817,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_RULE != value)
                 {
                     _COMMODITY_RULE = value;
-                    _Modify_COMMODITY_RULE = true;
+                    if (!_Deserializing) _Modify_COMMODITY_RULE = true;
                 }
             }
         }
@@ -849,7 +856,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_COMMODITY_WEIGHT != value)
                 {
                     _COMMODITY_WEIGHT = value;
-                    _Modify_COMMODITY_WEIGHT = true;
+                    if (!_Deserializing) _Modify_COMMODITY_WEIGHT = true;
                 }
             }
         }
@@ -888,7 +895,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SUPPLIER_ID != value)
                 {
                     _SUPPLIER_ID = value;
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
                 }
             }
         }
@@ -923,7 +930,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SUPPLIER_NAME != value)
                 {
                     _SUPPLIER_NAME = value;
-                    _Modify_SUPPLIER_NAME = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_NAME = true;
                 }
             }
         }
@@ -958,7 +965,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_CENRECEIVEDETAIL_DESC != value)
                 {
                     _CENRECEIVEDETAIL_DESC = value;
-                    _Modify_CENRECEIVEDETAIL_DESC = true;
+                    if (!_Deserializing) _Modify_CENRECEIVEDETAIL_DESC = true;
                 }
             }
         }

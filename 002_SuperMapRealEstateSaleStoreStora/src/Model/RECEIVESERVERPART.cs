@@ -17,6 +17,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 	[DataContract]
     public class RECEIVESERVERPART : IRECEIVESERVERPART,IModifyRECEIVESERVERPART 
 	{
+        private bool _Deserializing=false;
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        { _Deserializing=true; }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        { _Deserializing=false; }
 
 		#region 附加字段
 
@@ -32,7 +39,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._SERVERPARTSHOP_IDS != value)
 				{
 					this._SERVERPARTSHOP_IDS = value;
-					this._Modify_SERVERPARTSHOP_IDS=true;
+					if (!_Deserializing) this._Modify_SERVERPARTSHOP_IDS=true;
 				}
 		    }
 		}
@@ -46,7 +53,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._SHOPNAME != value)
 				{
 					this._SHOPNAME = value;
-					this._Modify_SHOPNAME=true;
+					if (!_Deserializing) this._Modify_SHOPNAME=true;
 				}
 		    }
 		}
@@ -63,7 +70,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._RECEIVECENTER_DATE != value)
 				{
 					this._RECEIVECENTER_DATE = value;
-					this._Modify_RECEIVECENTER_DATE=true;
+					if (!_Deserializing) this._Modify_RECEIVECENTER_DATE=true;
 				}
 		    }
 		}
@@ -77,7 +84,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._RECEIVECENTER_PERSON != value)
 				{
 					this._RECEIVECENTER_PERSON = value;
-					this._Modify_RECEIVECENTER_PERSON=true;
+					if (!_Deserializing) this._Modify_RECEIVECENTER_PERSON=true;
 				}
 		    }
 		}
@@ -91,7 +98,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._RECEIVECENTER_CODE != value)
 				{
 					this._RECEIVECENTER_CODE = value;
-					this._Modify_RECEIVECENTER_CODE=true;
+					if (!_Deserializing) this._Modify_RECEIVECENTER_CODE=true;
 				}
 		    }
 		}
@@ -105,7 +112,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._RECEIVESERVERPART_DESC != value)
 				{
 					this._RECEIVESERVERPART_DESC = value;
-					this._Modify_RECEIVESERVERPART_DESC=true;
+					if (!_Deserializing) this._Modify_RECEIVESERVERPART_DESC=true;
 				}
 		    }
 		}
@@ -123,7 +130,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._SUPPLIER_ID != value)
 				{
 					this._SUPPLIER_ID = value;
-					this._Modify_SUPPLIER_ID=true;
+					if (!_Deserializing) this._Modify_SUPPLIER_ID=true;
 				}
 		    }
 		}
@@ -137,7 +144,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._SUPPLIER_IDS != value)
 				{
 					this._SUPPLIER_IDS = value;
-					this._Modify_SUPPLIER_IDS=true;
+					if (!_Deserializing) this._Modify_SUPPLIER_IDS=true;
 				}
 		    }
 		}
@@ -151,7 +158,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._SUPPLIER_NAME != value)
 				{
 					this._SUPPLIER_NAME = value;
-					this._Modify_SUPPLIER_NAME=true;
+					if (!_Deserializing) this._Modify_SUPPLIER_NAME=true;
 				}
 		    }
 		}
@@ -165,7 +172,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._RECEIVECENTER_STATE != value)
 				{
 					this._RECEIVECENTER_STATE = value;
-					this._Modify_RECEIVECENTER_STATE=true;
+					if (!_Deserializing) this._Modify_RECEIVECENTER_STATE=true;
 				}
 		    }
 		}
@@ -179,7 +186,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._STAFF_ID != value)
 				{
 					this._STAFF_ID = value;
-					this._Modify_STAFF_ID=true;
+					if (!_Deserializing) this._Modify_STAFF_ID=true;
 				}
 		    }
 		}
@@ -193,7 +200,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._STAFF_NAME != value)
 				{
 					this._STAFF_NAME = value;
-					this._Modify_STAFF_NAME=true;
+					if (!_Deserializing) this._Modify_STAFF_NAME=true;
 				}
 		    }
 		}
@@ -207,7 +214,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._OPERATE_DATE != value)
 				{
 					this._OPERATE_DATE = value;
-					this._Modify_OPERATE_DATE=true;
+					if (!_Deserializing) this._Modify_OPERATE_DATE=true;
 				}
 		    }
 		}
@@ -225,7 +232,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._RECEIVE_TOTALPRICE != value)
 				{
 					this._RECEIVE_TOTALPRICE = value;
-					this._Modify_RECEIVE_TOTALPRICE=true;
+					if (!_Deserializing) this._Modify_RECEIVE_TOTALPRICE=true;
 				}
 		    }
 		}
@@ -239,7 +246,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._RECEIVE_TOTALAMOUNT != value)
 				{
 					this._RECEIVE_TOTALAMOUNT = value;
-					this._Modify_RECEIVE_TOTALAMOUNT=true;
+					if (!_Deserializing) this._Modify_RECEIVE_TOTALAMOUNT=true;
 				}
 		    }
 		}
@@ -253,7 +260,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._RECEIVE_TOTALCOUNT != value)
 				{
 					this._RECEIVE_TOTALCOUNT = value;
-					this._Modify_RECEIVE_TOTALCOUNT=true;
+					if (!_Deserializing) this._Modify_RECEIVE_TOTALCOUNT=true;
 				}
 		    }
 		}
@@ -271,7 +278,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._SERVERPART_IDS != value)
 				{
 					this._SERVERPART_IDS = value;
-					this._Modify_SERVERPART_IDS=true;
+					if (!_Deserializing) this._Modify_SERVERPART_IDS=true;
 				}
 		    }
 		}
@@ -285,7 +292,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._SERVERPART_NAME != value)
 				{
 					this._SERVERPART_NAME = value;
-					this._Modify_SERVERPART_NAME=true;
+					if (!_Deserializing) this._Modify_SERVERPART_NAME=true;
 				}
 		    }
 		}
@@ -302,7 +309,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._SERVERPARTSHOP_ID != value)
 				{
 					this._SERVERPARTSHOP_ID = value;
-					this._Modify_SERVERPARTSHOP_ID=true;
+					if (!_Deserializing) this._Modify_SERVERPARTSHOP_ID=true;
 				}
 		    }
 		}
@@ -316,7 +323,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._DELIVERSERVERPART_ID != value)
 				{
 					this._DELIVERSERVERPART_ID = value;
-					this._Modify_DELIVERSERVERPART_ID=true;
+					if (!_Deserializing) this._Modify_DELIVERSERVERPART_ID=true;
 				}
 		    }
 		}
@@ -330,7 +337,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._DELIVER_CODE != value)
 				{
 					this._DELIVER_CODE = value;
-					this._Modify_DELIVER_CODE=true;
+					if (!_Deserializing) this._Modify_DELIVER_CODE=true;
 				}
 		    }
 		}
@@ -344,7 +351,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._PURCHASE_ID != value)
 				{
 					this._PURCHASE_ID = value;
-					this._Modify_PURCHASE_ID=true;
+					if (!_Deserializing) this._Modify_PURCHASE_ID=true;
 				}
 		    }
 		}
@@ -358,7 +365,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._PURCHASE_CODE != value)
 				{
 					this._PURCHASE_CODE = value;
-					this._Modify_PURCHASE_CODE=true;
+					if (!_Deserializing) this._Modify_PURCHASE_CODE=true;
 				}
 		    }
 		}
@@ -372,7 +379,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._PURCHASE_DATE != value)
 				{
 					this._PURCHASE_DATE = value;
-					this._Modify_PURCHASE_DATE=true;
+					if (!_Deserializing) this._Modify_PURCHASE_DATE=true;
 				}
 		    }
 		}
@@ -386,7 +393,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._PURCHASE_TYPE != value)
 				{
 					this._PURCHASE_TYPE = value;
-					this._Modify_PURCHASE_TYPE=true;
+					if (!_Deserializing) this._Modify_PURCHASE_TYPE=true;
 				}
 		    }
 		}
@@ -400,7 +407,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._SERVERPART_ID != value)
 				{
 					this._SERVERPART_ID = value;
-					this._Modify_SERVERPART_ID=true;
+					if (!_Deserializing) this._Modify_SERVERPART_ID=true;
 				}
 		    }
 		}
@@ -454,7 +461,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._RECEIVESERVERPART_ID != value)
 				{
 					this._RECEIVESERVERPART_ID = value;
-					this._Modify_RECEIVESERVERPART_ID=true;
+					if (!_Deserializing) this._Modify_RECEIVESERVERPART_ID=true;
 				}
 				// The cache is cleared even when the value is unchanged. Reassigning the same key
 				// forces re-encryption on the next read of RECEIVESERVERPART_ID_Encrypt.

@@ -15,6 +15,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 	[DataContract]
     public class RTPROINST : IRTPROINST,IModifyRTPROINST 
 	{
+        private bool _Deserializing=false;
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        { _Deserializing=true; }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        { _Deserializing=false; }
 
 		#region IEntity 实体
 
@@ -56,7 +63,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._RTPROINST_ID != value)
 				{
 					this._RTPROINST_ID = value;
-					this._Modify_RTPROINST_ID=true;
+					if (!_Deserializing) this._Modify_RTPROINST_ID=true;
 				}
 				this._RTPROINST_ID_Encrypt = null;
 		    }
@@ -76,7 +83,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._FORMATPROINST_ID != value)
 				{
 					this._FORMATPROINST_ID = value;
-					this._Modify_FORMATPROINST_ID=true;
+					if (!_Deserializing) this._Modify_FORMATPROINST_ID=true;
 				}
 		    }
 		}
@@ -90,7 +97,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._FORMATTABLE_NAME != value)
 				{
 					this._FORMATTABLE_NAME = value;
-					this._Modify_FORMATTABLE_NAME=true;
+					if (!_Deserializing) this._Modify_FORMATTABLE_NAME=true;
 				}
 		    }
 		}
@@ -104,7 +111,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._NEXTPROINST_ID != value)
 				{
 					this._NEXTPROINST_ID = value;
-					this._Modify_NEXTPROINST_ID=true;
+					if (!_Deserializing) this._Modify_NEXTPROINST_ID=true;
 				}
 		    }
 		}
@@ -118,7 +125,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._NEXTTABLE_NAME != value)
 				{
 					this._NEXTTABLE_NAME = value;
-					this._Modify_NEXTTABLE_NAME=true;
+					if (!_Deserializing) this._Modify_NEXTTABLE_NAME=true;
 				}
 		    }
 		}
@@ -132,7 +139,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._STAFF_ID != value)
 				{
 					this._STAFF_ID = value;
-					this._Modify_STAFF_ID=true;
+					if (!_Deserializing) this._Modify_STAFF_ID=true;
 				}
 		    }
 		}
@@ -150,7 +157,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._RELATE_DATE != value)
 				{
 					this._RELATE_DATE = value;
-					this._Modify_RELATE_DATE=true;
+					if (!_Deserializing) this._Modify_RELATE_DATE=true;
 				}
 		    }
 		}
@@ -164,7 +171,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if(this._RTPROINST_DESC != value)
 				{
 					this._RTPROINST_DESC = value;
-					this._Modify_RTPROINST_DESC=true;
+					if (!_Deserializing) this._Modify_RTPROINST_DESC=true;
 				}
 		    }
 		}

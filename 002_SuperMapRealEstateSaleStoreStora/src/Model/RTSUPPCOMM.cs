@@ -10,6 +10,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 	[DataContract]
     public class RTSUPPCOMM : IRTSUPPCOMM, IModifyRTSUPPCOMM
     {
+        private bool _Deserializing=false;
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        { _Deserializing=true; }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        { _Deserializing=false; }
 		/// <summary>
 		/// Cache for the encrypted form of RTSUPPCOMM_ID, used in web page links. Null or empty
 		/// means it has not been built yet for the current key.
@@ -67,7 +74,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 					_RTSUPPCOMM_ID = value;
 					// The flag only ever turns on here. Setting the key back to its first value
 					// leaves it true, and only the public Modify_RTSUPPCOMM_ID setter clears it.
-					_Modify_RTSUPPCOMM_ID = true;
+					if (!_Deserializing) _Modify_RTSUPPCOMM_ID = true;
 				}
 				// The cache is dropped on every assignment, even when the key is unchanged. The
 				// next read of RTSUPPCOMM_ID_Encrypt then re-encrypts whatever key is current.
@@ -111,7 +118,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if ( _SERVERPART_ID != value )
 				{
 					_SERVERPART_ID = value;
-					_Modify_SERVERPART_ID = true;
+					if (!_Deserializing) _Modify_SERVERPART_ID = true;
 				}
 			}
 		}
@@ -145,7 +152,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if ( _SERVERPART_CODE != value )
 				{
 					_SERVERPART_CODE = value;
-					_Modify_SERVERPART_CODE = true;
+					if (!_Deserializing) _Modify_SERVERPART_CODE = true;
 				}
 			}
 		}
@@ -176,7 +183,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if ( _SERVERPART_NAME != value )
 				{
 					_SERVERPART_NAME = value;
-					_Modify_SERVERPART_NAME = true;
+					if (!_Deserializing) _Modify_SERVERPART_NAME = true;
 				}
 			}
 		}
@@ -207,7 +214,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if ( _COMMODITY_ID != value )
 				{
 					_COMMODITY_ID = value;
-					_Modify_COMMODITY_ID = true;
+					if (!_Deserializing) _Modify_COMMODITY_ID = true;
 				}
 			}
 		}
@@ -238,7 +245,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if ( _COMMODITY_NAME != value )
 				{
 					_COMMODITY_NAME = value;
-					_Modify_COMMODITY_NAME = true;
+					if (!_Deserializing) _Modify_COMMODITY_NAME = true;
 				}
 			}
 		}
@@ -269,7 +276,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if ( _COMMODITY_CODE != value )
 				{
 					_COMMODITY_CODE = value;
-					_Modify_COMMODITY_CODE = true;
+					if (!_Deserializing) _Modify_COMMODITY_CODE = true;
 				}
 			}
 		}
@@ -300,7 +307,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if ( _COMMODITY_BARCODE != value )
 				{
 					_COMMODITY_BARCODE = value;
-					_Modify_COMMODITY_BARCODE = true;
+					if (!_Deserializing) _Modify_COMMODITY_BARCODE = true;
 				}
 			}
 		}
@@ -334,7 +341,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if ( _COMMODITY_PRICE != value )
 				{
 					_COMMODITY_PRICE = value;
-					_Modify_COMMODITY_PRICE = true;
+					if (!_Deserializing) _Modify_COMMODITY_PRICE = true;
 				}
 			}
 		}
@@ -365,7 +372,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if ( _COMMODITY_PURCHASEPRICE != value )
 				{
 					_COMMODITY_PURCHASEPRICE = value;
-					_Modify_COMMODITY_PURCHASEPRICE = true;
+					if (!_Deserializing) _Modify_COMMODITY_PURCHASEPRICE = true;
 				}
 			}
 		}
@@ -396,7 +403,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if ( _COMMODITY_GROUPPRICE != value )
 				{
 					_COMMODITY_GROUPPRICE = value;
-					_Modify_COMMODITY_GROUPPRICE = true;
+					if (!_Deserializing) _Modify_COMMODITY_GROUPPRICE = true;
 				}
 			}
 		}
@@ -427,7 +434,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if ( _DUTY_PARAGRAPH != value )
 				{
 					_DUTY_PARAGRAPH = value;
-					_Modify_DUTY_PARAGRAPH = true;
+					if (!_Deserializing) _Modify_DUTY_PARAGRAPH = true;
 				}
 			}
 		}
@@ -458,7 +465,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if ( _RETAIL_DUTY != value )
 				{
 					_RETAIL_DUTY = value;
-					_Modify_RETAIL_DUTY = true;
+					if (!_Deserializing) _Modify_RETAIL_DUTY = true;
 				}
 			}
 		}
@@ -493,7 +500,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if ( _REG_DATE != value )
 				{
 					_REG_DATE = value;
-					_Modify_REG_DATE = true;
+					if (!_Deserializing) _Modify_REG_DATE = true;
 				}
 			}
 		}
@@ -528,7 +535,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if ( _ISVALID != value )
 				{
 					_ISVALID = value;
-					_Modify_ISVALID = true;
+					if (!_Deserializing) _Modify_ISVALID = true;
 				}
 			}
 		}
@@ -559,7 +566,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if ( _MERCHANTS_ID != value )
 				{
 					_MERCHANTS_ID = value;
-					_Modify_MERCHANTS_ID = true;
+					if (!_Deserializing) _Modify_MERCHANTS_ID = true;
 				}
 			}
 		}
@@ -590,7 +597,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if ( _MERCHANTS_NAME != value )
 				{
 					_MERCHANTS_NAME = value;
-					_Modify_MERCHANTS_NAME = true;
+					if (!_Deserializing) _Modify_MERCHANTS_NAME = true;
 				}
 			}
 		}
@@ -625,7 +632,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if ( _GUARANTEE_MONTHS != value )
 				{
 					_GUARANTEE_MONTHS = value;
-					_Modify_GUARANTEE_MONTHS = true;
+					if (!_Deserializing) _Modify_GUARANTEE_MONTHS = true;
 				}
 			}
 		}
@@ -656,7 +663,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if ( _STAFF_ID != value )
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_Deserializing) _Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -687,7 +694,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if ( _STAFF_NAME != value )
 				{
 					_STAFF_NAME = value;
-					_Modify_STAFF_NAME = true;
+					if (!_Deserializing) _Modify_STAFF_NAME = true;
 				}
 			}
 		}
@@ -718,7 +725,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if ( _OPERATE_DATE != value )
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_Deserializing) _Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -749,7 +756,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if ( _RTSUPPCOMM_DESC != value )
 				{
 					_RTSUPPCOMM_DESC = value;
-					_Modify_RTSUPPCOMM_DESC = true;
+					if (!_Deserializing) _Modify_RTSUPPCOMM_DESC = true;
 				}
 			}
 		}
@@ -780,7 +787,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if ( _GROUP_DATE != value )
 				{
 					_GROUP_DATE = value;
-					_Modify_GROUP_DATE = true;
+					if (!_Deserializing) _Modify_GROUP_DATE = true;
 				}
 			}
 		}

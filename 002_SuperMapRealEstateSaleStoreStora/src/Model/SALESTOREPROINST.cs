@@ -10,6 +10,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 	[DataContract]
     public class SALESTOREPROINST : ISALESTOREPROINST, IModifySALESTOREPROINST
     {
+        private bool _Deserializing=false;
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        { _Deserializing=true; }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        { _Deserializing=false; }
 		/// <summary>
 		/// Cache for the encrypted form of SALESTOREPROINST_ID, used in web page links. Null or
 		/// empty means it has not been built for the current key.
@@ -61,7 +68,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if ( _SALESTOREPROINST_ID != value )
 				{
 					_SALESTOREPROINST_ID = value;
-					_Modify_SALESTOREPROINST_ID = true;
+					if (!_Deserializing) _Modify_SALESTOREPROINST_ID = true;
 				}
 				// This clears the cache on every assignment, so the encrypted string never
 				// outlives the key it was built from.
@@ -99,7 +106,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if ( _PROINST_ID != value )
 				{
 					_PROINST_ID = value;
-					_Modify_PROINST_ID = true;
+					if (!_Deserializing) _Modify_PROINST_ID = true;
 				}
 			}
 		}
@@ -130,7 +137,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if ( _ACCEPT_CODE != value )
 				{
 					_ACCEPT_CODE = value;
-					_Modify_ACCEPT_CODE = true;
+					if (!_Deserializing) _Modify_ACCEPT_CODE = true;
 				}
 			}
 		}
@@ -161,7 +168,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if ( _CREATEDATE != value )
 				{
 					_CREATEDATE = value;
-					_Modify_CREATEDATE = true;
+					if (!_Deserializing) _Modify_CREATEDATE = true;
 				}
 			}
 		}
@@ -192,7 +199,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if ( _STAFF_ID != value )
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_Deserializing) _Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -223,7 +230,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if ( _STAFF_NAME != value )
 				{
 					_STAFF_NAME = value;
-					_Modify_STAFF_NAME = true;
+					if (!_Deserializing) _Modify_STAFF_NAME = true;
 				}
 			}
 		}
@@ -254,7 +261,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if ( _DEPT_NAME != value )
 				{
 					_DEPT_NAME = value;
-					_Modify_DEPT_NAME = true;
+					if (!_Deserializing) _Modify_DEPT_NAME = true;
 				}
 			}
 		}
@@ -289,7 +296,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if ( _DEPT_ID != value )
 				{
 					_DEPT_ID = value;
-					_Modify_DEPT_ID = true;
+					if (!_Deserializing) _Modify_DEPT_ID = true;
 				}
 			}
 		}
@@ -320,7 +327,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if ( _ENDDATE != value )
 				{
 					_ENDDATE = value;
-					_Modify_ENDDATE = true;
+					if (!_Deserializing) _Modify_ENDDATE = true;
 				}
 			}
 		}
@@ -355,7 +362,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if ( _PROINT_NEXTID != value )
 				{
 					_PROINT_NEXTID = value;
-					_Modify_PROINT_NEXTID = true;
+					if (!_Deserializing) _Modify_PROINT_NEXTID = true;
 				}
 			}
 		}
@@ -386,7 +393,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if ( _PROINST_DESC != value )
 				{
 					_PROINST_DESC = value;
-					_Modify_PROINST_DESC = true;
+					if (!_Deserializing) _Modify_PROINST_DESC = true;
 				}
 			}
 		}

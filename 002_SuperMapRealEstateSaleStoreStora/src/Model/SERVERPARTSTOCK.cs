@@ -9,6 +9,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
     [DataContract]
     public class SERVERPARTSTOCK : SuperMap.RealEstate.SaleStore.Storage.Interface.ISERVERPARTSTOCK, SuperMap.RealEstate.SaleStore.Storage.Interface.IModifySERVERPARTSTOCK
     {
+        private bool _Deserializing=false;
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        { _Deserializing=true; }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        { _Deserializing=false; }
         #region Model
         private string _SERVERPARTSTOCK_ID_Encrypt = null;
         private int? _SERVERPARTSTOCK_ID = null;
@@ -120,9 +127,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
             // SERVERPARTSTOCK_ID therefore arrives before SERVERPARTSTOCK_ID_Encrypt. If both are
             // present, the key decoded from the encrypted text overwrites the plain one.
             get { return this._SERVERPARTSTOCK_ID; }
-            // Modify_SERVERPARTSTOCK_ID sorts before this member, so during deserialization a
-            // non-null key runs this setter afterwards and raises the flag, whatever flag value
-            // was sent.
+            // Modify_SERVERPARTSTOCK_ID sorts before this member; during deserialization this
+            // setter runs afterwards but raises no flag, so the flag stays as sent.
             set
             {
                 // This is the lifted nullable comparison. Null to 5 and 5 to null both count as
@@ -131,7 +137,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._SERVERPARTSTOCK_ID != value)
                 {
                     this._SERVERPARTSTOCK_ID = value;
-                    this._Modify_SERVERPARTSTOCK_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTSTOCK_ID = true;
                 }
                 // The cache is cleared even when the key did not change, so the next read of
                 // SERVERPARTSTOCK_ID_Encrypt encrypts the current key again. Without this, the
@@ -163,7 +169,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._COMMODITY_NAME != value)
                 {
                     this._COMMODITY_NAME = value;
-                    this._Modify_COMMODITY_NAME = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_NAME = true;
                 }
             }
         }
@@ -186,7 +192,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._COMMODITY_ID != value)
                 {
                     this._COMMODITY_ID = value;
-                    this._Modify_COMMODITY_ID = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_ID = true;
                 }
             }
         }
@@ -207,7 +213,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._RECEIVESERVERPART_ID != value)
                 {
                     this._RECEIVESERVERPART_ID = value;
-                    this._Modify_RECEIVESERVERPART_ID = true;
+                    if (!_Deserializing) this._Modify_RECEIVESERVERPART_ID = true;
                 }
             }
         }
@@ -228,7 +234,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._COMMODITY_CODE != value)
                 {
                     this._COMMODITY_CODE = value;
-                    this._Modify_COMMODITY_CODE = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_CODE = true;
                 }
             }
         }
@@ -249,7 +255,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._COMMODITY_BARCODE != value)
                 {
                     this._COMMODITY_BARCODE = value;
-                    this._Modify_COMMODITY_BARCODE = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_BARCODE = true;
                 }
             }
         }
@@ -273,7 +279,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._UNIT != value)
                 {
                     this._UNIT = value;
-                    this._Modify_UNIT = true;
+                    if (!_Deserializing) this._Modify_UNIT = true;
                 }
             }
         }
@@ -298,7 +304,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._UNITCOUNT != value)
                 {
                     this._UNITCOUNT = value;
-                    this._Modify_UNITCOUNT = true;
+                    if (!_Deserializing) this._Modify_UNITCOUNT = true;
                 }
             }
         }
@@ -321,7 +327,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._DELIVERCOUNT != value)
                 {
                     this._DELIVERCOUNT = value;
-                    this._Modify_DELIVERCOUNT = true;
+                    if (!_Deserializing) this._Modify_DELIVERCOUNT = true;
                 }
             }
         }
@@ -342,7 +348,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._PURCHASE_TAXPRICE != value)
                 {
                     this._PURCHASE_TAXPRICE = value;
-                    this._Modify_PURCHASE_TAXPRICE = true;
+                    if (!_Deserializing) this._Modify_PURCHASE_TAXPRICE = true;
                 }
             }
         }
@@ -363,7 +369,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._PURCHASE_PRICE != value)
                 {
                     this._PURCHASE_PRICE = value;
-                    this._Modify_PURCHASE_PRICE = true;
+                    if (!_Deserializing) this._Modify_PURCHASE_PRICE = true;
                 }
             }
         }
@@ -384,7 +390,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._SUPPORT_PRICE != value)
                 {
                     this._SUPPORT_PRICE = value;
-                    this._Modify_SUPPORT_PRICE = true;
+                    if (!_Deserializing) this._Modify_SUPPORT_PRICE = true;
                 }
             }
         }
@@ -405,7 +411,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._COMMODITY_RULE != value)
                 {
                     this._COMMODITY_RULE = value;
-                    this._Modify_COMMODITY_RULE = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_RULE = true;
                 }
             }
         }
@@ -428,7 +434,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._COMMODITY_WEIGHT != value)
                 {
                     this._COMMODITY_WEIGHT = value;
-                    this._Modify_COMMODITY_WEIGHT = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_WEIGHT = true;
                 }
             }
         }
@@ -449,7 +455,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._PURCHASE_ID != value)
                 {
                     this._PURCHASE_ID = value;
-                    this._Modify_PURCHASE_ID = true;
+                    if (!_Deserializing) this._Modify_PURCHASE_ID = true;
                 }
             }
         }
@@ -470,7 +476,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._SERVERPARTSHOP_ID != value)
                 {
                     this._SERVERPARTSHOP_ID = value;
-                    this._Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTSHOP_ID = true;
                 }
             }
         }
@@ -491,7 +497,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._SERVERPARTSHOP_NAME != value)
                 {
                     this._SERVERPARTSHOP_NAME = value;
-                    this._Modify_SERVERPARTSHOP_NAME = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTSHOP_NAME = true;
                 }
             }
         }
@@ -512,7 +518,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._SERVERPART_ID != value)
                 {
                     this._SERVERPART_ID = value;
-                    this._Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -533,7 +539,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._SERVERPART_NAME != value)
                 {
                     this._SERVERPART_NAME = value;
-                    this._Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -554,7 +560,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._STOCKCENTER_DESC != value)
                 {
                     this._STOCKCENTER_DESC = value;
-                    this._Modify_STOCKCENTER_DESC = true;
+                    if (!_Deserializing) this._Modify_STOCKCENTER_DESC = true;
                 }
             }
         }
@@ -575,7 +581,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._RECEIVECENTER_CODE != value)
                 {
                     this._RECEIVECENTER_CODE = value;
-                    this._Modify_RECEIVECENTER_CODE = true;
+                    if (!_Deserializing) this._Modify_RECEIVECENTER_CODE = true;
                 }
             }
         }
@@ -596,7 +602,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._STOCKCENTER_CODE != value)
                 {
                     this._STOCKCENTER_CODE = value;
-                    this._Modify_STOCKCENTER_CODE = true;
+                    if (!_Deserializing) this._Modify_STOCKCENTER_CODE = true;
                 }
             }
         }
@@ -620,7 +626,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._RECEIVE_DATE != value)
                 {
                     this._RECEIVE_DATE = value;
-                    this._Modify_RECEIVE_DATE = true;
+                    if (!_Deserializing) this._Modify_RECEIVE_DATE = true;
                 }
             }
         }
@@ -641,7 +647,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._PURCHASE_CODE != value)
                 {
                     this._PURCHASE_CODE = value;
-                    this._Modify_PURCHASE_CODE = true;
+                    if (!_Deserializing) this._Modify_PURCHASE_CODE = true;
                 }
             }
         }
@@ -656,9 +662,9 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
         [DataMember]
         public double? OVERPLUSCOUNT
         {
-            // OVERPLUSCOUNT sorts after "Modify_", so during deserialization a non-null value
-            // reaches this setter after its flag has arrived and forces Modify_OVERPLUSCOUNT to
-            // true. The same holds for every member whose name starts with O through U.
+            // OVERPLUSCOUNT sorts after "Modify_", so during deserialization a value reaches this
+            // setter after its flag has arrived; the setter raises no flag then, so
+            // Modify_OVERPLUSCOUNT stays as sent. The same holds for every member from O through U.
             get { return this._OVERPLUSCOUNT; }
             set
             {
@@ -668,7 +674,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._OVERPLUSCOUNT != value)
                 {
                     this._OVERPLUSCOUNT = value;
-                    this._Modify_OVERPLUSCOUNT = true;
+                    if (!_Deserializing) this._Modify_OVERPLUSCOUNT = true;
                 }
             }
         }
@@ -691,7 +697,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._TOTALCOUNT != value)
                 {
                     this._TOTALCOUNT = value;
-                    this._Modify_TOTALCOUNT = true;
+                    if (!_Deserializing) this._Modify_TOTALCOUNT = true;
                 }
             }
         }
@@ -714,7 +720,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._OPERATE_STATE != value)
                 {
                     this._OPERATE_STATE = value;
-                    this._Modify_OPERATE_STATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_STATE = true;
                 }
             }
         }
@@ -735,7 +741,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._ORIGIN_TYPE != value)
                 {
                     this._ORIGIN_TYPE = value;
-                    this._Modify_ORIGIN_TYPE = true;
+                    if (!_Deserializing) this._Modify_ORIGIN_TYPE = true;
                 }
             }
         }
@@ -756,7 +762,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._BACKCOUNT != value)
                 {
                     this._BACKCOUNT = value;
-                    this._Modify_BACKCOUNT = true;
+                    if (!_Deserializing) this._Modify_BACKCOUNT = true;
                 }
             }
         }
@@ -777,7 +783,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._PARPARECOUNT != value)
                 {
                     this._PARPARECOUNT = value;
-                    this._Modify_PARPARECOUNT = true;
+                    if (!_Deserializing) this._Modify_PARPARECOUNT = true;
                 }
             }
         }
@@ -798,7 +804,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._OTHERCOUNT != value)
                 {
                     this._OTHERCOUNT = value;
-                    this._Modify_OTHERCOUNT = true;
+                    if (!_Deserializing) this._Modify_OTHERCOUNT = true;
                 }
             }
         }
@@ -821,7 +827,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._CHECK_INDEX != value)
                 {
                     this._CHECK_INDEX = value;
-                    this._Modify_CHECK_INDEX = true;
+                    if (!_Deserializing) this._Modify_CHECK_INDEX = true;
                 }
             }
         }
@@ -842,7 +848,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._COMMODITYTYPE_ID != value)
                 {
                     this._COMMODITYTYPE_ID = value;
-                    this._Modify_COMMODITYTYPE_ID = true;
+                    if (!_Deserializing) this._Modify_COMMODITYTYPE_ID = true;
                 }
             }
         }
@@ -863,7 +869,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._COMMODITYTYPE_CODE != value)
                 {
                     this._COMMODITYTYPE_CODE = value;
-                    this._Modify_COMMODITYTYPE_CODE = true;
+                    if (!_Deserializing) this._Modify_COMMODITYTYPE_CODE = true;
                 }
             }
         }
@@ -884,7 +890,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._COMMODITYTYPE_NAME != value)
                 {
                     this._COMMODITYTYPE_NAME = value;
-                    this._Modify_COMMODITYTYPE_NAME = true;
+                    if (!_Deserializing) this._Modify_COMMODITYTYPE_NAME = true;
                 }
             }
         }

@@ -13,6 +13,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
     [DataContract()]
     public class SERVERPARTSTOCK_LOG : ISERVERPARTSTOCK_LOG, IModifySERVERPARTSTOCK_LOG
     {
+        private bool _Deserializing=false;
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        { _Deserializing=true; }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        { _Deserializing=false; }
         /// <summary>
         /// The cache starts as null, so the first read of SERVERPARTSTOCK_LOG_ID_Encrypt always
         /// encrypts the current id.
@@ -66,7 +73,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_temp != value)
                 {
                     this._SERVERPARTSTOCK_LOG_ID = value;
-                    this._Modify_SERVERPARTSTOCK_LOG_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTSTOCK_LOG_ID = true;
                 }
                 // The cache is cleared on every assignment, even when the value is equal. After
                 // any write to the id, the next read of SERVERPARTSTOCK_LOG_ID_Encrypt re-encrypts
@@ -117,7 +124,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_temp != value)
                 {
                     this._COMMODITY_ID = value;
-                    this._Modify_COMMODITY_ID = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_ID = true;
                 }
             }
         }
@@ -151,7 +158,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._COMMODITY_NAME != value)
                 {
                     this._COMMODITY_NAME = value;
-                    this._Modify_COMMODITY_NAME = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_NAME = true;
                 }
             }
         }
@@ -183,7 +190,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._COMMODITY_CODE != value)
                 {
                     this._COMMODITY_CODE = value;
-                    this._Modify_COMMODITY_CODE = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_CODE = true;
                 }
             }
         }
@@ -215,7 +222,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._COMMODITY_BARCODE != value)
                 {
                     this._COMMODITY_BARCODE = value;
-                    this._Modify_COMMODITY_BARCODE = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_BARCODE = true;
                 }
             }
         }
@@ -248,7 +255,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_temp != value)
                 {
                     this._SERVERPART_ID = value;
-                    this._Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -280,7 +287,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._SERVERPART_NAME != value)
                 {
                     this._SERVERPART_NAME = value;
-                    this._Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -313,7 +320,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_temp != value)
                 {
                     this._SERVERPARTSHOP_ID = value;
-                    this._Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTSHOP_ID = true;
                 }
             }
         }
@@ -345,7 +352,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._SERVERPARTSHOP_NAME != value)
                 {
                     this._SERVERPARTSHOP_NAME = value;
-                    this._Modify_SERVERPARTSHOP_NAME = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTSHOP_NAME = true;
                 }
             }
         }
@@ -380,7 +387,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_temp != value)
                 {
                     this._WORK_DATE = value;
-                    this._Modify_WORK_DATE = true;
+                    if (!_Deserializing) this._Modify_WORK_DATE = true;
                 }
             }
         }
@@ -416,7 +423,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_temp != value)
                 {
                     this._WORK_TYPE = value;
-                    this._Modify_WORK_TYPE = true;
+                    if (!_Deserializing) this._Modify_WORK_TYPE = true;
                 }
             }
         }
@@ -438,8 +445,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
         /// <summary>
         /// With the default alphabetical member order, Modify_* members are read after COMMODITY_*
         /// members but before OLD_*, NEW_*, SERVERPART*, STAFF* and WORK* members. For those later
-        /// members, a non-null value arriving after its flag runs this setter and raises the flag
-        /// again, whatever the flag was serialized as.
+        /// members, a value arriving after its flag runs this setter, which raises no flag while
+        /// deserializing, so the flag stays as it was serialized.
         /// </summary>
         private double? _WORK_NUM = null;
         [DataMember()]
@@ -458,7 +465,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_temp != value)
                 {
                     this._WORK_NUM = value;
-                    this._Modify_WORK_NUM = true;
+                    if (!_Deserializing) this._Modify_WORK_NUM = true;
                 }
             }
         }
@@ -491,7 +498,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_temp != value)
                 {
                     this._WORK_PURCHASE_TAXPRICE = value;
-                    this._Modify_WORK_PURCHASE_TAXPRICE = true;
+                    if (!_Deserializing) this._Modify_WORK_PURCHASE_TAXPRICE = true;
                 }
             }
         }
@@ -524,7 +531,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_temp != value)
                 {
                     this._WORK_PURCHASE_PRICE = value;
-                    this._Modify_WORK_PURCHASE_PRICE = true;
+                    if (!_Deserializing) this._Modify_WORK_PURCHASE_PRICE = true;
                 }
             }
         }
@@ -562,7 +569,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_temp != value)
                 {
                     this._WORK_TOTAL_TAXPRICE = value;
-                    this._Modify_WORK_TOTAL_TAXPRICE = true;
+                    if (!_Deserializing) this._Modify_WORK_TOTAL_TAXPRICE = true;
                 }
             }
         }
@@ -595,7 +602,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_temp != value)
                 {
                     this._WORK_TOTAL_PRICE = value;
-                    this._Modify_WORK_TOTAL_PRICE = true;
+                    if (!_Deserializing) this._Modify_WORK_TOTAL_PRICE = true;
                 }
             }
         }
@@ -632,7 +639,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_temp != value)
                 {
                     this._OLD_OVERPLUSCOUNT = value;
-                    this._Modify_OLD_OVERPLUSCOUNT = true;
+                    if (!_Deserializing) this._Modify_OLD_OVERPLUSCOUNT = true;
                 }
             }
         }
@@ -665,7 +672,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_temp != value)
                 {
                     this._NEW_OVERPLUSCOUNT = value;
-                    this._Modify_NEW_OVERPLUSCOUNT = true;
+                    if (!_Deserializing) this._Modify_NEW_OVERPLUSCOUNT = true;
                 }
             }
         }
@@ -698,7 +705,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_temp != value)
                 {
                     this._OLD_PURCHASE_TAXPRICE = value;
-                    this._Modify_OLD_PURCHASE_TAXPRICE = true;
+                    if (!_Deserializing) this._Modify_OLD_PURCHASE_TAXPRICE = true;
                 }
             }
         }
@@ -731,7 +738,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_temp != value)
                 {
                     this._NEW_PURCHASE_TAXPRICE = value;
-                    this._Modify_NEW_PURCHASE_TAXPRICE = true;
+                    if (!_Deserializing) this._Modify_NEW_PURCHASE_TAXPRICE = true;
                 }
             }
         }
@@ -764,7 +771,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_temp != value)
                 {
                     this._OLD_PURCHASE_PRICE = value;
-                    this._Modify_OLD_PURCHASE_PRICE = true;
+                    if (!_Deserializing) this._Modify_OLD_PURCHASE_PRICE = true;
                 }
             }
         }
@@ -797,7 +804,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_temp != value)
                 {
                     this._NEW_PURCHASE_PRICE = value;
-                    this._Modify_NEW_PURCHASE_PRICE = true;
+                    if (!_Deserializing) this._Modify_NEW_PURCHASE_PRICE = true;
                 }
             }
         }
@@ -830,7 +837,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_temp != value)
                 {
                     this._OLD_TOTAL_TAXPRICE = value;
-                    this._Modify_OLD_TOTAL_TAXPRICE = true;
+                    if (!_Deserializing) this._Modify_OLD_TOTAL_TAXPRICE = true;
                 }
             }
         }
@@ -863,7 +870,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_temp != value)
                 {
                     this._NEW_TOTAL_TAXPRICE = value;
-                    this._Modify_NEW_TOTAL_TAXPRICE = true;
+                    if (!_Deserializing) this._Modify_NEW_TOTAL_TAXPRICE = true;
                 }
             }
         }
@@ -896,7 +903,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_temp != value)
                 {
                     this._OLD_TOTAL_PRICE = value;
-                    this._Modify_OLD_TOTAL_PRICE = true;
+                    if (!_Deserializing) this._Modify_OLD_TOTAL_PRICE = true;
                 }
             }
         }
@@ -929,7 +936,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_temp != value)
                 {
                     this._NEW_TOTAL_PRICE = value;
-                    this._Modify_NEW_TOTAL_PRICE = true;
+                    if (!_Deserializing) this._Modify_NEW_TOTAL_PRICE = true;
                 }
             }
         }
@@ -961,7 +968,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._STAFF_NAME != value)
                 {
                     this._STAFF_NAME = value;
-                    this._Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -997,7 +1004,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_temp != value)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -1030,7 +1037,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_temp != value)
                 {
                     this._STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -1062,7 +1069,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (this._LOG_DESC != value)
                 {
                     this._LOG_DESC = value;
-                    this._Modify_LOG_DESC = true;
+                    if (!_Deserializing) this._Modify_LOG_DESC = true;
                 }
             }
         }

@@ -13,6 +13,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
     [DataContract]
     public class SHOPSTOCK : ISHOPSTOCK, IModifySHOPSTOCK
     {
+        private bool _Deserializing=false;
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        { _Deserializing=true; }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        { _Deserializing=false; }
         /// <summary>
         /// 编码，加密列
         /// </summary>
@@ -61,7 +68,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (oldValue != value)
                 {
                     this._SHOPSTOCK_ID = value;
-                    this._Modify_SHOPSTOCK_ID = true;
+                    if (!_Deserializing) this._Modify_SHOPSTOCK_ID = true;
                 }
                 // The encrypted cache is dropped on every assignment, even an unchanged one. The
                 // next read of SHOPSTOCK_ID_Encrypt then rebuilds it from this ID, so the two
@@ -102,7 +109,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (oldValue != value)
                 {
                     this._COMMODITY_ID = value;
-                    this._Modify_COMMODITY_ID = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_ID = true;
                 }
             }
         }
@@ -137,7 +144,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (oldValue != value)
                 {
                     this._SALE_DETAIL_ID = value;
-                    this._Modify_SALE_DETAIL_ID = true;
+                    if (!_Deserializing) this._Modify_SALE_DETAIL_ID = true;
                 }
             }
         }
@@ -175,7 +182,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (oldValue != value)
                 {
                     this._STOCK_POSITION = value;
-                    this._Modify_STOCK_POSITION = true;
+                    if (!_Deserializing) this._Modify_STOCK_POSITION = true;
                 }
             }
         }
@@ -210,7 +217,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (oldValue != value)
                 {
                     this._SERVERPARTSHOP_ID = value;
-                    this._Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTSHOP_ID = true;
                 }
             }
         }
@@ -245,7 +252,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (oldValue != value)
                 {
                     this._SERVERPART_ID = value;
-                    this._Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -282,7 +289,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (oldValue != value)
                 {
                     this._STOCK_DATE = value;
-                    this._Modify_STOCK_DATE = true;
+                    if (!_Deserializing) this._Modify_STOCK_DATE = true;
                 }
             }
         }
@@ -317,7 +324,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (oldValue != value)
                 {
                     this._STOCK_NUM = value;
-                    this._Modify_STOCK_NUM = true;
+                    if (!_Deserializing) this._Modify_STOCK_NUM = true;
                 }
             }
         }
@@ -354,7 +361,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (oldValue != value)
                 {
                     this._STOCK_PURCHASEPRICE = value;
-                    this._Modify_STOCK_PURCHASEPRICE = true;
+                    if (!_Deserializing) this._Modify_STOCK_PURCHASEPRICE = true;
                 }
             }
         }
@@ -390,7 +397,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (oldValue != value)
                 {
                     this._STOCK_RETAILPRICE = value;
-                    this._Modify_STOCK_RETAILPRICE = true;
+                    if (!_Deserializing) this._Modify_STOCK_RETAILPRICE = true;
                 }
             }
         }
@@ -425,7 +432,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (oldValue != value)
                 {
                     this._STOCK_DESC = value;
-                    this._Modify_STOCK_DESC = true;
+                    if (!_Deserializing) this._Modify_STOCK_DESC = true;
                 }
             }
         }

@@ -9,12 +9,18 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
     /// Modify_ flag pattern as the stock entry: a flag is raised only by a setter that receives a
     /// different value, and is never cleared here. With the data contract's default member order,
     /// members are read alphabetically on deserialization. So the Modify_ flags arrive before their
-    /// values, and a received value that differs from the initial null raises its flag again,
-    /// whatever flag was sent.
+    /// values; the setters raise no flag while deserializing, so each flag stays as sent.
     /// </summary>
     [DataContract]
     public class STOCKSWARNING : ISTOCKSWARNING, IModifySTOCKSWARNING
     {
+        private bool _Deserializing=false;
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        { _Deserializing=true; }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        { _Deserializing=false; }
         /// <summary>
         /// 库存预警设置对象(STOCKS_WARNING)，加密列
         /// </summary>
@@ -64,7 +70,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (oldValue != value)
                 {
                     this._STOCKSWARNING_ID = value;
-                    this._Modify_STOCKSWARNING_ID = true;
+                    if (!_Deserializing) this._Modify_STOCKSWARNING_ID = true;
                 }
                 // Unconditional reset, so the encrypted cache can never describe an older ID. It
                 // runs even when the value is unchanged, which only costs one re-encryption on the
@@ -107,7 +113,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (oldValue != value)
                 {
                     this._STOCKSWARNING_NAME = value;
-                    this._Modify_STOCKSWARNING_NAME = true;
+                    if (!_Deserializing) this._Modify_STOCKSWARNING_NAME = true;
                 }
             }
         }
@@ -142,7 +148,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (oldValue != value)
                 {
                     this._SERVERPART_ID = value;
-                    this._Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -179,7 +185,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (oldValue != value)
                 {
                     this._SERVERPART_CODE = value;
-                    this._Modify_SERVERPART_CODE = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_CODE = true;
                 }
             }
         }
@@ -214,7 +220,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (oldValue != value)
                 {
                     this._SERVERPART_NAME = value;
-                    this._Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -249,7 +255,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (oldValue != value)
                 {
                     this._SERVERPARTSHOP_ID = value;
-                    this._Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTSHOP_ID = true;
                 }
             }
         }
@@ -284,7 +290,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (oldValue != value)
                 {
                     this._SHOPNAME = value;
-                    this._Modify_SHOPNAME = true;
+                    if (!_Deserializing) this._Modify_SHOPNAME = true;
                 }
             }
         }
@@ -319,7 +325,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (oldValue != value)
                 {
                     this._SHOPCODE = value;
-                    this._Modify_SHOPCODE = true;
+                    if (!_Deserializing) this._Modify_SHOPCODE = true;
                 }
             }
         }
@@ -356,7 +362,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (oldValue != value)
                 {
                     this._MAX_COUNT = value;
-                    this._Modify_MAX_COUNT = true;
+                    if (!_Deserializing) this._Modify_MAX_COUNT = true;
                 }
             }
         }
@@ -393,7 +399,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (oldValue != value)
                 {
                     this._MIN_COUNT = value;
-                    this._Modify_MIN_COUNT = true;
+                    if (!_Deserializing) this._Modify_MIN_COUNT = true;
                 }
             }
         }
@@ -430,7 +436,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (oldValue != value)
                 {
                     this._STOCKSWARNING_INDEX = value;
-                    this._Modify_STOCKSWARNING_INDEX = true;
+                    if (!_Deserializing) this._Modify_STOCKSWARNING_INDEX = true;
                 }
             }
         }
@@ -467,7 +473,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (oldValue != value)
                 {
                     this._STOCKSWARNING_STATE = value;
-                    this._Modify_STOCKSWARNING_STATE = true;
+                    if (!_Deserializing) this._Modify_STOCKSWARNING_STATE = true;
                 }
             }
         }
@@ -502,7 +508,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (oldValue != value)
                 {
                     this._STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -537,7 +543,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (oldValue != value)
                 {
                     this._STAFF_NAME = value;
-                    this._Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -574,7 +580,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (oldValue != value)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -611,7 +617,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (oldValue != value)
                 {
                     this._STOCKSWARNING_DESC = value;
-                    this._Modify_STOCKSWARNING_DESC = true;
+                    if (!_Deserializing) this._Modify_STOCKSWARNING_DESC = true;
                 }
             }
         }

@@ -9,6 +9,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
     [DataContract]
     public class STOCKSWARNINGDETAIL : ISTOCKSWARNINGDETAIL, IModifySTOCKSWARNINGDETAIL
     {
+        private bool _Deserializing=false;
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        { _Deserializing=true; }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        { _Deserializing=false; }
         /// <summary>
         /// Both the encrypted and plain key are data members, so on deserialization the order in
         /// which they are set decides the final key: setting the plain key afterwards clears the
@@ -46,7 +53,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
             // The cached encrypted string is cleared on every assignment, even when the value is
             // unchanged, so the next read of STOCKSWARNINGDETAIL_ID_Encrypt always re-derives it
             // from the current key. The modified flag is raised only on a real change.
-            set { if (this._STOCKSWARNINGDETAIL_ID != value) { this._STOCKSWARNINGDETAIL_ID = value; this._Modify_STOCKSWARNINGDETAIL_ID = true; } _STOCKSWARNINGDETAIL_ID_Encrypt = null; }
+            set { if (this._STOCKSWARNINGDETAIL_ID != value) { this._STOCKSWARNINGDETAIL_ID = value; if (!_Deserializing) this._Modify_STOCKSWARNINGDETAIL_ID = true; } _STOCKSWARNINGDETAIL_ID_Encrypt = null; }
         }
         /// <summary>
         /// Each Modify_ flag starts false and is raised only by its property setter when the new
@@ -74,7 +81,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
             get { return this._STOCKSWARNING_ID; }
             // The comparison uses lifted nullable equality, so null to null counts as no change
             // while null to 0 counts as a change.
-            set { if (this._STOCKSWARNING_ID != value) { this._STOCKSWARNING_ID = value; this._Modify_STOCKSWARNING_ID = true; } }
+            set { if (this._STOCKSWARNING_ID != value) { this._STOCKSWARNING_ID = value; if (!_Deserializing) this._Modify_STOCKSWARNING_ID = true; } }
         }
         private int? _STOCKSWARNING_ID = null;
         private bool _Modify_STOCKSWARNING_ID = false;
@@ -93,7 +100,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
         public int? SERVERPART_ID
         {
             get { return this._SERVERPART_ID; }
-            set { if (this._SERVERPART_ID != value) { this._SERVERPART_ID = value; this._Modify_SERVERPART_ID = true; } }
+            set { if (this._SERVERPART_ID != value) { this._SERVERPART_ID = value; if (!_Deserializing) this._Modify_SERVERPART_ID = true; } }
         }
         private int? _SERVERPART_ID = null;
         private bool _Modify_SERVERPART_ID = false;
@@ -114,7 +121,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
             get { return this._SERVERPART_NAME; }
             // String comparison here is by value and case sensitive, so "A" to "a" raises the
             // flag, while null and an empty string are treated as different.
-            set { if (this._SERVERPART_NAME != value) { this._SERVERPART_NAME = value; this._Modify_SERVERPART_NAME = true; } }
+            set { if (this._SERVERPART_NAME != value) { this._SERVERPART_NAME = value; if (!_Deserializing) this._Modify_SERVERPART_NAME = true; } }
         }
         private string _SERVERPART_NAME = null;
         private bool _Modify_SERVERPART_NAME = false;
@@ -133,7 +140,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
         public string SERVERPART_CODE
         {
             get { return this._SERVERPART_CODE; }
-            set { if (this._SERVERPART_CODE != value) { this._SERVERPART_CODE = value; this._Modify_SERVERPART_CODE = true; } }
+            set { if (this._SERVERPART_CODE != value) { this._SERVERPART_CODE = value; if (!_Deserializing) this._Modify_SERVERPART_CODE = true; } }
         }
         private string _SERVERPART_CODE = null;
         private bool _Modify_SERVERPART_CODE = false;
@@ -152,7 +159,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
         public int? SERVERPARTSHOP_ID
         {
             get { return this._SERVERPARTSHOP_ID; }
-            set { if (this._SERVERPARTSHOP_ID != value) { this._SERVERPARTSHOP_ID = value; this._Modify_SERVERPARTSHOP_ID = true; } }
+            set { if (this._SERVERPARTSHOP_ID != value) { this._SERVERPARTSHOP_ID = value; if (!_Deserializing) this._Modify_SERVERPARTSHOP_ID = true; } }
         }
         private int? _SERVERPARTSHOP_ID = null;
         private bool _Modify_SERVERPARTSHOP_ID = false;
@@ -171,7 +178,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
         public string SHOPNAME
         {
             get { return this._SHOPNAME; }
-            set { if (this._SHOPNAME != value) { this._SHOPNAME = value; this._Modify_SHOPNAME = true; } }
+            set { if (this._SHOPNAME != value) { this._SHOPNAME = value; if (!_Deserializing) this._Modify_SHOPNAME = true; } }
         }
         private string _SHOPNAME = null;
         private bool _Modify_SHOPNAME = false;
@@ -190,7 +197,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
         public string SHOPCODE
         {
             get { return this._SHOPCODE; }
-            set { if (this._SHOPCODE != value) { this._SHOPCODE = value; this._Modify_SHOPCODE = true; } }
+            set { if (this._SHOPCODE != value) { this._SHOPCODE = value; if (!_Deserializing) this._Modify_SHOPCODE = true; } }
         }
         private string _SHOPCODE = null;
         private bool _Modify_SHOPCODE = false;
@@ -209,7 +216,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
         public string COMMODITY_TYPE
         {
             get { return this._COMMODITY_TYPE; }
-            set { if (this._COMMODITY_TYPE != value) { this._COMMODITY_TYPE = value; this._Modify_COMMODITY_TYPE = true; } }
+            set { if (this._COMMODITY_TYPE != value) { this._COMMODITY_TYPE = value; if (!_Deserializing) this._Modify_COMMODITY_TYPE = true; } }
         }
         private string _COMMODITY_TYPE = null;
         private bool _Modify_COMMODITY_TYPE = false;
@@ -228,7 +235,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
         public string COMMODITY_TYPENAME
         {
             get { return this._COMMODITY_TYPENAME; }
-            set { if (this._COMMODITY_TYPENAME != value) { this._COMMODITY_TYPENAME = value; this._Modify_COMMODITY_TYPENAME = true; } }
+            set { if (this._COMMODITY_TYPENAME != value) { this._COMMODITY_TYPENAME = value; if (!_Deserializing) this._Modify_COMMODITY_TYPENAME = true; } }
         }
         private string _COMMODITY_TYPENAME = null;
         private bool _Modify_COMMODITY_TYPENAME = false;
@@ -247,7 +254,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
         public int? COMMODITY_ID
         {
             get { return this._COMMODITY_ID; }
-            set { if (this._COMMODITY_ID != value) { this._COMMODITY_ID = value; this._Modify_COMMODITY_ID = true; } }
+            set { if (this._COMMODITY_ID != value) { this._COMMODITY_ID = value; if (!_Deserializing) this._Modify_COMMODITY_ID = true; } }
         }
         private int? _COMMODITY_ID = null;
         private bool _Modify_COMMODITY_ID = false;
@@ -266,7 +273,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
         public string COMMODITY_CODE
         {
             get { return this._COMMODITY_CODE; }
-            set { if (this._COMMODITY_CODE != value) { this._COMMODITY_CODE = value; this._Modify_COMMODITY_CODE = true; } }
+            set { if (this._COMMODITY_CODE != value) { this._COMMODITY_CODE = value; if (!_Deserializing) this._Modify_COMMODITY_CODE = true; } }
         }
         private string _COMMODITY_CODE = null;
         private bool _Modify_COMMODITY_CODE = false;
@@ -285,7 +292,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
         public string COMMODITY_NAME
         {
             get { return this._COMMODITY_NAME; }
-            set { if (this._COMMODITY_NAME != value) { this._COMMODITY_NAME = value; this._Modify_COMMODITY_NAME = true; } }
+            set { if (this._COMMODITY_NAME != value) { this._COMMODITY_NAME = value; if (!_Deserializing) this._Modify_COMMODITY_NAME = true; } }
         }
         private string _COMMODITY_NAME = null;
         private bool _Modify_COMMODITY_NAME = false;
@@ -304,7 +311,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
         public string COMMODITY_BARCODE
         {
             get { return this._COMMODITY_BARCODE; }
-            set { if (this._COMMODITY_BARCODE != value) { this._COMMODITY_BARCODE = value; this._Modify_COMMODITY_BARCODE = true; } }
+            set { if (this._COMMODITY_BARCODE != value) { this._COMMODITY_BARCODE = value; if (!_Deserializing) this._Modify_COMMODITY_BARCODE = true; } }
         }
         private string _COMMODITY_BARCODE = null;
         private bool _Modify_COMMODITY_BARCODE = false;
@@ -323,7 +330,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
         public string COMMODITY_UNIT
         {
             get { return this._COMMODITY_UNIT; }
-            set { if (this._COMMODITY_UNIT != value) { this._COMMODITY_UNIT = value; this._Modify_COMMODITY_UNIT = true; } }
+            set { if (this._COMMODITY_UNIT != value) { this._COMMODITY_UNIT = value; if (!_Deserializing) this._Modify_COMMODITY_UNIT = true; } }
         }
         private string _COMMODITY_UNIT = null;
         private bool _Modify_COMMODITY_UNIT = false;
@@ -342,7 +349,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
         public string COMMODITY_RULE
         {
             get { return this._COMMODITY_RULE; }
-            set { if (this._COMMODITY_RULE != value) { this._COMMODITY_RULE = value; this._Modify_COMMODITY_RULE = true; } }
+            set { if (this._COMMODITY_RULE != value) { this._COMMODITY_RULE = value; if (!_Deserializing) this._Modify_COMMODITY_RULE = true; } }
         }
         private string _COMMODITY_RULE = null;
         private bool _Modify_COMMODITY_RULE = false;
@@ -363,7 +370,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
             get { return this._MAX_COUNT; }
             // Nullable double comparison is by value; a NaN never equals itself, so assigning NaN
             // over NaN still raises the flag each time.
-            set { if (this._MAX_COUNT != value) { this._MAX_COUNT = value; this._Modify_MAX_COUNT = true; } }
+            set { if (this._MAX_COUNT != value) { this._MAX_COUNT = value; if (!_Deserializing) this._Modify_MAX_COUNT = true; } }
         }
         private double? _MAX_COUNT = null;
         private bool _Modify_MAX_COUNT = false;
@@ -384,7 +391,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
             get { return this._MIN_COUNT; }
             // No ordering against MAX_COUNT is enforced here; either limit may be null, and a
             // lower limit above the upper limit is accepted as given.
-            set { if (this._MIN_COUNT != value) { this._MIN_COUNT = value; this._Modify_MIN_COUNT = true; } }
+            set { if (this._MIN_COUNT != value) { this._MIN_COUNT = value; if (!_Deserializing) this._Modify_MIN_COUNT = true; } }
         }
         private double? _MIN_COUNT = null;
         private bool _Modify_MIN_COUNT = false;
@@ -403,7 +410,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
         public string STOCKSWARNINGDETAIL_DESC
         {
             get { return this._STOCKSWARNINGDETAIL_DESC; }
-            set { if (this._STOCKSWARNINGDETAIL_DESC != value) { this._STOCKSWARNINGDETAIL_DESC = value; this._Modify_STOCKSWARNINGDETAIL_DESC = true; } }
+            set { if (this._STOCKSWARNINGDETAIL_DESC != value) { this._STOCKSWARNINGDETAIL_DESC = value; if (!_Deserializing) this._Modify_STOCKSWARNINGDETAIL_DESC = true; } }
         }
         private string _STOCKSWARNINGDETAIL_DESC = null;
         private bool _Modify_STOCKSWARNINGDETAIL_DESC = false;

@@ -7,6 +7,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
     [System.Runtime.Serialization.DataContractAttribute]
     public class STORAGEBILL : ISTORAGEBILL, IModifySTORAGEBILL
     {
+        private bool _Deserializing=false;
+        [System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializingMethod(System.Runtime.Serialization.StreamingContext context)
+        { _Deserializing=true; }
+        [System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserializedMethod(System.Runtime.Serialization.StreamingContext context)
+        { _Deserializing=false; }
         /// <summary>
         /// This cache is kept in step with _STORAGEBILL_ID by both setters. The STORAGEBILL_ID
         /// setter nulls it, and the STORAGEBILL_ID_Encrypt setter decodes it into the id.
@@ -129,7 +136,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                     // Once raised, the flag stays raised even if the original value is assigned
                     // back later. For example, setting 5, then 7, then 5 again still counts as
                     // modified.
-                    _Modify_STORAGEBILL_ID = true;
+                    if (!_Deserializing) _Modify_STORAGEBILL_ID = true;
                 }
                 // The cache is cleared on every assignment, even when the value is unchanged, so
                 // the next read of STORAGEBILL_ID_Encrypt always reflects the current id. Removing
@@ -158,7 +165,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_STORAGEBILL_CODE != value)
                 {
                     _STORAGEBILL_CODE = value;
-                    _Modify_STORAGEBILL_CODE = true;
+                    if (!_Deserializing) _Modify_STORAGEBILL_CODE = true;
                 }
             }
         }
@@ -178,7 +185,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_DELIVERSERVERPART_ID != value)
                 {
                     _DELIVERSERVERPART_ID = value;
-                    _Modify_DELIVERSERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_DELIVERSERVERPART_ID = true;
                 }
             }
         }
@@ -198,7 +205,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_RECEIVESERVERPART_ID != value)
                 {
                     _RECEIVESERVERPART_ID = value;
-                    _Modify_RECEIVESERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_RECEIVESERVERPART_ID = true;
                 }
             }
         }
@@ -218,7 +225,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_PURCHASE_ID != value)
                 {
                     _PURCHASE_ID = value;
-                    _Modify_PURCHASE_ID = true;
+                    if (!_Deserializing) _Modify_PURCHASE_ID = true;
                 }
             }
         }
@@ -238,7 +245,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_PURCHASE_BILLCODE != value)
                 {
                     _PURCHASE_BILLCODE = value;
-                    _Modify_PURCHASE_BILLCODE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_BILLCODE = true;
                 }
             }
         }
@@ -258,7 +265,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_PURCHASE_CODE != value)
                 {
                     _PURCHASE_CODE = value;
-                    _Modify_PURCHASE_CODE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_CODE = true;
                 }
             }
         }
@@ -280,7 +287,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_PURCHASE_TYPE != value)
                 {
                     _PURCHASE_TYPE = value;
-                    _Modify_PURCHASE_TYPE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_TYPE = true;
                 }
             }
         }
@@ -300,7 +307,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -320,7 +327,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SERVERPART_NAME != value)
                 {
                     _SERVERPART_NAME = value;
-                    _Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) _Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -342,7 +349,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SERVERPARTSHOP_ID != value)
                 {
                     _SERVERPARTSHOP_ID = value;
-                    _Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
                 }
             }
         }
@@ -362,7 +369,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SHOPCODE != value)
                 {
                     _SHOPCODE = value;
-                    _Modify_SHOPCODE = true;
+                    if (!_Deserializing) _Modify_SHOPCODE = true;
                 }
             }
         }
@@ -382,7 +389,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SERVERPARTSHOP_NAME != value)
                 {
                     _SERVERPARTSHOP_NAME = value;
-                    _Modify_SERVERPARTSHOP_NAME = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_NAME = true;
                 }
             }
         }
@@ -402,7 +409,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SUPPLIER_CODE != value)
                 {
                     _SUPPLIER_CODE = value;
-                    _Modify_SUPPLIER_CODE = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_CODE = true;
                 }
             }
         }
@@ -422,7 +429,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SUPPLIER_NAME != value)
                 {
                     _SUPPLIER_NAME = value;
-                    _Modify_SUPPLIER_NAME = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_NAME = true;
                 }
             }
         }
@@ -442,7 +449,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_HEADQUARTER_CODE != value)
                 {
                     _HEADQUARTER_CODE = value;
-                    _Modify_HEADQUARTER_CODE = true;
+                    if (!_Deserializing) _Modify_HEADQUARTER_CODE = true;
                 }
             }
         }
@@ -462,7 +469,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_HEADQUARTER_NAME != value)
                 {
                     _HEADQUARTER_NAME = value;
-                    _Modify_HEADQUARTER_NAME = true;
+                    if (!_Deserializing) _Modify_HEADQUARTER_NAME = true;
                 }
             }
         }
@@ -484,7 +491,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_RECORD_COUNT != value)
                 {
                     _RECORD_COUNT = value;
-                    _Modify_RECORD_COUNT = true;
+                    if (!_Deserializing) _Modify_RECORD_COUNT = true;
                 }
             }
         }
@@ -506,7 +513,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_TOTAL_AMOUNT != value)
                 {
                     _TOTAL_AMOUNT = value;
-                    _Modify_TOTAL_AMOUNT = true;
+                    if (!_Deserializing) _Modify_TOTAL_AMOUNT = true;
                 }
             }
         }
@@ -528,7 +535,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_PURCHASE_TOTALPRICE != value)
                 {
                     _PURCHASE_TOTALPRICE = value;
-                    _Modify_PURCHASE_TOTALPRICE = true;
+                    if (!_Deserializing) _Modify_PURCHASE_TOTALPRICE = true;
                 }
             }
         }
@@ -548,7 +555,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_PURCHASE_TOTALAMOUNT != value)
                 {
                     _PURCHASE_TOTALAMOUNT = value;
-                    _Modify_PURCHASE_TOTALAMOUNT = true;
+                    if (!_Deserializing) _Modify_PURCHASE_TOTALAMOUNT = true;
                 }
             }
         }
@@ -568,7 +575,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_DELIVER_PERSON != value)
                 {
                     _DELIVER_PERSON = value;
-                    _Modify_DELIVER_PERSON = true;
+                    if (!_Deserializing) _Modify_DELIVER_PERSON = true;
                 }
             }
         }
@@ -590,7 +597,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_DELIVER_DATE != value)
                 {
                     _DELIVER_DATE = value;
-                    _Modify_DELIVER_DATE = true;
+                    if (!_Deserializing) _Modify_DELIVER_DATE = true;
                 }
             }
         }
@@ -610,7 +617,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_RECEIVECENTER_PERSON != value)
                 {
                     _RECEIVECENTER_PERSON = value;
-                    _Modify_RECEIVECENTER_PERSON = true;
+                    if (!_Deserializing) _Modify_RECEIVECENTER_PERSON = true;
                 }
             }
         }
@@ -631,7 +638,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_RECEIVECENTER_DATE != value)
                 {
                     _RECEIVECENTER_DATE = value;
-                    _Modify_RECEIVECENTER_DATE = true;
+                    if (!_Deserializing) _Modify_RECEIVECENTER_DATE = true;
                 }
             }
         }
@@ -653,7 +660,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_APPROVE_STATE != value)
                 {
                     _APPROVE_STATE = value;
-                    _Modify_APPROVE_STATE = true;
+                    if (!_Deserializing) _Modify_APPROVE_STATE = true;
                 }
             }
         }
@@ -673,7 +680,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_APPROVE_STAFF != value)
                 {
                     _APPROVE_STAFF = value;
-                    _Modify_APPROVE_STAFF = true;
+                    if (!_Deserializing) _Modify_APPROVE_STAFF = true;
                 }
             }
         }
@@ -695,7 +702,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_APPROVE_DATE != value)
                 {
                     _APPROVE_DATE = value;
-                    _Modify_APPROVE_DATE = true;
+                    if (!_Deserializing) _Modify_APPROVE_DATE = true;
                 }
             }
         }
@@ -715,7 +722,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_MAKING_STAFF != value)
                 {
                     _MAKING_STAFF = value;
-                    _Modify_MAKING_STAFF = true;
+                    if (!_Deserializing) _Modify_MAKING_STAFF = true;
                 }
             }
         }
@@ -737,7 +744,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_MAKING_DATE != value)
                 {
                     _MAKING_DATE = value;
-                    _Modify_MAKING_DATE = true;
+                    if (!_Deserializing) _Modify_MAKING_DATE = true;
                 }
             }
         }
@@ -757,7 +764,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_STORAGEBILL_DESC != value)
                 {
                     _STORAGEBILL_DESC = value;
-                    _Modify_STORAGEBILL_DESC = true;
+                    if (!_Deserializing) _Modify_STORAGEBILL_DESC = true;
                 }
             }
         }
@@ -780,7 +787,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SUPPLIER_ID != value)
                 {
                     _SUPPLIER_ID = value;
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
                 }
             }
         }

@@ -9,6 +9,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
     [DataContract]
     public class SUPPLIER : SuperMap.RealEstate.SaleStore.Storage.Interface.ISUPPLIER, SuperMap.RealEstate.SaleStore.Storage.Interface.IModifySUPPLIER
     {
+        private bool _Deserializing=false;
+        [OnDeserializing]
+        private void OnDeserializingMethod(StreamingContext context)
+        { _Deserializing=true; }
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
+        { _Deserializing=false; }
         /// <summary>
         /// 供应商编号（加密）
         /// </summary>
@@ -52,9 +59,9 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
             get { return _SUPPLIER_ID; }
             // With DataContract's default ordering, members are read alphabetically.
             // Modify_SUPPLIER_ID is read before SUPPLIER_ID, and SUPPLIER_ID is read before
-            // SUPPLIER_ID_Encrypt. A non-null identifier arriving here therefore sets the flag
-            // again after the flag itself was read. A non-empty encrypted value read afterwards
-            // then replaces the identifier.
+            // SUPPLIER_ID_Encrypt. An identifier arriving here raises no flag while deserializing,
+            // so the flag read before it stays. A non-empty encrypted value read afterwards then
+            // replaces the identifier.
             set
             {
                 // Nullable comparison: null to null counts as no change. Null to a value, or a
@@ -65,7 +72,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                     _SUPPLIER_ID = value;
                     // The flag is only ever raised by the setter, never lowered. Clearing it is
                     // left to the Modify_SUPPLIER_ID property.
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
                 }
                 // The cache is dropped even when the value did not change. The next read of
                 // SUPPLIER_ID_Encrypt always re-encrypts.
@@ -103,7 +110,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -138,7 +145,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                     // The flag stays raised even if the field is later set back to its earlier
                     // value. It marks that an assignment happened, not that the current value
                     // differs from an earlier one.
-                    _Modify_SUPPLIER_NAME = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_NAME = true;
                 }
             }
         }
@@ -167,7 +174,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SUPPLIER_EN != value)
                 {
                     _SUPPLIER_EN = value;
-                    _Modify_SUPPLIER_EN = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_EN = true;
                 }
             }
         }
@@ -196,7 +203,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SUPPLIER_TEL != value)
                 {
                     _SUPPLIER_TEL = value;
-                    _Modify_SUPPLIER_TEL = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_TEL = true;
                 }
             }
         }
@@ -225,7 +232,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SUPPLIER_CODE != value)
                 {
                     _SUPPLIER_CODE = value;
-                    _Modify_SUPPLIER_CODE = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_CODE = true;
                 }
             }
         }
@@ -254,7 +261,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SUPPLIER_MOBILE != value)
                 {
                     _SUPPLIER_MOBILE = value;
-                    _Modify_SUPPLIER_MOBILE = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_MOBILE = true;
                 }
             }
         }
@@ -283,7 +290,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SUPPLIER_FAX != value)
                 {
                     _SUPPLIER_FAX = value;
-                    _Modify_SUPPLIER_FAX = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_FAX = true;
                 }
             }
         }
@@ -312,7 +319,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SUPPLIER_PERSON != value)
                 {
                     _SUPPLIER_PERSON = value;
-                    _Modify_SUPPLIER_PERSON = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_PERSON = true;
                 }
             }
         }
@@ -341,7 +348,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SUPPLIER_MAIL != value)
                 {
                     _SUPPLIER_MAIL = value;
-                    _Modify_SUPPLIER_MAIL = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_MAIL = true;
                 }
             }
         }
@@ -370,7 +377,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SUPPLIER_TOPPERSON != value)
                 {
                     _SUPPLIER_TOPPERSON = value;
-                    _Modify_SUPPLIER_TOPPERSON = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_TOPPERSON = true;
                 }
             }
         }
@@ -399,7 +406,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SUPPLIER_TOPMOBILE != value)
                 {
                     _SUPPLIER_TOPMOBILE = value;
-                    _Modify_SUPPLIER_TOPMOBILE = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_TOPMOBILE = true;
                 }
             }
         }
@@ -428,7 +435,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SUPPLIER_ADDRESS != value)
                 {
                     _SUPPLIER_ADDRESS = value;
-                    _Modify_SUPPLIER_ADDRESS = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ADDRESS = true;
                 }
             }
         }
@@ -457,7 +464,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_ACCOUNTBANK != value)
                 {
                     _ACCOUNTBANK = value;
-                    _Modify_ACCOUNTBANK = true;
+                    if (!_Deserializing) _Modify_ACCOUNTBANK = true;
                 }
             }
         }
@@ -486,7 +493,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_ACCOUNTPASSPORT != value)
                 {
                     _ACCOUNTPASSPORT = value;
-                    _Modify_ACCOUNTPASSPORT = true;
+                    if (!_Deserializing) _Modify_ACCOUNTPASSPORT = true;
                 }
             }
         }
@@ -515,7 +522,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_ACCOUNTADDRESS != value)
                 {
                     _ACCOUNTADDRESS = value;
-                    _Modify_ACCOUNTADDRESS = true;
+                    if (!_Deserializing) _Modify_ACCOUNTADDRESS = true;
                 }
             }
         }
@@ -547,7 +554,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_ISVALD != value)
                 {
                     _ISVALD = value;
-                    _Modify_ISVALD = true;
+                    if (!_Deserializing) _Modify_ISVALD = true;
                 }
             }
         }
@@ -579,7 +586,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SUPPLIER_DESC != value)
                 {
                     _SUPPLIER_DESC = value;
-                    _Modify_SUPPLIER_DESC = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_DESC = true;
                 }
             }
         }
@@ -610,7 +617,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
                 if (_SUPPLIER_GUID != value)
                 {
                     _SUPPLIER_GUID = value;
-                    _Modify_SUPPLIER_GUID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_GUID = true;
                 }
             }
         }

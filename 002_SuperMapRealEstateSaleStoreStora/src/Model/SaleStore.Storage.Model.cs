@@ -10,6 +10,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 	[DataContract]
 	public class BILL : IBILL, IModifyBILL
 	{
+		private bool _Deserializing=false;
+		[OnDeserializing]
+		private void OnDeserializingMethod(StreamingContext context)
+		{ _Deserializing=true; }
+		[OnDeserialized]
+		private void OnDeserializedMethod(StreamingContext context)
+		{ _Deserializing=false; }
 		string _BILL_ID_Encrypt = null;
 		int? _BILL_ID = default(int?); bool _Modify_BILL_ID = false;
 		string _BILL_NO = null; bool _Modify_BILL_NO = false;
@@ -86,7 +93,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._BILL_ID != value)
 				{
 					this._BILL_ID = value;
-					this._Modify_BILL_ID = true;
+					if (!_Deserializing) this._Modify_BILL_ID = true;
 				}
 				// The cache is cleared even when the id is unchanged. This is harmless and keeps
 				// the rule simple: after any write through this setter, the next read of
@@ -125,7 +132,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._BILL_NO != value)
 				{
 					this._BILL_NO = value;
-					this._Modify_BILL_NO = true;
+					if (!_Deserializing) this._Modify_BILL_NO = true;
 				}
 			}
 		}
@@ -154,7 +161,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SERIAL_NO != value)
 				{
 					this._SERIAL_NO = value;
-					this._Modify_SERIAL_NO = true;
+					if (!_Deserializing) this._Modify_SERIAL_NO = true;
 				}
 			}
 		}
@@ -186,7 +193,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._BILL_TAXAMOUNT != value)
 				{
 					this._BILL_TAXAMOUNT = value;
-					this._Modify_BILL_TAXAMOUNT = true;
+					if (!_Deserializing) this._Modify_BILL_TAXAMOUNT = true;
 				}
 			}
 		}
@@ -215,7 +222,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._BILL_AMOUNT != value)
 				{
 					this._BILL_AMOUNT = value;
-					this._Modify_BILL_AMOUNT = true;
+					if (!_Deserializing) this._Modify_BILL_AMOUNT = true;
 				}
 			}
 		}
@@ -244,7 +251,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._FACT_TAXAMOUNT != value)
 				{
 					this._FACT_TAXAMOUNT = value;
-					this._Modify_FACT_TAXAMOUNT = true;
+					if (!_Deserializing) this._Modify_FACT_TAXAMOUNT = true;
 				}
 			}
 		}
@@ -273,7 +280,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._FACT_AMOUNT != value)
 				{
 					this._FACT_AMOUNT = value;
-					this._Modify_FACT_AMOUNT = true;
+					if (!_Deserializing) this._Modify_FACT_AMOUNT = true;
 				}
 			}
 		}
@@ -304,7 +311,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 					// Like the other nullable ints, a change from null to 0 or from 0 to null
 					// counts as an edit and raises the flag.
 					this._DUTY_PARAGRAPH = value;
-					this._Modify_DUTY_PARAGRAPH = true;
+					if (!_Deserializing) this._Modify_DUTY_PARAGRAPH = true;
 				}
 			}
 		}
@@ -333,7 +340,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._INVOICE_TAXAMOUNT != value)
 				{
 					this._INVOICE_TAXAMOUNT = value;
-					this._Modify_INVOICE_TAXAMOUNT = true;
+					if (!_Deserializing) this._Modify_INVOICE_TAXAMOUNT = true;
 				}
 			}
 		}
@@ -362,7 +369,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._INVOICE_AMOUNT != value)
 				{
 					this._INVOICE_AMOUNT = value;
-					this._Modify_INVOICE_AMOUNT = true;
+					if (!_Deserializing) this._Modify_INVOICE_AMOUNT = true;
 				}
 			}
 		}
@@ -394,7 +401,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 					// the bill, actual or invoice amounts, so those fields can disagree unless the
 					// caller keeps them in step.
 					this._TAXTAIL_DIFFERENCE = value;
-					this._Modify_TAXTAIL_DIFFERENCE = true;
+					if (!_Deserializing) this._Modify_TAXTAIL_DIFFERENCE = true;
 				}
 			}
 		}
@@ -423,7 +430,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._TAIL_DIFFERENCE != value)
 				{
 					this._TAIL_DIFFERENCE = value;
-					this._Modify_TAIL_DIFFERENCE = true;
+					if (!_Deserializing) this._Modify_TAIL_DIFFERENCE = true;
 				}
 			}
 		}
@@ -452,7 +459,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._TAX_PRICE != value)
 				{
 					this._TAX_PRICE = value;
-					this._Modify_TAX_PRICE = true;
+					if (!_Deserializing) this._Modify_TAX_PRICE = true;
 				}
 			}
 		}
@@ -481,7 +488,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._BILL_PERSON != value)
 				{
 					this._BILL_PERSON = value;
-					this._Modify_BILL_PERSON = true;
+					if (!_Deserializing) this._Modify_BILL_PERSON = true;
 				}
 			}
 		}
@@ -512,7 +519,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._BILL_DATE != value)
 				{
 					this._BILL_DATE = value;
-					this._Modify_BILL_DATE = true;
+					if (!_Deserializing) this._Modify_BILL_DATE = true;
 				}
 			}
 		}
@@ -543,7 +550,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SUPPLIER_ID != value)
 				{
 					this._SUPPLIER_ID = value;
-					this._Modify_SUPPLIER_ID = true;
+					if (!_Deserializing) this._Modify_SUPPLIER_ID = true;
 				}
 			}
 		}
@@ -572,7 +579,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SUPPLIER_NAME != value)
 				{
 					this._SUPPLIER_NAME = value;
-					this._Modify_SUPPLIER_NAME = true;
+					if (!_Deserializing) this._Modify_SUPPLIER_NAME = true;
 				}
 			}
 		}
@@ -604,7 +611,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._ACCOUNTED_TYPE != value)
 				{
 					this._ACCOUNTED_TYPE = value;
-					this._Modify_ACCOUNTED_TYPE = true;
+					if (!_Deserializing) this._Modify_ACCOUNTED_TYPE = true;
 				}
 			}
 		}
@@ -635,7 +642,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._ACCOUNTED_DATE != value)
 				{
 					this._ACCOUNTED_DATE = value;
-					this._Modify_ACCOUNTED_DATE = true;
+					if (!_Deserializing) this._Modify_ACCOUNTED_DATE = true;
 				}
 			}
 		}
@@ -664,7 +671,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._STAFF_ID != value)
 				{
 					this._STAFF_ID = value;
-					this._Modify_STAFF_ID = true;
+					if (!_Deserializing) this._Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -693,7 +700,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._STAFF_NAME != value)
 				{
 					this._STAFF_NAME = value;
-					this._Modify_STAFF_NAME = true;
+					if (!_Deserializing) this._Modify_STAFF_NAME = true;
 				}
 			}
 		}
@@ -722,7 +729,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._OPERATE_DATE != value)
 				{
 					this._OPERATE_DATE = value;
-					this._Modify_OPERATE_DATE = true;
+					if (!_Deserializing) this._Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -754,7 +761,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._BILL_STATE != value)
 				{
 					this._BILL_STATE = value;
-					this._Modify_BILL_STATE = true;
+					if (!_Deserializing) this._Modify_BILL_STATE = true;
 				}
 			}
 		}
@@ -783,7 +790,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._SELLER_ID != value)
 				{
 					this._SELLER_ID = value;
-					this._Modify_SELLER_ID = true;
+					if (!_Deserializing) this._Modify_SELLER_ID = true;
 				}
 			}
 		}
@@ -812,7 +819,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._APPROVE_STAFFID != value)
 				{
 					this._APPROVE_STAFFID = value;
-					this._Modify_APPROVE_STAFFID = true;
+					if (!_Deserializing) this._Modify_APPROVE_STAFFID = true;
 				}
 			}
 		}
@@ -841,7 +848,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._APPROVE_STAFFNAME != value)
 				{
 					this._APPROVE_STAFFNAME = value;
-					this._Modify_APPROVE_STAFFNAME = true;
+					if (!_Deserializing) this._Modify_APPROVE_STAFFNAME = true;
 				}
 			}
 		}
@@ -873,7 +880,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._APPROVE_DATE != value)
 				{
 					this._APPROVE_DATE = value;
-					this._Modify_APPROVE_DATE = true;
+					if (!_Deserializing) this._Modify_APPROVE_DATE = true;
 				}
 			}
 		}
@@ -902,7 +909,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Model
 				if (this._BILL_DESC != value)
 				{
 					this._BILL_DESC = value;
-					this._Modify_BILL_DESC = true;
+					if (!_Deserializing) this._Modify_BILL_DESC = true;
 				}
 			}
 		}
