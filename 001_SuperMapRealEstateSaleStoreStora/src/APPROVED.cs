@@ -32,8 +32,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             {
                 // Each row is built with this instance as its outer model, so it shares the
                 // caller's context.
-                APPROVED myClass = new APPROVED(row, this);
-                lst.Add(myClass);
+                lst.Add(new APPROVED(row, this));
             }
             return lst;
         }

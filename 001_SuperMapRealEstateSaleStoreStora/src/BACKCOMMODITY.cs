@@ -32,8 +32,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             {
                 // Each row is built with this instance as its outer model, so it shares the
                 // caller's context.
-                BACKCOMMODITY myClass = new BACKCOMMODITY(row, this);
-                lst.Add(myClass);
+                lst.Add(new BACKCOMMODITY(row, this));
             }
             return lst;
         }

@@ -33,8 +33,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             {
                 // Each row is built with this instance as its outer model, so it shares the
                 // caller's context.
-                BACKCOMMODITY_HISTORY myClass = new BACKCOMMODITY_HISTORY(row, this);
-                lst.Add(myClass);
+                lst.Add(new BACKCOMMODITY_HISTORY(row, this));
             }
             return lst;
         }

@@ -35,8 +35,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             {
                 // Each row is built with this instance as its outer model, so it shares the
                 // caller's context.
-                CENPURCHASE myClass = new CENPURCHASE(row, this);
-                lst.Add(myClass);
+                lst.Add(new CENPURCHASE(row, this));
             }
             return lst;
         }

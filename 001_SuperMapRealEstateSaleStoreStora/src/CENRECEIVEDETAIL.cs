@@ -33,8 +33,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             {
                 // Each row is built with this instance as its outer model, so it shares the
                 // caller's context.
-                CENRECEIVEDETAIL myClass = new CENRECEIVEDETAIL(row, this);
-                lst.Add(myClass);
+                lst.Add(new CENRECEIVEDETAIL(row, this));
             }
             return lst;
         }

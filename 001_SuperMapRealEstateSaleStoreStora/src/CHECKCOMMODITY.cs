@@ -84,8 +84,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             foreach (DataRow dr in dtCHECKCOMMODITY.Rows)
             {
                 // Each item is created from its data row and shares this instance's context.
-                CHECKCOMMODITY ocheckheckcommodity = new CHECKCOMMODITY(dr, this);
-                olist.Add(ocheckheckcommodity);
+                olist.Add(new CHECKCOMMODITY(dr, this));
             }
             return olist;
         }

@@ -53,8 +53,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             foreach (DataRow item in temptable.Rows)
             {
                 // Each model is built with this instance as its outer model.
-                var model = new CHECKCOMMODITYDETAIL(item, this);
-                listModel.Add(model);
+                listModel.Add(new CHECKCOMMODITYDETAIL(item, this));
             }
 
             return listModel;

@@ -53,8 +53,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             {
                 // Each entity is created with this instance as its outer model, so it works in the
                 // same context as the caller.
-                DELIVERCENTER obj = new DELIVERCENTER(var, this);
-                result.Add(obj);
+                result.Add(new DELIVERCENTER(var, this));
             }
             return result;
         }

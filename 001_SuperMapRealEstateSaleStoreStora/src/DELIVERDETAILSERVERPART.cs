@@ -53,8 +53,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             {
                 // Each detail line is created with this instance as its outer model, so it works
                 // in the same context as the caller.
-                DELIVERDETAILSERVERPART obj = new DELIVERDETAILSERVERPART(var, this);
-                result.Add(obj);
+                result.Add(new DELIVERDETAILSERVERPART(var, this));
             }
             return result;
         }

@@ -53,8 +53,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             {
                 // Each header is created with this instance as its outer model, so it works in the
                 // same context as the caller.
-                DELIVERSERVERPART obj = new DELIVERSERVERPART(var, this);
-                result.Add(obj);
+                result.Add(new DELIVERSERVERPART(var, this));
             }
             return result;
         }

@@ -54,8 +54,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             {
                 // Each sales record is created with this instance as its outer model, so it works
                 // in the same context as the caller.
-                GOODSSALES obj = new GOODSSALES(var, this);
-                result.Add(obj);
+                result.Add(new GOODSSALES(var, this));
             }
             return result;
         }

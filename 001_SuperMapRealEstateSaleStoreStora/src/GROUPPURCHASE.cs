@@ -108,8 +108,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             DataTable aData = FillDataTable(whereSQLString, Parameters);
             foreach (DataRow var in aData.Rows)
             {
-                GROUPPURCHASE obj = new GROUPPURCHASE(var, this);
-                result.Add(obj);
+                result.Add(new GROUPPURCHASE(var, this));
             }
             return result;
         }

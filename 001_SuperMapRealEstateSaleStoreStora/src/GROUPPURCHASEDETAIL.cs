@@ -66,8 +66,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             DataTable datatable = FillDataTable(whereSQLString, Parameters, 0, 0);
             foreach (DataRow dataRow in datatable.Rows)
             {
-                GROUPPURCHASEDETAIL row = new GROUPPURCHASEDETAIL(dataRow, this);
-                entityCollection.Add(row);
+                entityCollection.Add(new GROUPPURCHASEDETAIL(dataRow, this));
             }
 
             return entityCollection;

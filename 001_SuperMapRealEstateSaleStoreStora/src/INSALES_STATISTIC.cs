@@ -116,8 +116,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
 
             foreach (System.Data.DataRow dataRow in dataTable.Rows)
             {
-                INSALES_STATISTIC entityObject = new INSALES_STATISTIC(dataRow, this);
-                collection.Add(entityObject);
+                collection.Add(new INSALES_STATISTIC(dataRow, this));
             }
 
             return collection;

@@ -93,8 +93,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             {
                 // Each row object is linked to this instance as its outer model, so it shares this
                 // instance's context rather than opening its own.
-                INSALES_STATISTIC_HISTORY currentModel = new INSALES_STATISTIC_HISTORY(row, (SuperMap.RealEstate.ServiceModel.IBusinessModel)this);
-                tempList.Add(currentModel);
+                tempList.Add(new INSALES_STATISTIC_HISTORY(row, this));
             }
             return tempList;
         }

@@ -91,8 +91,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             foreach (DataRow row in myTable.Rows)
             {
                 // Each row object takes this instance as its outer model.
-                LOSSPROFITGOODS currentModel = new LOSSPROFITGOODS(row, (SuperMap.RealEstate.ServiceModel.IBusinessModel)this);
-                tempList.Add(currentModel);
+                tempList.Add(new LOSSPROFITGOODS(row, this));
             }
             return tempList;
         }

@@ -91,8 +91,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             foreach (DataRow row in myTable.Rows)
             {
                 // Each row object gets this instance as its outer model.
-                PREPARECOMMODITY currentModel = new PREPARECOMMODITY(row, (SuperMap.RealEstate.ServiceModel.IBusinessModel)this);
-                tempList.Add(currentModel);
+                tempList.Add(new PREPARECOMMODITY(row, this));
             }
             return tempList;
         }

@@ -92,8 +92,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             foreach (DataRow row in myTable.Rows)
             {
                 // Each row object takes this instance as its outer model.
-                PREPARECOMMODITY_HISTORY currentModel = new PREPARECOMMODITY_HISTORY(row, (SuperMap.RealEstate.ServiceModel.IBusinessModel)this);
-                tempList.Add(currentModel);
+                tempList.Add(new PREPARECOMMODITY_HISTORY(row, this));
             }
             return tempList;
         }

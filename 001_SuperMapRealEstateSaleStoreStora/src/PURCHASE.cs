@@ -91,8 +91,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             DataTable myTable = FillDataTable(whereSQLString,Parameters,0,0);
             foreach (DataRow row in myTable.Rows)
             {
-                PURCHASE currentModel = new PURCHASE(row, (SuperMap.RealEstate.ServiceModel.IBusinessModel)this);
-                tempList.Add(currentModel);
+                tempList.Add(new PURCHASE(row, this));
             }
             return tempList;
         }

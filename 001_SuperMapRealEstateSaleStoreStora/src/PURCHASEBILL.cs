@@ -90,8 +90,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             DataTable myTable = FillDataTable(whereSQLString,Parameters,0,0);
             foreach (DataRow row in myTable.Rows)
             {
-                PURCHASEBILL currentModel = new PURCHASEBILL(row, (SuperMap.RealEstate.ServiceModel.IBusinessModel)this);
-                tempList.Add(currentModel);
+                tempList.Add(new PURCHASEBILL(row, this));
             }
             return tempList;
         }

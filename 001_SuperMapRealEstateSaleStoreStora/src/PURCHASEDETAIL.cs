@@ -89,8 +89,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             DataTable myTable = FillDataTable(whereSQLString, Parameters, 0, 0);
             foreach (DataRow row in myTable.Rows)
             {
-                PURCHASEDETAIL currentModel = new PURCHASEDETAIL(row, (SuperMap.RealEstate.ServiceModel.IBusinessModel)this);
-                tempList.Add(currentModel);
+                tempList.Add(new PURCHASEDETAIL(row, this));
             }
             return tempList;
         }

@@ -91,8 +91,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             foreach (DataRow row in myTable.Rows)
             {
                 // Each row object takes this instance as its outer model.
-                RECEIVECENTER currentModel = new RECEIVECENTER(row, (SuperMap.RealEstate.ServiceModel.IBusinessModel)this);
-                tempList.Add(currentModel);
+                tempList.Add(new RECEIVECENTER(row, this));
             }
             return tempList;
         }

@@ -31,8 +31,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             DataTable fillData = FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in fillData.Rows)
             {
-                RECEIVECOMMODITY_HISTORY dataModel = new RECEIVECOMMODITY_HISTORY(dataRow, this);
-                result.Add(dataModel);
+                result.Add(new RECEIVECOMMODITY_HISTORY(dataRow, this));
             }
             return result;
         }

@@ -31,8 +31,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             DataTable fillData = FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in fillData.Rows)
             {
-                RECEIVEDETAILSERVERPART dataModel = new RECEIVEDETAILSERVERPART(dataRow, this);
-                result.Add(dataModel);
+                result.Add(new RECEIVEDETAILSERVERPART(dataRow, this));
             }
             return result;
         }

@@ -30,8 +30,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             DataTable fillData = FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in fillData.Rows)
             {
-                RECEIVEDETAIL_HISTORY dataModel = new RECEIVEDETAIL_HISTORY(dataRow, this);
-                result.Add(dataModel);
+                result.Add(new RECEIVEDETAIL_HISTORY(dataRow, this));
             }
             return result;
         }

@@ -29,8 +29,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             DataTable fillData = FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in fillData.Rows)
             {
-                RECEIVESERVERPART dataModel = new RECEIVESERVERPART(dataRow, this);
-                result.Add(dataModel);
+                result.Add(new RECEIVESERVERPART(dataRow, this));
             }
             return result;
         }

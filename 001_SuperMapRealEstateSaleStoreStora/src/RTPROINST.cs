@@ -30,8 +30,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             DataTable fillData = FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in fillData.Rows)
             {
-                RTPROINST dataModel = new RTPROINST(dataRow, this);
-                result.Add(dataModel);
+                result.Add(new RTPROINST(dataRow, this));
             }
             return result;
         }

@@ -30,8 +30,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             DataTable fillData = FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in fillData.Rows)
             {
-                RTSUPPCOMM dataModel = new RTSUPPCOMM(dataRow, this);
-                result.Add(dataModel);
+                result.Add(new RTSUPPCOMM(dataRow, this));
             }
             return result;
         }

@@ -31,8 +31,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             DataTable fillData = FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in fillData.Rows)
             {
-                SALESTOREPROINST dataModel = new SALESTOREPROINST(dataRow, this);
-                result.Add(dataModel);
+                result.Add(new SALESTOREPROINST(dataRow, this));
             }
             return result;
         }

@@ -67,8 +67,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             DataTable datatable = FillDataTable(whereSQLString, Parameters, 0, 0);
             foreach (DataRow dataRow in datatable.Rows)
             {
-                STOCKSWARNING row = new STOCKSWARNING(dataRow, this);
-                entityCollection.Add(row);
+                entityCollection.Add(new STOCKSWARNING(dataRow, this));
             }
 
             return entityCollection;

@@ -66,8 +66,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
             DataTable datatable = FillDataTable(whereSQLString, Parameters, 0, 0);
             foreach (DataRow dataRow in datatable.Rows)
             {
-                STOCKSWARNINGDETAIL row = new STOCKSWARNINGDETAIL(dataRow, this);
-                entityCollection.Add(row);
+                entityCollection.Add(new STOCKSWARNINGDETAIL(dataRow, this));
             }
 
             return entityCollection;
