@@ -60,13 +60,13 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
         private string GetPurchaseStreamCode(string ProvinceCode = "330000")
         {
             string streamNumber = string.Empty;
-            DataTable dtdasc = null;
+            DataTable dataTable = null;
             string SQLString = "select SALESTORE_STORAGE.SEQ_PURCHASE_" + ProvinceCode + ".NEXTVAL from dual";
             // The first select fails when the sequence does not exist yet; the catch creates it
             // and retries once.
             try
             {
-                dtdasc = this.ExecuteDataTable(SQLString);
+                dataTable = this.ExecuteDataTable(SQLString);
             }
             catch
             {
@@ -75,7 +75,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
                 {
                     SaleStoreHelper.RetSeqByName("SALESTORE_STORAGE.SEQ_PURCHASE_" + ProvinceCode);
                     SQLString = "select SALESTORE_STORAGE.SEQ_PURCHASE_" + ProvinceCode + ".NEXTVAL from dual";
-                    dtdasc = this.ExecuteDataTable(SQLString);
+                    dataTable = this.ExecuteDataTable(SQLString);
                 }
                 catch (Exception e)
                 {
@@ -85,8 +85,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
                 }
             }
             // With no result table the serial part is left empty and the code ends in a dash.
-            if (dtdasc != null)
-                streamNumber = SaleStoreHelper.FormatString(dtdasc.Rows[0][0].ToString(), 6, false);
+            if (dataTable != null)
+                streamNumber = SaleStoreHelper.FormatString(dataTable.Rows[0][0].ToString(), 6, false);
             else
                 streamNumber = "";
             // The two-digit year comes from the clock at insert time, not from CENPURCHASE_DATE;
