@@ -53,8 +53,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
                 if (purchaseBO.Select())
                 {
                     // A null PURCHASE_TYPE falls through to the non-plan branch.
-                    int? purchase_type = purchaseBO.PURCHASE_TYPE == null ? (int?)null : (int)purchaseBO.PURCHASE_TYPE;
-                    if (purchase_type == (int)etPURCHASETYPE.PurchasePlan)
+                    if (purchaseBO.PURCHASE_TYPE == (int)etPURCHASETYPE.PurchasePlan)
                     {
                         // Counts purchase lines still below state 9 (null counts as 0); if any
                         // remain the order is only partly stored, otherwise it goes back to
