@@ -419,7 +419,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
             // Calling .Value on a null key throws InvalidOperationException, so a missing key
             // fails here before any service call is made. The cast to ValueType boxes the int so
             // that the key-based base overload is called.
-            return Exists((System.ValueType)CHECKCOMMODITYDETAIL_ID.Value);
+            return Exists(CHECKCOMMODITYDETAIL_ID.Value);
 		}
 		
 		
@@ -431,7 +431,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
 		{
 			// This throws if the key is unset. The return value comes from the base Select that
 			// loads the row by this key.
-			return Select((System.ValueType)CHECKCOMMODITYDETAIL_ID.Value);
+			return Select(CHECKCOMMODITYDETAIL_ID.Value);
 		}
 
 		/// <summary>
@@ -442,7 +442,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
 		{
 			// This throws InvalidOperationException when the key is null, so a model that was
 			// never keyed cannot delete anything.
-			Delete((System.ValueType)CHECKCOMMODITYDETAIL_ID.Value);
+			Delete(CHECKCOMMODITYDETAIL_ID.Value);
 		}
 
 	}

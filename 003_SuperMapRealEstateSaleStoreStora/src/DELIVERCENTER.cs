@@ -217,7 +217,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
 		{
             // Calling .Value on a null DELIVERCENTER_ID throws before the existence check runs.
             // Boxing the key to ValueType picks the key-based base overload.
-            return Exists((System.ValueType)DELIVERCENTER_ID.Value);
+            return Exists(DELIVERCENTER_ID.Value);
 		}
 		
 		
@@ -229,7 +229,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
 		{
 			// This throws if the key is unset, and otherwise returns the result of the base Select
 			// for this key.
-			return Select((System.ValueType)DELIVERCENTER_ID.Value);
+			return Select(DELIVERCENTER_ID.Value);
 		}
 
 		/// <summary>
@@ -239,7 +239,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
 		public override void Delete()
 		{
 			// A null key throws InvalidOperationException, so nothing is sent to delete.
-			Delete((System.ValueType)DELIVERCENTER_ID.Value);
+			Delete(DELIVERCENTER_ID.Value);
 		}
 
 	}

@@ -294,7 +294,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
 		{
             // Calling .Value on a null DELIVERDETAILSERVERPART_ID throws before any service call.
             // The ValueType cast picks the key-based overload.
-            return Exists((System.ValueType)DELIVERDETAILSERVERPART_ID.Value);
+            return Exists(DELIVERDETAILSERVERPART_ID.Value);
 		}
 		
 		
@@ -306,7 +306,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
 		{
 			// This throws when the key is unset. The return value comes from the base Select for
 			// this key.
-			return Select((System.ValueType)DELIVERDETAILSERVERPART_ID.Value);
+			return Select(DELIVERDETAILSERVERPART_ID.Value);
 		}
 
 		/// <summary>
@@ -317,7 +317,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
 		{
 			// A null key throws InvalidOperationException; otherwise the row with this key is
 			// deleted.
-			Delete((System.ValueType)DELIVERDETAILSERVERPART_ID.Value);
+			Delete(DELIVERDETAILSERVERPART_ID.Value);
 		}
 
 	}

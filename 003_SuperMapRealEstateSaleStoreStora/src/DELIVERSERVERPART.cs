@@ -215,7 +215,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
 		public bool Exists()
 		{
             // Calling .Value on a null key throws before the existence check.
-            return Exists((System.ValueType)DELIVERSERVERPART_ID.Value);
+            return Exists(DELIVERSERVERPART_ID.Value);
 		}
 		
 		
@@ -227,7 +227,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
 		{
 			// This throws if DELIVERSERVERPART_ID is null, and otherwise returns the base Select
 			// result.
-			return Select((System.ValueType)DELIVERSERVERPART_ID.Value);
+			return Select(DELIVERSERVERPART_ID.Value);
 		}
 
 		/// <summary>
@@ -237,7 +237,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
 		public override void Delete()
 		{
 			// A null key throws InvalidOperationException and nothing is deleted.
-			Delete((System.ValueType)DELIVERSERVERPART_ID.Value);
+			Delete(DELIVERSERVERPART_ID.Value);
 		}
 
 	}

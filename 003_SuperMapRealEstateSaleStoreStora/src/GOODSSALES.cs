@@ -346,7 +346,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
 		{
             // Calling .Value on a null GOODSSALES_ID throws before any service call. The ValueType
             // cast picks the key-based base overload.
-            return Exists((System.ValueType)GOODSSALES_ID.Value);
+            return Exists(GOODSSALES_ID.Value);
 		}
 		
 		
@@ -358,7 +358,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
 		{
 			// This throws when the key is unset, and otherwise returns the result of loading the
 			// row for this key.
-			return Select((System.ValueType)GOODSSALES_ID.Value);
+			return Select(GOODSSALES_ID.Value);
 		}
 
 		/// <summary>
@@ -368,7 +368,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
 		public override void Delete()
 		{
 			// A null key throws InvalidOperationException, so nothing is deleted without a key.
-			Delete((System.ValueType)GOODSSALES_ID.Value);
+			Delete(GOODSSALES_ID.Value);
 		}
 
 	}

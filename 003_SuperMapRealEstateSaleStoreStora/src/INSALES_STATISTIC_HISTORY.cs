@@ -634,7 +634,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
             // Throws InvalidOperationException when INSALES_STATISTIC_ID is null, because .Value
             // is read before the service is asked. The ID is boxed as ValueType so that the base
             // class's key-based overload is chosen.
-            return Exists((ValueType) this.INSALES_STATISTIC_ID.Value);
+            return Exists(this.INSALES_STATISTIC_ID.Value);
         }
 		
 		///<summary>
@@ -645,7 +645,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
 		{
 		    // Needs INSALES_STATISTIC_ID to be set, or .Value throws before any call is made.
 		    // Returns false when no record has that key.
-		    return Select((ValueType) this.INSALES_STATISTIC_ID.Value);
+		    return Select(this.INSALES_STATISTIC_ID.Value);
 		}
 		
 		///<summary>
@@ -655,7 +655,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
 		{
 			// Deletes by primary key only. The other fields play no part, so a record holding only
 			// its ID is enough. A null ID throws before the service is reached.
-			Delete((ValueType) this.INSALES_STATISTIC_ID.Value);
+			Delete(this.INSALES_STATISTIC_ID.Value);
 		
 		}
 		#endregion

@@ -283,7 +283,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
         {
             // Reading .Value throws InvalidOperationException when LOSSPROFITGOODS_ID is null.
             // Boxing to ValueType selects the base class's lookup by key.
-            return Exists((ValueType) this.LOSSPROFITGOODS_ID.Value);
+            return Exists(this.LOSSPROFITGOODS_ID.Value);
         }
 		
 		///<summary>
@@ -294,7 +294,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
 		{
 		    // Returns false when no record matches the key. A null key throws before the service
 		    // is called.
-		    return Select((ValueType) this.LOSSPROFITGOODS_ID.Value);
+		    return Select(this.LOSSPROFITGOODS_ID.Value);
 		}
 		
 		///<summary>
@@ -303,7 +303,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
 		public override void Delete()
 		{
 			// Removes by primary key alone, so only LOSSPROFITGOODS_ID needs to be set.
-			Delete((ValueType) this.LOSSPROFITGOODS_ID.Value);
+			Delete(this.LOSSPROFITGOODS_ID.Value);
 		
 		}
 		#endregion

@@ -354,7 +354,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
             // PURCHASE_ID must have a value, or .Value throws InvalidOperationException before any
             // service call. The cast boxes the int so that the base overload taking a ValueType
             // key is used.
-            return Exists((System.ValueType)PURCHASE_ID.Value);
+            return Exists(PURCHASE_ID.Value);
         }
 
         /// <summary>
@@ -365,7 +365,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
         {
             // This has the same precondition as Exists. A null PURCHASE_ID throws instead of
             // returning false.
-            return Select((System.ValueType)PURCHASE_ID.Value);
+            return Select(PURCHASE_ID.Value);
         }
 
         /// <summary>
@@ -375,7 +375,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
         {
             // A null PURCHASE_ID throws InvalidOperationException here, so nothing is deleted for
             // an unsaved record.
-            Delete((System.ValueType)PURCHASE_ID.Value);
+            Delete(PURCHASE_ID.Value);
         }
     } // end of public abstract class PURCHASE : SuperMap.RealEstate.ServiceModel.BusinessModelLogging<SuperMap.RealEstate.SaleStore.Storage.Model.PURCHASE, ServiceClient, SuperMap.RealEstate.SaleStore.Storage.Interface.TableSchema_PURCHASE>, SuperMap.RealEstate.SaleStore.Storage.Interface.IPURCHASE
 } // end of namespace SuperMap.RealEstate.SaleStore.Storage.References

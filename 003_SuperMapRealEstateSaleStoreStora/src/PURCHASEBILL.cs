@@ -350,7 +350,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
         {
             // PURCHASEBILL_ID must be set, or .Value throws InvalidOperationException. Boxing to
             // ValueType selects the base overload keyed by a value.
-            return Exists((System.ValueType)PURCHASEBILL_ID.Value);
+            return Exists(PURCHASEBILL_ID.Value);
         }
 
         /// <summary>
@@ -360,7 +360,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
         public override bool Select()
         {
             // A null PURCHASEBILL_ID throws rather than returning false.
-            return Select((System.ValueType)PURCHASEBILL_ID.Value);
+            return Select(PURCHASEBILL_ID.Value);
         }
 
         /// <summary>
@@ -369,7 +369,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
         public override void Delete()
         {
             // This throws for an unsaved bill with no id, so no delete is attempted.
-            Delete((System.ValueType)PURCHASEBILL_ID.Value);
+            Delete(PURCHASEBILL_ID.Value);
         }
     } // end of public abstract class PURCHASEBILL : SuperMap.RealEstate.ServiceModel.BusinessModelLogging<SuperMap.RealEstate.SaleStore.Storage.Model.PURCHASEBILL, ServiceClient, SuperMap.RealEstate.SaleStore.Storage.Interface.TableSchema_PURCHASEBILL>, SuperMap.RealEstate.SaleStore.Storage.Interface.IPURCHASEBILL
 } // end of namespace SuperMap.RealEstate.SaleStore.Storage.References

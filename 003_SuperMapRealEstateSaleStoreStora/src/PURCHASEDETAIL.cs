@@ -398,7 +398,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
         {
             // PURCHASEDETAIL_ID must have a value, or .Value throws InvalidOperationException.
             // Boxing to ValueType picks the base overload keyed by a value.
-            return Exists((System.ValueType)PURCHASEDETAIL_ID.Value);
+            return Exists(PURCHASEDETAIL_ID.Value);
         }
 
         /// <summary>
@@ -408,7 +408,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
         public override bool Select()
         {
             // A null id throws rather than returning false.
-            return Select((System.ValueType)PURCHASEDETAIL_ID.Value);
+            return Select(PURCHASEDETAIL_ID.Value);
         }
 
         /// <summary>
@@ -417,7 +417,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
         public override void Delete()
         {
             // This throws for a detail with no id, before any delete request is made.
-            Delete((System.ValueType)PURCHASEDETAIL_ID.Value);
+            Delete(PURCHASEDETAIL_ID.Value);
         }
     } // end of public abstract class PURCHASEDETAIL : SuperMap.RealEstate.ServiceModel.BusinessModelLogging<SuperMap.RealEstate.SaleStore.Storage.Model.PURCHASEDETAIL, ServiceClient, SuperMap.RealEstate.SaleStore.Storage.Interface.TableSchema_PURCHASEDETAIL>, SuperMap.RealEstate.SaleStore.Storage.Interface.IPURCHASEDETAIL
 } // end of namespace SuperMap.RealEstate.SaleStore.Storage.References

@@ -151,7 +151,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
         {
             // RECEIVECENTER_ID must be set, or .Value throws InvalidOperationException. Boxing
             // selects the base overload keyed by a value.
-            return Exists((System.ValueType)RECEIVECENTER_ID.Value);
+            return Exists(RECEIVECENTER_ID.Value);
         }
 
         /// <summary>
@@ -161,7 +161,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
         public override bool Select()
         {
             // A null RECEIVECENTER_ID throws instead of returning false.
-            return Select((System.ValueType)RECEIVECENTER_ID.Value);
+            return Select(RECEIVECENTER_ID.Value);
         }
 
         /// <summary>
@@ -171,7 +171,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
         {
             // This throws when RECEIVECENTER_ID is null, so an unsaved record is never sent for
             // deletion.
-            Delete((System.ValueType)RECEIVECENTER_ID.Value);
+            Delete(RECEIVECENTER_ID.Value);
         }
     } // end of public abstract class RECEIVECENTER : SuperMap.RealEstate.ServiceModel.BusinessModelLogging<SuperMap.RealEstate.SaleStore.Storage.Model.RECEIVECENTER, ServiceClient, SuperMap.RealEstate.SaleStore.Storage.Interface.TableSchema_RECEIVECENTER>, SuperMap.RealEstate.SaleStore.Storage.Interface.IRECEIVECENTER
 } // end of namespace SuperMap.RealEstate.SaleStore.Storage.References

@@ -461,7 +461,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
 		{
 			// The key is boxed to ValueType to choose the base overload that looks a record up by
 			// primary key.
-			return base.Exists((ValueType)this.RECEIVECOMMODITY_ID.Value);
+			return base.Exists(this.RECEIVECOMMODITY_ID.Value);
 		}
 
 		/// <summary>
@@ -469,7 +469,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
 		/// </summary>
 		public override bool Select()
 		{
-			return base.Select((ValueType)this.RECEIVECOMMODITY_ID.Value);
+			return base.Select(this.RECEIVECOMMODITY_ID.Value);
 		}
 
         /// <summary>
@@ -478,7 +478,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
         /// </summary>
         public override void Delete()
         {
-            base.Delete((ValueType)this.RECEIVECOMMODITY_ID.Value);
+            base.Delete(this.RECEIVECOMMODITY_ID.Value);
         }
     }
 }

@@ -395,7 +395,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
 		/// </summary>
 		public bool Exists()
 		{
-			return base.Exists((ValueType)this.RECEIVECOMMODITY_HISTORY_ID.Value);
+			return base.Exists(this.RECEIVECOMMODITY_HISTORY_ID.Value);
 		}
 
 		/// <summary>
@@ -404,7 +404,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
 		/// </summary>
 		public override bool Select()
 		{
-			return base.Select((ValueType)this.RECEIVECOMMODITY_HISTORY_ID.Value);
+			return base.Select(this.RECEIVECOMMODITY_HISTORY_ID.Value);
 		}
 
         /// <summary>
@@ -413,7 +413,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
         /// </summary>
         public override void Delete()
         {
-            base.Delete((ValueType)this.RECEIVECOMMODITY_HISTORY_ID.Value);
+            base.Delete(this.RECEIVECOMMODITY_HISTORY_ID.Value);
         }
     }
 }

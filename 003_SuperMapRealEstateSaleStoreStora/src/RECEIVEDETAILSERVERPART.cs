@@ -576,7 +576,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
 		/// </summary>
 		public bool Exists()
 		{
-			return base.Exists((ValueType)this.RECEIVEDETAILSERVERPART_ID.Value);
+			return base.Exists(this.RECEIVEDETAILSERVERPART_ID.Value);
 		}
 
 		/// <summary>
@@ -585,7 +585,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
 		/// </summary>
 		public override bool Select()
 		{
-			return base.Select((ValueType)this.RECEIVEDETAILSERVERPART_ID.Value);
+			return base.Select(this.RECEIVEDETAILSERVERPART_ID.Value);
 		}
 
         /// <summary>
@@ -594,7 +594,7 @@ namespace SuperMap.RealEstate.SaleStore.Storage.References
         /// </summary>
         public override void Delete()
         {
-            base.Delete((ValueType)this.RECEIVEDETAILSERVERPART_ID.Value);
+            base.Delete(this.RECEIVEDETAILSERVERPART_ID.Value);
         }
     }
 }
