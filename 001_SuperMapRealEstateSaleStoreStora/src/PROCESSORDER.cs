@@ -170,13 +170,12 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
         /// <param name="keyValue"></param>
         public override void Delete(ValueType keyValue)
         {
-            // Detail lines and their stock rows are found through the order row read by keyValue,
-            // so this object need not be loaded before the call.
-            PROCESSORDER _PROCESSORDER = new PROCESSORDER(this.Transaction);
-            _PROCESSORDER.PROCESSORDER_ID = Convert.ToInt32(keyValue);
-            _PROCESSORDER.Select();
+            // The order is read by keyValue first, so this object need not be loaded before the
+            // call.
+            PROCESSORDER_ID = Convert.ToInt32(keyValue);
+            Select();
             PROCESSORDERDETAIL _PROCESSORDERDETAIL = new PROCESSORDERDETAIL(this.Transaction);
-            List<PROCESSORDERDETAIL> _PROCESSORDERDETAILS = _PROCESSORDERDETAIL.FillCollection("WHERE PROCESSORDER_ID = " + _PROCESSORDER.PROCESSORDER_ID);
+            List<PROCESSORDERDETAIL> _PROCESSORDERDETAILS = _PROCESSORDERDETAIL.FillCollection("WHERE PROCESSORDER_ID = " + PROCESSORDER_ID);
 
             foreach (PROCESSORDERDETAIL item in _PROCESSORDERDETAILS)
             {
@@ -184,8 +183,8 @@ namespace SuperMap.RealEstate.SaleStore.Storage.Business
                 // the line's commodity, and its OPERATE_STATE is set to 1000 before the line
                 // itself is deleted.
                 SERVERPARTSTOCK _SERVERPARTSTOCK = new SERVERPARTSTOCK(this.Transaction);
-                _SERVERPARTSTOCK.AddSearchParameter("SERVERPART_ID", _PROCESSORDER.SERVERPART_ID);
-                _SERVERPARTSTOCK.AddSearchParameter("SERVERPARTSHOP_ID", _PROCESSORDER.SERVERPARTSHOP_ID);
+                _SERVERPARTSTOCK.AddSearchParameter("SERVERPART_ID", SERVERPART_ID);
+                _SERVERPARTSTOCK.AddSearchParameter("SERVERPARTSHOP_ID", SERVERPARTSHOP_ID);
                 _SERVERPARTSTOCK.AddSearchParameter("COMMODITY_ID", item.COMMODITY_ID);
                 if (_SERVERPARTSTOCK.Search())
                 {
